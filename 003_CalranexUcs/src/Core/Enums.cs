@@ -1,0 +1,48 @@
+namespace Calranex.Ucs.Core
+{
+	/// <summary>
+	/// Enumeration that defines how server certificate errors are handled by the client. 
+	/// Certificate errors occur when the server is untrusted by the client.  
+	/// </summary>
+    public enum InvalidCertificateHandling
+    {
+        /// <summary>
+        /// Pop up a dialog when there is a certificate error; 
+        /// this also requires the UcsHandle.UiControl to be not null
+        /// </summary>
+        Default,
+        /// <summary>
+        /// Fail the login when there is a certificate error, regardless of the state of the 
+        /// UcsHandle.UiControl property
+        /// </summary>
+        Fail,
+        /// <summary>
+        /// Ignore any certificate errors
+        /// </summary>
+        Ignore
+    }
+
+    /// <summary>
+    /// Determines what types of managed object data will be output to the output Xml
+    /// </summary>
+    public enum WriteXmlOption
+    {
+        /// <summary>
+        /// All managed objects, regardless of naming property and dirty status, 
+        /// will be written to the output file
+        /// </summary>
+        All,
+
+        /// <summary>
+        /// All managed objects with convention name only
+        /// </summary>
+        AllConfig,
+
+        /// <summary>
+        /// Only those managed objects whose status is dirty with naming properties; 
+        /// note that object nodes will be emitted as start-only XML tags if they have no
+        /// dirty children.  If an object has naming properties, they are emitted.
+        /// </summary>
+        Dirty             // Only dirty MOs are written out
+    }
+}

@@ -1,0 +1,529 @@
+using System;
+
+using Calranex.Ucs.Core;
+
+namespace Calranex.Fenvezo
+{
+
+    /// <summary>
+    /// Read-only record of a remote authentication server's configuration-update task, reporting
+    /// its progress, state, timing and any remote error. Values come only from the management
+    /// service's XML. The only members that change state are LoadFromXml, AddChild and MarkDirty.
+    /// </summary>
+    public class AaaRadiusEpFsm : FenvezoManagedObject
+    {
+
+        public const string COMPLETION_TIME_ = "";
+
+        /// <summary>
+        /// CurrentFsmMeta allows only these two values. Matching against the server's text is exact
+        /// and case-sensitive.
+        /// </summary>
+        public const string CURRENT_FSM_NOP = "nop";
+        public const string CURRENT_FSM_UPDATE_EP = "updateEp";
+
+        /// <summary>
+        /// Values of the fsmStatus attribute. LoadFromXml stores that text as received without
+        /// checking it against these.
+        /// </summary>
+        public const string FSM_STATUS_FAIL = "fail";
+        public const string FSM_STATUS_IN_PROGRESS = "inProgress";
+        public const string FSM_STATUS_NOP = "nop";
+        public const string FSM_STATUS_PENDING = "pending";
+        public const string FSM_STATUS_SKIP = "skip";
+        public const string FSM_STATUS_SUCCESS = "success";
+        public const string FSM_STATUS_THROTTLED = "throttled";
+
+        /// <summary>
+        /// Every code here is listed in RmtErrCodeMeta in the same order. Letter case differs
+        /// between groups, as in "ERR-DNS-set-error" and "ERR-ldap-set-error", so compare against
+        /// these constants rather than retyped strings. The EFI entry's value contains a double
+        /// hyphen.
+        /// </summary>
+        public const string RMT_ERR_CODE_ERR_2FA_AUTH_RETRY = "ERR-2fa-auth-retry";
+        public const string RMT_ERR_CODE_ERR_ACTIVATE_FAILED = "ERR-ACTIVATE-failed";
+        public const string RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS = "ERR-ACTIVATE-in-progress";
+        public const string RMT_ERR_CODE_ERR_ACTIVATE_RETRY = "ERR-ACTIVATE-retry";
+        public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS = "ERR-BIOS-TOKENS-OLD-BIOS";
+        public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA = "ERR-BIOS-TOKENS-OLD-GARVILIA";
+        public const string RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND = "ERR-BIOS-network-boot-order-not-found";
+        public const string RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE = "ERR-BOARDCTRLUPDATE-ignore";
+        public const string RMT_ERR_CODE_ERR_DIAG_CANCELLED = "ERR-DIAG-cancelled";
+        public const string RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED = "ERR-DIAG-fsm-restarted";
+        public const string RMT_ERR_CODE_ERR_DIAG_TEST_FAILED = "ERR-DIAG-test-failed";
+        public const string RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE = "ERR-DNLD-authentication-failure";
+        public const string RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH = "ERR-DNLD-hostkey-mismatch";
+        public const string RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE = "ERR-DNLD-invalid-image";
+        public const string RMT_ERR_CODE_ERR_DNLD_NO_FILE = "ERR-DNLD-no-file";
+        public const string RMT_ERR_CODE_ERR_DNLD_NO_SPACE = "ERR-DNLD-no-space";
+        public const string RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED = "ERR-DNLD-usb-unmounted";
+        public const string RMT_ERR_CODE_ERR_DNS_DELETE_ERROR = "ERR-DNS-delete-error";
+        public const string RMT_ERR_CODE_ERR_DNS_GET_ERROR = "ERR-DNS-get-error";
+        public const string RMT_ERR_CODE_ERR_DNS_SET_ERROR = "ERR-DNS-set-error";
+        public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS = "ERR-Diagnostics-in-progress";
+        public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS = "ERR-Diagnostics-memtest-in-progress";
+        public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS = "ERR-Diagnostics-network-in-progress";
+        public const string RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT = "ERR-FILTER-illegal-format";
+        public const string RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE = "ERR-FSM-no-such-state";
+        public const string RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH = "ERR-HOST-fru-identity-mismatch";
+        public const string RMT_ERR_CODE_ERR_HTTP_SET_ERROR = "ERR-HTTP-set-error";
+        public const string RMT_ERR_CODE_ERR_HTTPS_SET_ERROR = "ERR-HTTPS-set-error";
+        public const string RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS = "ERR-IBMC-analyze-results";
+        public const string RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR = "ERR-IBMC-connect-error";
+        public const string RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR = "ERR-IBMC-connector-info-retrieval-error";
+        public const string RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR = "ERR-IBMC-fru-retrieval-error";
+        public const string RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG = "ERR-IBMC-invalid-end-point-config";
+        public const string RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY = "ERR-IBMC-results-not-ready";
+        public const string RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR = "ERR-MAX-subscriptions-allowed-error";
+        public const string RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED = "ERR-MO-CONFIG-child-object-cant-be-configured";
+        public const string RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS = "ERR-MO-META-no-such-object-class";
+        public const string RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY = "ERR-MO-PROPERTY-no-such-property";
+        public const string RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE = "ERR-MO-PROPERTY-value-out-of-range";
+        public const string RMT_ERR_CODE_ERR_MO_ACCESS_DENIED = "ERR-MO-access-denied";
+        public const string RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION = "ERR-MO-deletion-rule-violation";
+        public const string RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT = "ERR-MO-duplicate-object";
+        public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT = "ERR-MO-illegal-containment";
+        public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION = "ERR-MO-illegal-creation";
+        public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE = "ERR-MO-illegal-iterator-state";
+        public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION = "ERR-MO-illegal-object-lifecycle-transition";
+        public const string RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION = "ERR-MO-naming-rule-violation";
+        public const string RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND = "ERR-MO-object-not-found";
+        public const string RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION = "ERR-MO-resource-allocation";
+        public const string RMT_ERR_CODE_ERR_NTP_DELETE_ERROR = "ERR-NTP-delete-error";
+        public const string RMT_ERR_CODE_ERR_NTP_GET_ERROR = "ERR-NTP-get-error";
+        public const string RMT_ERR_CODE_ERR_NTP_SET_ERROR = "ERR-NTP-set-error";
+        public const string RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED = "ERR-POWER-CAP-UNSUPPORTED";
+        public const string RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS = "ERR-POWER-PROFILE-IN-PROGRESS";
+        public const string RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT = "ERR-SERVER-mis-connect";
+        public const string RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG = "ERR-SWITCH-invalid-if-config";
+        public const string RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED = "ERR-TOKEN-request-denied";
+        public const string RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS = "ERR-UNABLE-TO-FETCH-BIOS-SETTINGS";
+        public const string RMT_ERR_CODE_ERR_UPDATE_FAILED = "ERR-UPDATE-failed";
+        public const string RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS = "ERR-UPDATE-in-progress";
+        public const string RMT_ERR_CODE_ERR_UPDATE_RETRY = "ERR-UPDATE-retry";
+        public const string RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR = "ERR-aaa-config-modify-error";
+        public const string RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR = "ERR-acct-realm-set-error";
+        public const string RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET = "ERR-admin-passwd-set";
+        public const string RMT_ERR_CODE_ERR_AUTH_ISSUE = "ERR-auth-issue";
+        public const string RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR = "ERR-auth-realm-get-error";
+        public const string RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR = "ERR-auth-realm-set-error";
+        public const string RMT_ERR_CODE_ERR_AUTHENTICATION = "ERR-authentication";
+        public const string RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED = "ERR-authorization-required";
+        public const string RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED = "ERR-cli-session-limit-reached";
+        public const string RMT_ERR_CODE_ERR_CREATE_KEYRING = "ERR-create-keyring";
+        public const string RMT_ERR_CODE_ERR_CREATE_LOCALE = "ERR-create-locale";
+        public const string RMT_ERR_CODE_ERR_CREATE_ROLE = "ERR-create-role";
+        public const string RMT_ERR_CODE_ERR_CREATE_TP = "ERR-create-tp";
+        public const string RMT_ERR_CODE_ERR_CREATE_USER = "ERR-create-user";
+        public const string RMT_ERR_CODE_ERR_DELETE_LOCALE = "ERR-delete-locale";
+        public const string RMT_ERR_CODE_ERR_DELETE_ROLE = "ERR-delete-role";
+        public const string RMT_ERR_CODE_ERR_DELETE_SESSION = "ERR-delete-session";
+        public const string RMT_ERR_CODE_ERR_DELETE_USER = "ERR-delete-user";
+        public const string RMT_ERR_CODE_ERR_DOWNGRADE_FAIL = "ERR-downgrade-fail";
+        public const string RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS = "ERR-efi-Diagnostics--in-progress";
+        public const string RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN = "ERR-enable-mgmt-conn";
+        public const string RMT_ERR_CODE_ERR_EP_SET_ERROR = "ERR-ep-set-error";
+        public const string RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS = "ERR-get-max-http-user-sessions";
+        public const string RMT_ERR_CODE_ERR_HTTP_INITIALIZING = "ERR-http-initializing";
+        public const string RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED = "ERR-insufficiently-equipped";
+        public const string RMT_ERR_CODE_ERR_INTERNAL_ERROR = "ERR-internal-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR = "ERR-ldap-delete-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_GET_ERROR = "ERR-ldap-get-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR = "ERR-ldap-group-modify-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR = "ERR-ldap-group-set-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_SET_ERROR = "ERR-ldap-set-error";
+        public const string RMT_ERR_CODE_ERR_LOCALE_SET_ERROR = "ERR-locale-set-error";
+        public const string RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED = "ERR-max-userid-sessions-reached";
+        public const string RMT_ERR_CODE_ERR_MISSING_METHOD = "ERR-missing-method";
+        public const string RMT_ERR_CODE_ERR_MODIFY_LOCALE = "ERR-modify-locale";
+        public const string RMT_ERR_CODE_ERR_MODIFY_ROLE = "ERR-modify-role";
+        public const string RMT_ERR_CODE_ERR_MODIFY_USER = "ERR-modify-user";
+        public const string RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE = "ERR-modify-user-locale";
+        public const string RMT_ERR_CODE_ERR_MODIFY_USER_ROLE = "ERR-modify-user-role";
+        public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR = "ERR-provider-group-modify-error";
+        public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR = "ERR-provider-group-set-error";
+        public const string RMT_ERR_CODE_ERR_RADIUS_GET_ERROR = "ERR-radius-get-error";
+        public const string RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR = "ERR-radius-global-set-error";
+        public const string RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR = "ERR-radius-group-set-error";
+        public const string RMT_ERR_CODE_ERR_RADIUS_SET_ERROR = "ERR-radius-set-error";
+        public const string RMT_ERR_CODE_ERR_REQUEST_TIMEOUT = "ERR-request-timeout";
+        public const string RMT_ERR_CODE_ERR_RESET_ADAPTER = "ERR-reset-adapter";
+        public const string RMT_ERR_CODE_ERR_ROLE_SET_ERROR = "ERR-role-set-error";
+        public const string RMT_ERR_CODE_ERR_SECONDARY_NODE = "ERR-secondary-node";
+        public const string RMT_ERR_CODE_ERR_SERVICE_NOT_READY = "ERR-service-not-ready";
+        public const string RMT_ERR_CODE_ERR_SESSION_CACHE_FULL = "ERR-session-cache-full";
+        public const string RMT_ERR_CODE_ERR_SESSION_NOT_FOUND = "ERR-session-not-found";
+        public const string RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH = "ERR-set-min-passphrase-length";
+        public const string RMT_ERR_CODE_ERR_SET_NETWORK = "ERR-set-network";
+        public const string RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK = "ERR-set-password-strength-check";
+        public const string RMT_ERR_CODE_ERR_SET_PORT_CHANNEL = "ERR-set-port-channel";
+        public const string RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG = "ERR-store-pre-login-banner-msg";
+        public const string RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR = "ERR-tacacs-enable-error";
+        public const string RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR = "ERR-tacacs-global-set-error";
+        public const string RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR = "ERR-tacacs-group-set-error";
+        public const string RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR = "ERR-tacacs-plus-get-error";
+        public const string RMT_ERR_CODE_ERR_TACACS_SET_ERROR = "ERR-tacacs-set-error";
+        public const string RMT_ERR_CODE_ERR_TEST_ERROR_1 = "ERR-test-error-1";
+        public const string RMT_ERR_CODE_ERR_TEST_ERROR_2 = "ERR-test-error-2";
+        public const string RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR = "ERR-timezone-set-error";
+        public const string RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED = "ERR-user-account-expired";
+        public const string RMT_ERR_CODE_ERR_USER_SET_ERROR = "ERR-user-set-error";
+        public const string RMT_ERR_CODE_ERR_XML_PARSE_ERROR = "ERR-xml-parse-error";
+        public const string RMT_ERR_CODE_NONE = "none";
+
+        private const uint FLD_MASK0 = 0xf;
+
+        /// <summary>
+        /// Four-digit year, then two digits each for month, day, hour, minute and second, with an
+        /// optional three-digit fraction after a dot. Only digit counts are checked, so a month of
+        /// 13 still matches.
+        /// </summary>
+        public static readonly UcsPropertyMeta CompletionTimeMeta = new UcsPropertyMeta("CompletionTime", "completionTime", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]){4}-([0-9]){2}-([0-9]){2}T([0-9]){2}:([0-9]){2}:([0-9]){2}((\.([0-9]){3})){0,1}", new string[] {"",  }, new string[] { "0-4294967295" });
+
+        public static readonly UcsPropertyMeta CurrentFsmMeta = new UcsPropertyMeta("CurrentFsm", "currentFsm", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {CURRENT_FSM_NOP, CURRENT_FSM_UPDATE_EP,  }, new string[] { "0-4294967295" });
+
+        /// <summary>
+        /// Up to 256 characters from the listed set. Double quotes, apostrophes, angle brackets,
+        /// the equals sign, backslash, caret and backtick are not in it.
+        /// </summary>
+        public static readonly UcsPropertyMeta DescrMeta = new UcsPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\[\]_\{\|\}~a-zA-Z0-9]{0,256}", new string[] {  }, new string[] { "0-4294967295" });
+
+        public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {  }, new string[] { "0-4294967295" });
+
+        public static readonly UcsPropertyMeta InstanceIdMeta = new UcsPropertyMeta("InstanceId", "instanceId", typeof(uint), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" });
+
+        /// <summary>
+        /// Held in a byte, which allows up to 255, while the listed range is 0-100.
+        /// </summary>
+        public static readonly UcsPropertyMeta ProgressMeta = new UcsPropertyMeta("Progress", "progress", typeof(byte), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-100" });
+
+        public static readonly UcsPropertyMeta RmtErrCodeMeta = new UcsPropertyMeta("RmtErrCode", "rmtErrCode", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {RMT_ERR_CODE_ERR_2FA_AUTH_RETRY, RMT_ERR_CODE_ERR_ACTIVATE_FAILED, RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS, RMT_ERR_CODE_ERR_ACTIVATE_RETRY, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA, RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND, RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE, RMT_ERR_CODE_ERR_DIAG_CANCELLED, RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED, RMT_ERR_CODE_ERR_DIAG_TEST_FAILED, RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE, RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH, RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE, RMT_ERR_CODE_ERR_DNLD_NO_FILE, RMT_ERR_CODE_ERR_DNLD_NO_SPACE, RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED, RMT_ERR_CODE_ERR_DNS_DELETE_ERROR, RMT_ERR_CODE_ERR_DNS_GET_ERROR, RMT_ERR_CODE_ERR_DNS_SET_ERROR, RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS, RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT, RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE, RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH, RMT_ERR_CODE_ERR_HTTP_SET_ERROR, RMT_ERR_CODE_ERR_HTTPS_SET_ERROR, RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS, RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR, RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG, RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY, RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR, RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED, RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS, RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY, RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE, RMT_ERR_CODE_ERR_MO_ACCESS_DENIED, RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION, RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE, RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION, RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND, RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION, RMT_ERR_CODE_ERR_NTP_DELETE_ERROR, RMT_ERR_CODE_ERR_NTP_GET_ERROR, RMT_ERR_CODE_ERR_NTP_SET_ERROR, RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED, RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS, RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT, RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG, RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED, RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS, RMT_ERR_CODE_ERR_UPDATE_FAILED, RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS, RMT_ERR_CODE_ERR_UPDATE_RETRY, RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR, RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR, RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET, RMT_ERR_CODE_ERR_AUTH_ISSUE, RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR, RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR, RMT_ERR_CODE_ERR_AUTHENTICATION, RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED, RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED, RMT_ERR_CODE_ERR_CREATE_KEYRING, RMT_ERR_CODE_ERR_CREATE_LOCALE, RMT_ERR_CODE_ERR_CREATE_ROLE, RMT_ERR_CODE_ERR_CREATE_TP, RMT_ERR_CODE_ERR_CREATE_USER, RMT_ERR_CODE_ERR_DELETE_LOCALE, RMT_ERR_CODE_ERR_DELETE_ROLE, RMT_ERR_CODE_ERR_DELETE_SESSION, RMT_ERR_CODE_ERR_DELETE_USER, RMT_ERR_CODE_ERR_DOWNGRADE_FAIL, RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN, RMT_ERR_CODE_ERR_EP_SET_ERROR, RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS, RMT_ERR_CODE_ERR_HTTP_INITIALIZING, RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED, RMT_ERR_CODE_ERR_INTERNAL_ERROR, RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR, RMT_ERR_CODE_ERR_LDAP_GET_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_LDAP_SET_ERROR, RMT_ERR_CODE_ERR_LOCALE_SET_ERROR, RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED, RMT_ERR_CODE_ERR_MISSING_METHOD, RMT_ERR_CODE_ERR_MODIFY_LOCALE, RMT_ERR_CODE_ERR_MODIFY_ROLE, RMT_ERR_CODE_ERR_MODIFY_USER, RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE, RMT_ERR_CODE_ERR_MODIFY_USER_ROLE, RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_SET_ERROR, RMT_ERR_CODE_ERR_REQUEST_TIMEOUT, RMT_ERR_CODE_ERR_RESET_ADAPTER, RMT_ERR_CODE_ERR_ROLE_SET_ERROR, RMT_ERR_CODE_ERR_SECONDARY_NODE, RMT_ERR_CODE_ERR_SERVICE_NOT_READY, RMT_ERR_CODE_ERR_SESSION_CACHE_FULL, RMT_ERR_CODE_ERR_SESSION_NOT_FOUND, RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH, RMT_ERR_CODE_ERR_SET_NETWORK, RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK, RMT_ERR_CODE_ERR_SET_PORT_CHANNEL, RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG, RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR, RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR, RMT_ERR_CODE_ERR_TACACS_SET_ERROR, RMT_ERR_CODE_ERR_TEST_ERROR_1, RMT_ERR_CODE_ERR_TEST_ERROR_2, RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR, RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED, RMT_ERR_CODE_ERR_USER_SET_ERROR, RMT_ERR_CODE_ERR_XML_PARSE_ERROR, RMT_ERR_CODE_NONE,  }, new string[] { "0-4294967295" });
+
+        public static readonly UcsPropertyMeta RmtErrDescrMeta = new UcsPropertyMeta("RmtErrDescr", "rmtErrDescr", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x1fe, null, new string[] {  }, new string[] { "0-4294967295" });
+
+        /// <summary>
+        /// A comma-separated list of up to 33 result tokens: up to 32 tokens each followed by a
+        /// comma, then one optional token without one. "timeout,task-reset" matches, and so does a
+        /// trailing comma as in "timeout,".
+        /// </summary>
+        public static readonly UcsPropertyMeta RmtRsltMeta = new UcsPropertyMeta("RmtRslt", "rmtRslt", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}", new string[] {  }, new string[] { "0-4294967295" });
+
+        public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {  }, new string[] { "0-4294967295" });
+
+        /// <summary>
+        /// Same list form as RmtRslt but with at most five tokens. This is the only property tagged
+        /// Version302a; every other one uses Version211a.
+        /// </summary>
+        public static readonly UcsPropertyMeta SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {  }, new string[] { "0-4294967295" });
+
+        /// <summary>
+        /// Up to four comma-separated tokens. Status is the only property with Implicit access
+        /// rather than ReadOnly.
+        /// </summary>
+        public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.Implicit, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {  }, new string[] { "0-4294967295" });
+
+        /// <summary>
+        /// The rn "fsm" here must stay equal to the string MakeRn returns. ChildAction and
+        /// FsmStatus are read and written as XML attributes but are not in this property list. The
+        /// one child class listed is AaaRadiusEpFsmStage.
+        /// </summary>
+        public static readonly UcsMoMeta Meta = new UcsMoMeta("AaaRadiusEpFsm", "aaaRadiusEpFsm", "fsm", _VersionMeta.Version211a, UcsMoMeta.AccessType.ReadWrite, new string[] {"AaaRadiusEpFsmStage", }, new string[] {"",  }, new UcsPropertyMeta[] {CompletionTimeMeta, CurrentFsmMeta, DescrMeta, DnMeta, InstanceIdMeta, ProgressMeta, RmtErrCodeMeta, RmtErrDescrMeta, RmtRsltMeta, RnMeta, SaclMeta, StatusMeta, });
+
+        public static string[] AccessPrivilege = {"",  };
+
+        protected internal string ChildAction => this.childAction;
+
+        public string CompletionTime => this.completionTime;
+
+        public string CurrentFsm => this.currentFsm;
+
+        public string Descr => this.descr;
+
+        protected internal string FsmStatus => this.fsmStatus;
+
+        public uint InstanceId => this.instanceId;
+
+        public byte Progress => this.progress;
+
+        public string RmtErrCode => this.rmtErrCode;
+
+        public string RmtErrDescr => this.rmtErrDescr;
+
+        public string RmtRslt => this.rmtRslt;
+
+        public string Sacl => this.sacl;
+
+        private string childAction;
+        private string completionTime;
+        private string currentFsm;
+        private string descr;
+        private string fsmStatus;
+        private uint instanceId;
+        private byte progress;
+        private string rmtErrCode;
+        private string rmtErrDescr;
+        private string rmtRslt;
+        private string sacl;
+
+        public override void MarkDirty()
+        {
+            // Sets all four bits of FLD_MASK0 at once. The properties have no setters, so this is
+            // the only place in this class that changes dirtyMask0.
+            this.dirtyMask0 = FLD_MASK0;
+            return;
+        }
+
+        public void AddChild(ManagedObject mo)
+        {
+            // Throws InvalidCastException if mo is not a UcsBase, and nothing is added in that
+            // case.
+            this.child.Add((UcsBase)mo);
+            return;
+        }
+
+        /// <summary>
+        /// All fields start as null or 0 until LoadFromXml fills them.
+        /// </summary>
+        public AaaRadiusEpFsm()
+        {
+            return;
+        }
+
+        public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = 0)
+        {
+            // Uses the same element name as the XML name given to Meta, so output reads back into
+            // this class.
+            this.WriteXml(w, "aaaRadiusEpFsm", option);
+            return;
+        }
+
+        public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = 0)
+        {
+            // With Dirty, a clean object writes nothing at all, neither its element nor any of its
+            // children.
+            if ((option == WriteXmlOption.Dirty))
+            {
+                if (!this.IsDirty())
+                {
+                    return;
+                }
+            }
+            w.WriteStartElement(localName);
+            // Every attribute below is written only under Default. Under any other option,
+            // including Dirty on a dirty object, the element is written bare and only the children
+            // follow.
+            if ((option == WriteXmlOption.Default))
+            {
+                // A field never loaded is still null, and WriteAttributeString writes it as an
+                // empty value rather than leaving the attribute out.
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("completionTime", completionTime);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("currentFsm", currentFsm);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("descr", descr);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("dn", dn);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("fsmStatus", fsmStatus);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                // XmlConvert formats without regard to culture, so the text round-trips through
+                // ToUInt32 in LoadFromXml. For example, 4294967295 is written as "4294967295" with
+                // no group separators.
+                w.WriteAttributeString("instanceId", System.Xml.XmlConvert.ToString(instanceId));
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("progress", System.Xml.XmlConvert.ToString(progress));
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("rmtErrCode", rmtErrCode);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("rmtErrDescr", rmtErrDescr);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("rmtRslt", rmtRslt);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("rn", rn);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("sacl", sacl);
+            }
+            if ((option == WriteXmlOption.Default))
+            {
+                w.WriteAttributeString("status", status);
+            }
+            // Children must come after every attribute, because XmlWriter rejects an attribute
+            // once element content has started.
+            this.childWriteXml(w, option);
+            w.WriteEndElement();
+            return;
+        }
+
+        public override void LoadFromXml(System.Xml.XmlReader r, BaseHandle handle = null)
+        {
+            // IsEmptyElement must be read here, while the reader still sits on the element itself.
+            // Once MoveToNextAttribute has moved onto an attribute, IsEmptyElement reports false.
+            // A self-closing element would then be treated as having content, and the loop below
+            // would read on into the parent's nodes.
+            var isEmptyElement = r.IsEmptyElement;
+            // The handle is set before any attribute is read and is handed to every child below.
+            // The default null is accepted.
+            this.SetHandle(handle);
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        case "childAction":
+                        {
+                            childAction = r.Value;
+                            break;
+                        }
+                        case "completionTime":
+                        {
+                            completionTime = r.Value;
+                            break;
+                        }
+                        case "currentFsm":
+                        {
+                            currentFsm = r.Value;
+                            break;
+                        }
+                        case "descr":
+                        {
+                            descr = r.Value;
+                            break;
+                        }
+                        case "dn":
+                        {
+                            dn = r.Value;
+                            break;
+                        }
+                        case "fsmStatus":
+                        {
+                            fsmStatus = r.Value;
+                            break;
+                        }
+                        case "instanceId":
+                        {
+                            instanceId = System.Xml.XmlConvert.ToUInt32(r.Value);
+                            break;
+                        }
+                        case "progress":
+                        {
+                            // ToByte accepts 0 to 255, so values from 101 to 255 load without
+                            // error even though ProgressMeta lists 0-100. Only non-numeric text or
+                            // text outside 0-255 throws and ends up in the catch below.
+                            progress = System.Xml.XmlConvert.ToByte(r.Value);
+                            break;
+                        }
+                        case "rmtErrCode":
+                        {
+                            rmtErrCode = r.Value;
+                            break;
+                        }
+                        case "rmtErrDescr":
+                        {
+                            rmtErrDescr = r.Value;
+                            break;
+                        }
+                        case "rmtRslt":
+                        {
+                            rmtRslt = r.Value;
+                            break;
+                        }
+                        case "rn":
+                        {
+                            rn = r.Value;
+                            break;
+                        }
+                        case "sacl":
+                        {
+                            sacl = r.Value;
+                            break;
+                        }
+                        case "status":
+                        {
+                            status = r.Value;
+                            break;
+                        }
+                        default:
+                        {
+                            // Attributes not known to this class are kept rather than dropped,
+                            // keyed by the name as returned by CoreUtils.FirstCharUpper. Lookups
+                            // in xtraProperty must use that same form of the name.
+                            this.xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                    // Reached when XmlConvert rejects instanceId or progress text, for example
+                    // "abc", "-1", or "300" for progress. The raw text is kept in xtraProperty
+                    // under the name passed through CoreUtils.FirstCharUpper. The typed field
+                    // keeps whatever it held before, which is 0 on a fresh object.
+                    this.xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closing element has no end tag, so returning here leaves the reader where the
+            // parent expects it. Running the read loop instead would stop only at the parent's end
+            // tag and take any following siblings as children of this object.
+            if (isEmptyElement)
+            {
+                return;
+            }
+            // Relies on each child's LoadFromXml consuming its subtree through its own end tag, as
+            // this one does. That way the first EndElement met here is this element's closing tag.
+            // Text, whitespace and comment nodes are skipped.
+            while (r.Read())
+            {
+                if (r.NodeType == System.Xml.XmlNodeType.EndElement)
+                {
+                    return;
+                }
+                if (r.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    // The child is added to the list before it loads, so if its load throws, the
+                    // partly filled child stays in the list. Element names are turned into objects
+                    // by ClassFactory, and the same handle is passed down so the whole subtree
+                    // shares it.
+                    var child = ClassFactory.CreateObject(r.Name);
+                    this.child.Add(child);
+                    child.LoadFromXml(r, handle);
+                }
+            }
+            return;
+        }
+
+        /// <summary>
+        /// A fixed relative name that takes no naming values; it must match the rn given to Meta.
+        /// </summary>
+        public static string MakeRn()
+        {
+            return "fsm";
+        }
+    }
+}

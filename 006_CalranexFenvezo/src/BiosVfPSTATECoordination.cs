@@ -1,0 +1,280 @@
+namespace Calranex.Fenvezo
+{
+    using System.Xml;
+    using Calranex.Ucs;
+
+/// <summary>
+/// BiosVfPSTATECoordination managed object
+/// <summary>
+public class BiosVfPSTATECoordination : FenvezoManagedObject
+{
+    /// <summary>
+    /// These values match the allowed list in VpPSTATECoordinationMeta; change both together.
+    /// </summary>
+    public const string VP_PSTATECOORDINATION_HW_ALL = "hw-all";
+    public const string VP_PSTATECOORDINATION_PLATFORM_DEFAULT = "platform-default";
+    public const string VP_PSTATECOORDINATION_PLATFORM_RECOMMENDED = "platform-recommended";
+    public const string VP_PSTATECOORDINATION_SW_ALL = "sw-all";
+    public const string VP_PSTATECOORDINATION_SW_ANY = "sw-any";
+    public const string SUPPORTED_BY_DEFAULT_NO = "no";
+    public const string SUPPORTED_BY_DEFAULT_YES = "yes";
+    #region Constants
+
+    #endregion
+    #region Properties
+    public static readonly Calranex.Ucs.Core.UcsPropertyMeta DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version222c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {  }, new string[] { "0-4294967295" });
+
+    public static readonly Calranex.Ucs.Core.UcsPropertyMeta PropAclMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PropAcl", "propAcl", typeof(ulong), _VersionMeta.Version302a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {  }, new string[] { "0-4294967295" });
+
+    public static readonly Calranex.Ucs.Core.UcsPropertyMeta RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version222c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {  }, new string[] { "0-4294967295" });
+
+    /// <summary>
+    /// Accepts at most five comma-separated entries, for example "none,addchild".
+    /// </summary>
+    public static readonly Calranex.Ucs.Core.UcsPropertyMeta SaclMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {  }, new string[] { "0-4294967295" });
+
+    /// <summary>
+    /// Accepts at most four comma-separated entries, for example "created,modified".
+    /// </summary>
+    public static readonly Calranex.Ucs.Core.UcsPropertyMeta StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version222c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Implicit, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {  }, new string[] { "0-4294967295" });
+
+    public static readonly Calranex.Ucs.Core.UcsPropertyMeta SupportedByDefaultMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SupportedByDefault", "supportedByDefault", typeof(string), _VersionMeta.Version302a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "no", "yes" }, new string[] { "0-4294967295" });
+
+    public static readonly Calranex.Ucs.Core.UcsPropertyMeta VpPSTATECoordinationMeta = new Calranex.Ucs.Core.UcsPropertyMeta("VpPSTATECoordination", "vpPSTATECoordination", typeof(string), _VersionMeta.Version222c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Implicit, null, null, null, new string[] { "hw-all", "platform-default", "platform-recommended", "sw-all", "sw-any" }, new string[] { "0-4294967295" });
+
+    #endregion
+
+    private string childAction;
+    private ulong propAcl;
+    private string sacl;
+    private string supportedByDefault;
+    private string vpPSTATECoordination;
+
+    #region Constructors
+
+    public BiosVfPSTATECoordination()
+    {
+    }
+
+    #endregion
+
+    #region ManagedObject Members
+        #region Property Accessors
+
+        /// <summary>
+        /// Sets every bit, so a Dirty write then sends all tracked attributes, not only those
+        /// assigned through setters.
+        /// </summary>
+        public override void MarkDirty()
+        {
+            dirtyMask0 = FLD_MASK0;
+        }
+
+        protected internal string ChildAction
+        {
+            get
+            {
+                return this.childAction;
+            }
+
+            set
+            {
+                this.dirtyMask0 |= (uint)16;
+                this.childAction = value;
+            }
+        }
+
+        public ulong PropAcl
+        {
+            get
+            {
+                return this.propAcl;
+            }
+        }
+
+        public string Sacl
+        {
+            get
+            {
+                return this.sacl;
+            }
+        }
+
+        public string SupportedByDefault
+        {
+            get
+            {
+                return this.supportedByDefault;
+            }
+        }
+
+        public string VpPSTATECoordination
+        {
+            get
+            {
+                return this.vpPSTATECoordination;
+            }
+
+            set
+            {
+                // Sets bit 32 so a Dirty write includes this attribute.
+                this.dirtyMask0 |= (uint)32;
+                this.vpPSTATECoordination = value;
+            }
+        }
+
+        #endregion
+
+    #endregion
+    #region Child
+    public void AddChild(Calranex.Ucs.Core.ManagedObject mo)
+    {
+        child.Add((Calranex.Ucs.Core.UcsBase)mo);
+    }
+    #endregion
+
+    #region Write/Load XML
+    public override void WriteXml(XmlWriter w, Calranex.Ucs.Core.WriteXmlOption option = Calranex.Ucs.Core.WriteXmlOption.Default)
+    {
+        WriteXml(w, "biosVfPSTATECoordination", option);
+    }
+
+    public override void WriteXml(XmlWriter w, string localName, Calranex.Ucs.Core.WriteXmlOption option = Calranex.Ucs.Core.WriteXmlOption.Default)
+    {
+        // In Dirty mode an unchanged object writes no element, so neither it nor its children
+        // appear in the output.
+        if (option == Calranex.Ucs.Core.WriteXmlOption.Dirty && !this.IsDirty())
+        {
+            return;
+        }
+
+        w.WriteStartElement(localName);
+        if (option != Calranex.Ucs.Core.WriteXmlOption.Dirty || (this.dirtyMask0 & 16) != 0) w.WriteAttributeString("childAction", this.childAction);
+        if (option != Calranex.Ucs.Core.WriteXmlOption.Dirty || (this.dirtyMask0 & 1) != 0) w.WriteAttributeString("dn", this.dn);
+        // propAcl, sacl and supportedByDefault carry no dirty bit. They go out only in Default
+        // mode, never in a changed-only write.
+        if (option == Calranex.Ucs.Core.WriteXmlOption.Default) w.WriteAttributeString("propAcl", System.Xml.XmlConvert.ToString(this.propAcl));
+        if (option != Calranex.Ucs.Core.WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", this.rn);
+        if (option == Calranex.Ucs.Core.WriteXmlOption.Default) w.WriteAttributeString("sacl", this.sacl);
+        if (option != Calranex.Ucs.Core.WriteXmlOption.Dirty || (this.dirtyMask0 & 4) != 0) w.WriteAttributeString("status", this.status);
+        if (option == Calranex.Ucs.Core.WriteXmlOption.Default) w.WriteAttributeString("supportedByDefault", this.supportedByDefault);
+        if (option != Calranex.Ucs.Core.WriteXmlOption.Dirty || (this.dirtyMask0 & 32) != 0) w.WriteAttributeString("vpPSTATECoordination", this.vpPSTATECoordination);
+            // Every extra attribute shares bit 8, so they are written as a group or not at all.
+            if (option != Calranex.Ucs.Core.WriteXmlOption.Dirty || (this.dirtyMask0 & 8) != 0)
+            {
+                foreach (string k in xtraProperty.Keys)
+                {
+                    w.WriteAttributeString(Calranex.Ucs.Core.CoreUtils.FirstCharLower(k), xtraProperty[k]);
+                }
+            }
+        base.childWriteXml(w, option);
+        w.WriteEndElement();
+    }
+
+    public override void LoadFromXml(XmlReader r, Calranex.Ucs.Core.BaseHandle handle = null)
+    {
+        // Read before moving to the attributes. On an attribute node IsEmptyElement is false, so a
+        // self-closing element would then be taken as having content to read.
+        bool empty = r.IsEmptyElement;
+
+        base.SetHandle(handle);
+                while (r.MoveToNextAttribute())
+        {
+            try {
+            // Fields are set directly rather than through the setters, so loading leaves the dirty
+            // bits as they were.
+            switch (r.Name) {
+                case "childAction":
+                    this.childAction = r.Value;
+                    break;
+                case "dn":
+                    this.dn = r.Value;
+                    break;
+                case "propAcl":
+                    this.propAcl = System.Xml.XmlConvert.ToUInt64(r.Value);
+                    break;
+                case "rn":
+                    this.rn = r.Value;
+                    break;
+                case "sacl":
+                    this.sacl = r.Value;
+                    break;
+                case "status":
+                    this.status = r.Value;
+                    break;
+                case "supportedByDefault":
+                    this.supportedByDefault = r.Value;
+                    break;
+                case "vpPSTATECoordination":
+                    this.vpPSTATECoordination = r.Value;
+                    break;
+                default:
+                // Unknown attributes are stored with the first letter raised; WriteXml lowers it
+                // again, so they are written back under their original name.
+                xtraProperty.Add(Calranex.Ucs.Core.CoreUtils.FirstCharUpper(r.Name), r.Value);
+                    break;
+            }
+            } catch {
+                // A value that fails to convert, such as a non-numeric or out-of-range propAcl, is
+                // kept as raw text under the capitalised name and the load goes on.
+                xtraProperty.Add(Calranex.Ucs.Core.CoreUtils.FirstCharUpper(r.Name), r.Value);
+            }
+        }
+
+        if (!empty) {
+            // Each child element is created by name and reads itself. The loop ends at the first
+            // end tag it reaches, which is taken as this element's own.
+            while (r.Read()) {
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    break;
+                } else if (r.NodeType == XmlNodeType.Element) {
+                    Calranex.Ucs.Core.UcsBase mo = ClassFactory.CreateObject(r.Name);
+                    child.Add(mo);
+                    mo.LoadFromXml(r, handle);
+                }
+            }
+        }
+    }
+    #endregion
+
+    #region Static Methods
+
+    public static string MakeRn()
+    {
+        // Must equal the rn passed to Meta below.
+        return "P-STATE-Coordination";
+
+    }
+    #endregion
+    private const uint FLD_MASK0_CHILDACTION = 16;
+    private const uint FLD_MASK0_VPPSTATECOORDINATION = 32;
+    /// <summary>
+    /// Union of every dirty bit: 1 dn, 2 rn, 4 status, 8 extra attributes, 16 childAction, 32
+    /// vpPSTATECoordination, so 1+2+4+8+16+32 = 63. A new tracked attribute needs bit 64 and this
+    /// sum raised with it.
+    /// </summary>
+    private const uint FLD_MASK0 = 63;
+
+
+
+    #region METADATA
+    public static readonly Calranex.Ucs.Core.UcsMoMeta Meta = new Calranex.Ucs.Core.UcsMoMeta("BiosVfPSTATECoordination", "biosVfPSTATECoordination", "P-STATE-Coordination", _VersionMeta.Version222c, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy" }, new Calranex.Ucs.Core.UcsPropertyMeta[] {
+        DnMeta,
+	PropAclMeta,
+	RnMeta,
+	SaclMeta,
+	StatusMeta,
+	SupportedByDefaultMeta,
+	VpPSTATECoordinationMeta,
+	});
+
+    /// <summary>
+    /// Same list as the privileges passed to Meta; keep the two in step.
+    /// </summary>
+    public static string[] AccessPrivilege = new string[] { "admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy" };
+
+
+
+    #endregion
+}
+}

@@ -1,0 +1,1902 @@
+using Calranex.Ucs.Core;
+using System.Security.Permissions;
+namespace Calranex.Fenvezo
+{
+	public partial class ComputeBlade : FenvezoManagedObject
+	{
+		/// <summary>
+		/// The ADMIN_POWER values are power requests. Several come in pairs, an "-immediate" form
+		/// and a "-wait" form of the same action, for example cycle-immediate and cycle-wait.
+		/// </summary>
+		public const string ADMIN_POWER_ADMIN_DOWN = "admin-down";
+		public const string ADMIN_POWER_ADMIN_UP = "admin-up";
+		public const string ADMIN_POWER_BMC_RESET_IMMEDIATE = "bmc-reset-immediate";
+		public const string ADMIN_POWER_BMC_RESET_WAIT = "bmc-reset-wait";
+		public const string ADMIN_POWER_CMOS_RESET_IMMEDIATE = "cmos-reset-immediate";
+		public const string ADMIN_POWER_CYCLE_IMMEDIATE = "cycle-immediate";
+		public const string ADMIN_POWER_CYCLE_WAIT = "cycle-wait";
+		public const string ADMIN_POWER_DIAGNOSTIC_INTERRUPT = "diagnostic-interrupt";
+		public const string ADMIN_POWER_HARD_RESET_IMMEDIATE = "hard-reset-immediate";
+		public const string ADMIN_POWER_HARD_RESET_WAIT = "hard-reset-wait";
+		public const string ADMIN_POWER_IPMI_RESET = "ipmi-reset";
+		public const string ADMIN_POWER_KVM_RESET = "kvm-reset";
+		/// <summary>
+		/// "policy" here is a power request value. The same text is also POLICY_OWNER_POLICY, so
+		/// the property it came from decides its meaning.
+		/// </summary>
+		public const string ADMIN_POWER_POLICY = "policy";
+		public const string ADMIN_STATE_IN_MAINTENANCE = "in-maintenance";
+		public const string ADMIN_STATE_IN_SERVICE = "in-service";
+		public const string ADMIN_STATE_OUT_OF_SERVICE = "out-of-service";
+		public const string ASSOCIATION_ASSOCIATED = "associated";
+		public const string ASSOCIATION_ESTABLISHING = "establishing";
+		/// <summary>
+		/// The text "failed" is also the value of DISCOVERY_FAILED and OPER_POWER_FAILED. A bare
+		/// string cannot tell these apart; only the property it was read from can.
+		/// </summary>
+		public const string ASSOCIATION_FAILED = "failed";
+		/// <summary>
+		/// The text "none" also appears as FSM_RMT_INV_ERR_CODE_NONE, INT_ID_NONE and
+		/// SCALED_MODE_NONE. Compare it only against the property it belongs to.
+		/// </summary>
+		public const string ASSOCIATION_NONE = "none";
+		public const string ASSOCIATION_REMOVING = "removing";
+		/// <summary>
+		/// The same text, "throttled", is used by DISCOVERY_THROTTLED.
+		/// </summary>
+		public const string ASSOCIATION_THROTTLED = "throttled";
+		public const string AVAILABILITY_AVAILABLE = "available";
+		public const string AVAILABILITY_UNAVAILABLE = "unavailable";
+		/// <summary>
+		/// "N/A" is written in upper case with a slash, unlike every other value in this class. A
+		/// chassis id may hold this text instead of a number, so it must be checked before the id
+		/// is parsed as a number.
+		/// </summary>
+		public const string CHASSIS_ID_N_A = "N/A";
+		public const string CHECK_POINT_DEEP_CHECKPOINT = "deep-checkpoint";
+		public const string CHECK_POINT_DISCOVERED = "discovered";
+		/// <summary>
+		/// The same text, "removing", is also ASSOCIATION_REMOVING.
+		/// </summary>
+		public const string CHECK_POINT_REMOVING = "removing";
+		public const string CHECK_POINT_SHALLOW_CHECKPOINT = "shallow-checkpoint";
+		/// <summary>
+		/// The text "unknown" is shared with OPER_POWER_UNKNOWN, OPER_PWR_TRANS_SRC_UNKNOWN,
+		/// OPERABILITY_UNKNOWN and PRESENCE_UNKNOWN.
+		/// </summary>
+		public const string CHECK_POINT_UNKNOWN = "unknown";
+		public const string DISCOVERY_COMPLETE = "complete";
+		public const string DISCOVERY_DIAGNOSTICS_COMPLETE = "diagnostics-complete";
+		public const string DISCOVERY_DIAGNOSTICS_FAILED = "diagnostics-failed";
+		public const string DISCOVERY_DIAGNOSTICS_IN_PROGRESS = "diagnostics-in-progress";
+		public const string DISCOVERY_EFIDIAGNOSTICS_IN_PROGRESS = "efidiagnostics-in-progress";
+		public const string DISCOVERY_FAILED = "failed";
+		public const string DISCOVERY_FRU_IDENTITY_INDETERMINATE = "fru-identity-indeterminate";
+		public const string DISCOVERY_FRU_NOT_READY = "fru-not-ready";
+		public const string DISCOVERY_FRU_STATE_INDETERMINATE = "fru-state-indeterminate";
+		public const string DISCOVERY_ILLEGAL_FRU = "illegal-fru";
+		public const string DISCOVERY_IN_PROGRESS = "in-progress";
+		public const string DISCOVERY_INSUFFICIENTLY_EQUIPPED = "insufficiently-equipped";
+		public const string DISCOVERY_INVALID_ADAPTOR_IOCARD = "invalid-adaptor-iocard";
+		public const string DISCOVERY_MALFORMED_FRU_INFO = "malformed-fru-info";
+		public const string DISCOVERY_RETRY = "retry";
+		public const string DISCOVERY_THROTTLED = "throttled";
+		public const string DISCOVERY_UNDISCOVERED = "undiscovered";
+		public const string DISCOVERY_USER_ACKNOWLEDGED = "user-acknowledged";
+		public const string DISCOVERY_WAITING_FOR_MGMT_ACK = "waiting-for-mgmt-ack";
+		public const string DISCOVERY_WAITING_FOR_USER_ACK = "waiting-for-user-ack";
+		/// <summary>
+		/// FSM_PREV values are stage names built as the workflow name followed by the step, for
+		/// example "Associate" + "Begin". Most workflows have a Begin, a Fail and a Success step.
+		/// Values are compared as exact, case-sensitive strings, so the capitalisation must match
+		/// what the server sends.
+		/// </summary>
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_ACTIVATE_LOCAL = "ActivateAdaptorActivateLocal";
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_ACTIVATE_PEER = "ActivateAdaptorActivatePeer";
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_BEGIN = "ActivateAdaptorBegin";
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_CHECK_POWER_AVAILABILITY = "ActivateAdaptorCheckPowerAvailability";
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_DEASSERT_RESET_BYPASS = "ActivateAdaptorDeassertResetBypass";
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_FAIL = "ActivateAdaptorFail";
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_POWER_DEPLOY_WAIT = "ActivateAdaptorPowerDeployWait";
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_POWER_ON = "ActivateAdaptorPowerOn";
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_RESET = "ActivateAdaptorReset";
+		public const string FSM_PREV_ACTIVATE_ADAPTOR_SUCCESS = "ActivateAdaptorSuccess";
+		public const string FSM_PREV_ACTIVATE_BIOSACTIVATE = "ActivateBIOSActivate";
+		public const string FSM_PREV_ACTIVATE_BIOSBEGIN = "ActivateBIOSBegin";
+		public const string FSM_PREV_ACTIVATE_BIOSCHECK_POWER_AVAILABILITY = "ActivateBIOSCheckPowerAvailability";
+		public const string FSM_PREV_ACTIVATE_BIOSCLEAR = "ActivateBIOSClear";
+		public const string FSM_PREV_ACTIVATE_BIOSFAIL = "ActivateBIOSFail";
+		public const string FSM_PREV_ACTIVATE_BIOSPOLL_ACTIVATE_STATUS = "ActivateBIOSPollActivateStatus";
+		public const string FSM_PREV_ACTIVATE_BIOSPOLL_CLEAR_STATUS = "ActivateBIOSPollClearStatus";
+		public const string FSM_PREV_ACTIVATE_BIOSPOWER_DEPLOY_WAIT = "ActivateBIOSPowerDeployWait";
+		public const string FSM_PREV_ACTIVATE_BIOSPOWER_OFF = "ActivateBIOSPowerOff";
+		public const string FSM_PREV_ACTIVATE_BIOSPOWER_ON = "ActivateBIOSPowerOn";
+		public const string FSM_PREV_ACTIVATE_BIOSSUCCESS = "ActivateBIOSSuccess";
+		public const string FSM_PREV_ACTIVATE_BIOSUPDATE_TOKENS = "ActivateBIOSUpdateTokens";
+		public const string FSM_PREV_ASSOCIATE_ACTIVATE_ADAPTOR_NW_FW_LOCAL = "AssociateActivateAdaptorNwFwLocal";
+		public const string FSM_PREV_ASSOCIATE_ACTIVATE_ADAPTOR_NW_FW_PEER = "AssociateActivateAdaptorNwFwPeer";
+		public const string FSM_PREV_ASSOCIATE_ACTIVATE_BIOS = "AssociateActivateBios";
+		public const string FSM_PREV_ASSOCIATE_ACTIVATE_IBMCFW = "AssociateActivateIBMCFw";
+		public const string FSM_PREV_ASSOCIATE_BEGIN = "AssociateBegin";
+		public const string FSM_PREV_ASSOCIATE_BIOS_IMG_UPDATE = "AssociateBiosImgUpdate";
+		public const string FSM_PREV_ASSOCIATE_BIOS_POST_COMPLETION = "AssociateBiosPostCompletion";
+		public const string FSM_PREV_ASSOCIATE_BLADE_POWER_OFF = "AssociateBladePowerOff";
+		public const string FSM_PREV_ASSOCIATE_BMC_CONFIG_PNU_OS = "AssociateBmcConfigPnuOS";
+		public const string FSM_PREV_ASSOCIATE_BMC_PRECONFIG_PNU_OSLOCAL = "AssociateBmcPreconfigPnuOSLocal";
+		public const string FSM_PREV_ASSOCIATE_BMC_PRECONFIG_PNU_OSPEER = "AssociateBmcPreconfigPnuOSPeer";
+		public const string FSM_PREV_ASSOCIATE_BMC_UNCONFIG_PNU_OS = "AssociateBmcUnconfigPnuOS";
+		public const string FSM_PREV_ASSOCIATE_BOOT_HOST = "AssociateBootHost";
+		public const string FSM_PREV_ASSOCIATE_BOOT_PNUOS = "AssociateBootPnuos";
+		public const string FSM_PREV_ASSOCIATE_BOOT_WAIT = "AssociateBootWait";
+		public const string FSM_PREV_ASSOCIATE_CALCULATE_VLAN_GROUP_FOR_HOST_OSLOCAL = "AssociateCalculateVlanGroupForHostOSLocal";
+		public const string FSM_PREV_ASSOCIATE_CALCULATE_VLAN_GROUP_FOR_HOST_OSPEER = "AssociateCalculateVlanGroupForHostOSPeer";
+		public const string FSM_PREV_ASSOCIATE_CHECK_POWER_AVAILABILITY = "AssociateCheckPowerAvailability";
+		public const string FSM_PREV_ASSOCIATE_CALRANEX_OSOPEN_GATE = "AssociateCalranexOSOpenGate";
+		public const string FSM_PREV_ASSOCIATE_CLEAR_BIOS_UPDATE = "AssociateClearBiosUpdate";
+		public const string FSM_PREV_ASSOCIATE_CONFIG_GARVILIA_VMEDIA = "AssociateConfigGarviliaVMedia";
+		public const string FSM_PREV_ASSOCIATE_CONFIG_EXT_MGMT_GW = "AssociateConfigExtMgmtGw";
+		public const string FSM_PREV_ASSOCIATE_CONFIG_EXT_MGMT_RULES = "AssociateConfigExtMgmtRules";
+		public const string FSM_PREV_ASSOCIATE_CONFIG_FAN_SPEED = "AssociateConfigFanSpeed";
+		public const string FSM_PREV_ASSOCIATE_CONFIG_FLEX_FLASH = "AssociateConfigFlexFlash";
+		public const string FSM_PREV_ASSOCIATE_CONFIG_SO_L = "AssociateConfigSoL";
+		public const string FSM_PREV_ASSOCIATE_CONFIG_USER_ACCESS = "AssociateConfigUserAccess";
+		public const string FSM_PREV_ASSOCIATE_CONFIG_UUID = "AssociateConfigUuid";
+		public const string FSM_PREV_ASSOCIATE_COPY_REMOTE = "AssociateCopyRemote";
+		public const string FSM_PREV_ASSOCIATE_DEASSERT_RESET_BYPASS = "AssociateDeassertResetBypass";
+		public const string FSM_PREV_ASSOCIATE_DELETE_CURL_DOWNLOADED_IMAGES = "AssociateDeleteCurlDownloadedImages";
+		public const string FSM_PREV_ASSOCIATE_DELETE_IMAGES_REMOTE = "AssociateDeleteImagesRemote";
+		public const string FSM_PREV_ASSOCIATE_DOWNLOAD_IMAGES = "AssociateDownloadImages";
+		public const string FSM_PREV_ASSOCIATE_FAIL = "AssociateFail";
+		public const string FSM_PREV_ASSOCIATE_GRAPHICS_IMAGE_UPDATE = "AssociateGraphicsImageUpdate";
+		public const string FSM_PREV_ASSOCIATE_HAG_HOST_OSCONNECT = "AssociateHagHostOSConnect";
+		public const string FSM_PREV_ASSOCIATE_HAG_PNU_OSCONNECT = "AssociateHagPnuOSConnect";
+		public const string FSM_PREV_ASSOCIATE_HAG_PNU_OSDISCONNECT = "AssociateHagPnuOSDisconnect";
+		public const string FSM_PREV_ASSOCIATE_HBA_IMG_UPDATE = "AssociateHbaImgUpdate";
+		public const string FSM_PREV_ASSOCIATE_HOST_OSCONFIG = "AssociateHostOSConfig";
+		public const string FSM_PREV_ASSOCIATE_HOST_OSIDENT = "AssociateHostOSIdent";
+		public const string FSM_PREV_ASSOCIATE_HOST_OSPOLICY = "AssociateHostOSPolicy";
+		public const string FSM_PREV_ASSOCIATE_HOST_OSVALIDATE = "AssociateHostOSValidate";
+		public const string FSM_PREV_ASSOCIATE_LOCAL_DISK_FW_UPDATE = "AssociateLocalDiskFwUpdate";
+		public const string FSM_PREV_ASSOCIATE_MARK_ADAPTER_FOR_REBOOT = "AssociateMarkAdapterForReboot";
+		public const string FSM_PREV_ASSOCIATE_NIC_CONFIG_HOST_OSLOCAL = "AssociateNicConfigHostOSLocal";
+		public const string FSM_PREV_ASSOCIATE_NIC_CONFIG_HOST_OSPEER = "AssociateNicConfigHostOSPeer";
+		public const string FSM_PREV_ASSOCIATE_NIC_CONFIG_PARAMS_HOST_OSLOCAL = "AssociateNicConfigParamsHostOSLocal";
+		public const string FSM_PREV_ASSOCIATE_NIC_CONFIG_PARAMS_HOST_OSPEER = "AssociateNicConfigParamsHostOSPeer";
+		public const string FSM_PREV_ASSOCIATE_NIC_CONFIG_PNU_OSLOCAL = "AssociateNicConfigPnuOSLocal";
+		public const string FSM_PREV_ASSOCIATE_NIC_CONFIG_PNU_OSPEER = "AssociateNicConfigPnuOSPeer";
+		public const string FSM_PREV_ASSOCIATE_NIC_CONFIG_SERVICE_INFRA_LOCAL = "AssociateNicConfigServiceInfraLocal";
+		public const string FSM_PREV_ASSOCIATE_NIC_CONFIG_SERVICE_INFRA_PEER = "AssociateNicConfigServiceInfraPeer";
+		public const string FSM_PREV_ASSOCIATE_NIC_IMG_UPDATE = "AssociateNicImgUpdate";
+		public const string FSM_PREV_ASSOCIATE_NIC_UNCONFIG_PNU_OSLOCAL = "AssociateNicUnconfigPnuOSLocal";
+		public const string FSM_PREV_ASSOCIATE_NIC_UNCONFIG_PNU_OSPEER = "AssociateNicUnconfigPnuOSPeer";
+		public const string FSM_PREV_ASSOCIATE_OOB_POLL_SAS_EXPANDER_ACTIVATE_STATUS = "AssociateOobPollSasExpanderActivateStatus";
+		public const string FSM_PREV_ASSOCIATE_OOB_POLL_SAS_EXPANDER_UPDATE_STATUS = "AssociateOobPollSasExpanderUpdateStatus";
+		public const string FSM_PREV_ASSOCIATE_OOB_SAS_EXPANDER_IMG_ACTIVATE = "AssociateOobSasExpanderImgActivate";
+		public const string FSM_PREV_ASSOCIATE_OOB_SAS_EXPANDER_IMG_UPDATE = "AssociateOobSasExpanderImgUpdate";
+		public const string FSM_PREV_ASSOCIATE_OOB_STORAGE_CONFIG = "AssociateOobStorageConfig";
+		public const string FSM_PREV_ASSOCIATE_OOB_STORAGE_INVENTORY = "AssociateOobStorageInventory";
+		public const string FSM_PREV_ASSOCIATE_PNU_OSCATALOG = "AssociatePnuOSCatalog";
+		public const string FSM_PREV_ASSOCIATE_PNU_OSCONFIG = "AssociatePnuOSConfig";
+		public const string FSM_PREV_ASSOCIATE_PNU_OSIDENT = "AssociatePnuOSIdent";
+		public const string FSM_PREV_ASSOCIATE_PNU_OSINVENTORY = "AssociatePnuOSInventory";
+		public const string FSM_PREV_ASSOCIATE_PNU_OSLOCAL_DISK_CONFIG = "AssociatePnuOSLocalDiskConfig";
+		public const string FSM_PREV_ASSOCIATE_PNU_OSPOLICY = "AssociatePnuOSPolicy";
+		public const string FSM_PREV_ASSOCIATE_PNU_OSSELF_TEST = "AssociatePnuOSSelfTest";
+		public const string FSM_PREV_ASSOCIATE_PNU_OSUNLOAD_DRIVERS = "AssociatePnuOSUnloadDrivers";
+		public const string FSM_PREV_ASSOCIATE_PNU_OSVALIDATE = "AssociatePnuOSValidate";
+		public const string FSM_PREV_ASSOCIATE_POLL_BIOS_ACTIVATE_STATUS = "AssociatePollBiosActivateStatus";
+		public const string FSM_PREV_ASSOCIATE_POLL_BIOS_UPDATE_STATUS = "AssociatePollBiosUpdateStatus";
+		public const string FSM_PREV_ASSOCIATE_POLL_BOARD_CTRL_POWER_CYCLE = "AssociatePollBoardCtrlPowerCycle";
+		public const string FSM_PREV_ASSOCIATE_POLL_BOARD_CTRL_UPDATE_STATUS = "AssociatePollBoardCtrlUpdateStatus";
+		public const string FSM_PREV_ASSOCIATE_POLL_CLEAR_BIOS_UPDATE_STATUS = "AssociatePollClearBiosUpdateStatus";
+		public const string FSM_PREV_ASSOCIATE_POWER_CYCLE_BOARD = "AssociatePowerCycleBoard";
+		public const string FSM_PREV_ASSOCIATE_POWER_DEPLOY_WAIT = "AssociatePowerDeployWait";
+		public const string FSM_PREV_ASSOCIATE_POWER_ON = "AssociatePowerOn";
+		public const string FSM_PREV_ASSOCIATE_POWER_ON_PRE_CONFIG = "AssociatePowerOnPreConfig";
+		public const string FSM_PREV_ASSOCIATE_PRE_SANITIZE = "AssociatePreSanitize";
+		public const string FSM_PREV_ASSOCIATE_PREPARE_FOR_BOOT = "AssociatePrepareForBoot";
+		public const string FSM_PREV_ASSOCIATE_RESET_IBMC = "AssociateResetIBMC";
+		public const string FSM_PREV_ASSOCIATE_SANITIZE = "AssociateSanitize";
+		public const string FSM_PREV_ASSOCIATE_SAS_EXPANDER_IMG_UPDATE = "AssociateSasExpanderImgUpdate";
+		public const string FSM_PREV_ASSOCIATE_SERIAL_DEBUG_PNU_OSCONNECT = "AssociateSerialDebugPnuOSConnect";
+		public const string FSM_PREV_ASSOCIATE_SERIAL_DEBUG_PNU_OSDISCONNECT = "AssociateSerialDebugPnuOSDisconnect";
+		public const string FSM_PREV_ASSOCIATE_SOL_REDIRECT_DISABLE = "AssociateSolRedirectDisable";
+		public const string FSM_PREV_ASSOCIATE_SOL_REDIRECT_ENABLE = "AssociateSolRedirectEnable";
+		public const string FSM_PREV_ASSOCIATE_STORAGE_CTLR_IMG_UPDATE = "AssociateStorageCtlrImgUpdate";
+		public const string FSM_PREV_ASSOCIATE_SUCCESS = "AssociateSuccess";
+		public const string FSM_PREV_ASSOCIATE_SW_CONFIG_HOST_OSLOCAL = "AssociateSwConfigHostOSLocal";
+		public const string FSM_PREV_ASSOCIATE_SW_CONFIG_HOST_OSPEER = "AssociateSwConfigHostOSPeer";
+		public const string FSM_PREV_ASSOCIATE_SW_CONFIG_PNU_OSLOCAL = "AssociateSwConfigPnuOSLocal";
+		public const string FSM_PREV_ASSOCIATE_SW_CONFIG_PNU_OSPEER = "AssociateSwConfigPnuOSPeer";
+		public const string FSM_PREV_ASSOCIATE_SW_CONFIG_PORT_NIV_LOCAL = "AssociateSwConfigPortNivLocal";
+		public const string FSM_PREV_ASSOCIATE_SW_CONFIG_PORT_NIV_PEER = "AssociateSwConfigPortNivPeer";
+		public const string FSM_PREV_ASSOCIATE_SW_CONFIG_SERVICE_INFRA_LOCAL = "AssociateSwConfigServiceInfraLocal";
+		public const string FSM_PREV_ASSOCIATE_SW_CONFIG_SERVICE_INFRA_PEER = "AssociateSwConfigServiceInfraPeer";
+		public const string FSM_PREV_ASSOCIATE_SW_UNCONFIG_PNU_OSLOCAL = "AssociateSwUnconfigPnuOSLocal";
+		public const string FSM_PREV_ASSOCIATE_SW_UNCONFIG_PNU_OSPEER = "AssociateSwUnconfigPnuOSPeer";
+		public const string FSM_PREV_ASSOCIATE_SYNC_POWER_STATE = "AssociateSyncPowerState";
+		public const string FSM_PREV_ASSOCIATE_UNCONFIG_GARVILIA_VMEDIA = "AssociateUnconfigGarviliaVMedia";
+		public const string FSM_PREV_ASSOCIATE_UNCONFIG_EXT_MGMT_GW = "AssociateUnconfigExtMgmtGw";
+		public const string FSM_PREV_ASSOCIATE_UNCONFIG_EXT_MGMT_RULES = "AssociateUnconfigExtMgmtRules";
+		public const string FSM_PREV_ASSOCIATE_UNLOCK_FIRMWARE_IMAGE = "AssociateUnlockFirmwareImage";
+		public const string FSM_PREV_ASSOCIATE_UPDATE_ADAPTOR_NW_FW_LOCAL = "AssociateUpdateAdaptorNwFwLocal";
+		public const string FSM_PREV_ASSOCIATE_UPDATE_ADAPTOR_NW_FW_PEER = "AssociateUpdateAdaptorNwFwPeer";
+		public const string FSM_PREV_ASSOCIATE_UPDATE_BIOS_REQUEST = "AssociateUpdateBiosRequest";
+		public const string FSM_PREV_ASSOCIATE_UPDATE_BOARD_CTRL_REQUEST = "AssociateUpdateBoardCtrlRequest";
+		public const string FSM_PREV_ASSOCIATE_UPDATE_IBMCFW = "AssociateUpdateIBMCFw";
+		public const string FSM_PREV_ASSOCIATE_VERIFY_FC_ZONE_CONFIG = "AssociateVerifyFcZoneConfig";
+		public const string FSM_PREV_ASSOCIATE_WAIT_FOR_ADAPTOR_NW_FW_UPDATE_LOCAL = "AssociateWaitForAdaptorNwFwUpdateLocal";
+		public const string FSM_PREV_ASSOCIATE_WAIT_FOR_ADAPTOR_NW_FW_UPDATE_PEER = "AssociateWaitForAdaptorNwFwUpdatePeer";
+		public const string FSM_PREV_ASSOCIATE_WAIT_FOR_IBMCFW_UPDATE = "AssociateWaitForIBMCFwUpdate";
+		public const string FSM_PREV_BIOS_RECOVERY_BEGIN = "BiosRecoveryBegin";
+		public const string FSM_PREV_BIOS_RECOVERY_CHECK_POWER_AVAILABILITY = "BiosRecoveryCheckPowerAvailability";
+		public const string FSM_PREV_BIOS_RECOVERY_CLEANUP = "BiosRecoveryCleanup";
+		public const string FSM_PREV_BIOS_RECOVERY_FAIL = "BiosRecoveryFail";
+		public const string FSM_PREV_BIOS_RECOVERY_POWER_DEPLOY_WAIT = "BiosRecoveryPowerDeployWait";
+		public const string FSM_PREV_BIOS_RECOVERY_PRE_SANITIZE = "BiosRecoveryPreSanitize";
+		public const string FSM_PREV_BIOS_RECOVERY_RESET = "BiosRecoveryReset";
+		public const string FSM_PREV_BIOS_RECOVERY_SANITIZE = "BiosRecoverySanitize";
+		public const string FSM_PREV_BIOS_RECOVERY_SETUP_VMEDIA_LOCAL = "BiosRecoverySetupVmediaLocal";
+		public const string FSM_PREV_BIOS_RECOVERY_SETUP_VMEDIA_PEER = "BiosRecoverySetupVmediaPeer";
+		public const string FSM_PREV_BIOS_RECOVERY_SHUTDOWN = "BiosRecoveryShutdown";
+		public const string FSM_PREV_BIOS_RECOVERY_START = "BiosRecoveryStart";
+		public const string FSM_PREV_BIOS_RECOVERY_STOP_VMEDIA_LOCAL = "BiosRecoveryStopVMediaLocal";
+		public const string FSM_PREV_BIOS_RECOVERY_STOP_VMEDIA_PEER = "BiosRecoveryStopVMediaPeer";
+		public const string FSM_PREV_BIOS_RECOVERY_SUCCESS = "BiosRecoverySuccess";
+		public const string FSM_PREV_BIOS_RECOVERY_TEARDOWN_VMEDIA_LOCAL = "BiosRecoveryTeardownVmediaLocal";
+		public const string FSM_PREV_BIOS_RECOVERY_TEARDOWN_VMEDIA_PEER = "BiosRecoveryTeardownVmediaPeer";
+		public const string FSM_PREV_BIOS_RECOVERY_WAIT = "BiosRecoveryWait";
+		public const string FSM_PREV_GARVILIA_SESSION_DELETE_BEGIN = "GarviliaSessionDeleteBegin";
+		public const string FSM_PREV_GARVILIA_SESSION_DELETE_EXECUTE = "GarviliaSessionDeleteExecute";
+		public const string FSM_PREV_GARVILIA_SESSION_DELETE_FAIL = "GarviliaSessionDeleteFail";
+		public const string FSM_PREV_GARVILIA_SESSION_DELETE_SUCCESS = "GarviliaSessionDeleteSuccess";
+		public const string FSM_PREV_CMOS_RESET_BEGIN = "CmosResetBegin";
+		public const string FSM_PREV_CMOS_RESET_BLADE_POWER_ON = "CmosResetBladePowerOn";
+		public const string FSM_PREV_CMOS_RESET_CHECK_POWER_AVAILABILITY = "CmosResetCheckPowerAvailability";
+		public const string FSM_PREV_CMOS_RESET_EXECUTE = "CmosResetExecute";
+		public const string FSM_PREV_CMOS_RESET_FAIL = "CmosResetFail";
+		public const string FSM_PREV_CMOS_RESET_POWER_DEPLOY_WAIT = "CmosResetPowerDeployWait";
+		public const string FSM_PREV_CMOS_RESET_PRE_SANITIZE = "CmosResetPreSanitize";
+		public const string FSM_PREV_CMOS_RESET_RECONFIG_BIOS = "CmosResetReconfigBios";
+		public const string FSM_PREV_CMOS_RESET_RECONFIG_UUID = "CmosResetReconfigUuid";
+		public const string FSM_PREV_CMOS_RESET_SANITIZE = "CmosResetSanitize";
+		public const string FSM_PREV_CMOS_RESET_SUCCESS = "CmosResetSuccess";
+		public const string FSM_PREV_CONFIG_BOARD_BEGIN = "ConfigBoardBegin";
+		public const string FSM_PREV_CONFIG_BOARD_CONFIG_MEMORY_POLICY = "ConfigBoardConfigMemoryPolicy";
+		public const string FSM_PREV_CONFIG_BOARD_FAIL = "ConfigBoardFail";
+		public const string FSM_PREV_CONFIG_BOARD_SUCCESS = "ConfigBoardSuccess";
+		public const string FSM_PREV_CONFIG_SO_LBEGIN = "ConfigSoLBegin";
+		public const string FSM_PREV_CONFIG_SO_LEXECUTE = "ConfigSoLExecute";
+		public const string FSM_PREV_CONFIG_SO_LFAIL = "ConfigSoLFail";
+		public const string FSM_PREV_CONFIG_SO_LSUCCESS = "ConfigSoLSuccess";
+		public const string FSM_PREV_DECOMMISSION_BEGIN = "DecommissionBegin";
+		public const string FSM_PREV_DECOMMISSION_CLEANUP_GARVILIA = "DecommissionCleanupGARVILIA";
+		public const string FSM_PREV_DECOMMISSION_CLEANUP_PORT_CONFIG_LOCAL = "DecommissionCleanupPortConfigLocal";
+		public const string FSM_PREV_DECOMMISSION_CLEANUP_PORT_CONFIG_PEER = "DecommissionCleanupPortConfigPeer";
+		public const string FSM_PREV_DECOMMISSION_EXECUTE = "DecommissionExecute";
+		public const string FSM_PREV_DECOMMISSION_FAIL = "DecommissionFail";
+		public const string FSM_PREV_DECOMMISSION_PRECLEANUP_PORT_CONFIG = "DecommissionPrecleanupPortConfig";
+		public const string FSM_PREV_DECOMMISSION_STOP_VMEDIA_LOCAL = "DecommissionStopVMediaLocal";
+		public const string FSM_PREV_DECOMMISSION_STOP_VMEDIA_PEER = "DecommissionStopVMediaPeer";
+		public const string FSM_PREV_DECOMMISSION_SUCCESS = "DecommissionSuccess";
+		public const string FSM_PREV_DECOMMISSION_UNCONFIG_EXT_MGMT_GW = "DecommissionUnconfigExtMgmtGw";
+		public const string FSM_PREV_DECOMMISSION_UNCONFIG_EXT_MGMT_RULES = "DecommissionUnconfigExtMgmtRules";
+		public const string FSM_PREV_DIAG_BEGIN = "DiagBegin";
+		public const string FSM_PREV_DIAG_BIOS_POST_COMPLETION = "DiagBiosPostCompletion";
+		public const string FSM_PREV_DIAG_BLADE_BOOT = "DiagBladeBoot";
+		public const string FSM_PREV_DIAG_BLADE_BOOT_WAIT = "DiagBladeBootWait";
+		public const string FSM_PREV_DIAG_BLADE_POWER_ON = "DiagBladePowerOn";
+		public const string FSM_PREV_DIAG_BLADE_READ_SMBIOS = "DiagBladeReadSmbios";
+		public const string FSM_PREV_DIAG_BMC_CONFIG_PNU_OS = "DiagBmcConfigPnuOS";
+		public const string FSM_PREV_DIAG_BMC_INVENTORY = "DiagBmcInventory";
+		public const string FSM_PREV_DIAG_BMC_PRESENCE = "DiagBmcPresence";
+		public const string FSM_PREV_DIAG_BMC_SHUTDOWN_DIAG_COMPLETED = "DiagBmcShutdownDiagCompleted";
+		public const string FSM_PREV_DIAG_CLEANUP_SERVER_CONN_SW_A = "DiagCleanupServerConnSwA";
+		public const string FSM_PREV_DIAG_CLEANUP_SERVER_CONN_SW_B = "DiagCleanupServerConnSwB";
+		public const string FSM_PREV_DIAG_CONFIG_FE_LOCAL = "DiagConfigFeLocal";
+		public const string FSM_PREV_DIAG_CONFIG_FE_PEER = "DiagConfigFePeer";
+		public const string FSM_PREV_DIAG_CONFIG_USER_ACCESS = "DiagConfigUserAccess";
+		public const string FSM_PREV_DIAG_DEBUG_WAIT = "DiagDebugWait";
+		public const string FSM_PREV_DIAG_DERIVE_CONFIG = "DiagDeriveConfig";
+		public const string FSM_PREV_DIAG_DISABLE_SERVER_CONN_SW_A = "DiagDisableServerConnSwA";
+		public const string FSM_PREV_DIAG_DISABLE_SERVER_CONN_SW_B = "DiagDisableServerConnSwB";
+		public const string FSM_PREV_DIAG_ENABLE_SERVER_CONN_SW_A = "DiagEnableServerConnSwA";
+		public const string FSM_PREV_DIAG_ENABLE_SERVER_CONN_SW_B = "DiagEnableServerConnSwB";
+		public const string FSM_PREV_DIAG_EVALUATE_STATUS = "DiagEvaluateStatus";
+		public const string FSM_PREV_DIAG_FABRIC_ATRAFFIC_TEST_STATUS = "DiagFabricATrafficTestStatus";
+		public const string FSM_PREV_DIAG_FABRIC_BTRAFFIC_TEST_STATUS = "DiagFabricBTrafficTestStatus";
+		public const string FSM_PREV_DIAG_FAIL = "DiagFail";
+		public const string FSM_PREV_DIAG_GENERATE_LOG_WAIT = "DiagGenerateLogWait";
+		public const string FSM_PREV_DIAG_GENERATE_REPORT = "DiagGenerateReport";
+		public const string FSM_PREV_DIAG_HOST_CATALOG = "DiagHostCatalog";
+		public const string FSM_PREV_DIAG_HOST_CONNECT = "DiagHostConnect";
+		public const string FSM_PREV_DIAG_HOST_DISCONNECT = "DiagHostDisconnect";
+		public const string FSM_PREV_DIAG_HOST_IDENT = "DiagHostIdent";
+		public const string FSM_PREV_DIAG_HOST_INVENTORY = "DiagHostInventory";
+		public const string FSM_PREV_DIAG_HOST_POLICY = "DiagHostPolicy";
+		public const string FSM_PREV_DIAG_HOST_SERVER_DIAG = "DiagHostServerDiag";
+		public const string FSM_PREV_DIAG_HOST_SERVER_DIAG_STATUS = "DiagHostServerDiagStatus";
+		public const string FSM_PREV_DIAG_NIC_CONFIG_LOCAL = "DiagNicConfigLocal";
+		public const string FSM_PREV_DIAG_NIC_CONFIG_PEER = "DiagNicConfigPeer";
+		public const string FSM_PREV_DIAG_NIC_INVENTORY_LOCAL = "DiagNicInventoryLocal";
+		public const string FSM_PREV_DIAG_NIC_INVENTORY_PEER = "DiagNicInventoryPeer";
+		public const string FSM_PREV_DIAG_NIC_PRESENCE_LOCAL = "DiagNicPresenceLocal";
+		public const string FSM_PREV_DIAG_NIC_PRESENCE_PEER = "DiagNicPresencePeer";
+		public const string FSM_PREV_DIAG_NIC_UNCONFIG_LOCAL = "DiagNicUnconfigLocal";
+		public const string FSM_PREV_DIAG_NIC_UNCONFIG_PEER = "DiagNicUnconfigPeer";
+		public const string FSM_PREV_DIAG_REMOVE_CONFIG = "DiagRemoveConfig";
+		public const string FSM_PREV_DIAG_REMOVE_VMEDIA_LOCAL = "DiagRemoveVMediaLocal";
+		public const string FSM_PREV_DIAG_REMOVE_VMEDIA_PEER = "DiagRemoveVMediaPeer";
+		public const string FSM_PREV_DIAG_RESTORE_CONFIG_FE_LOCAL = "DiagRestoreConfigFeLocal";
+		public const string FSM_PREV_DIAG_RESTORE_CONFIG_FE_PEER = "DiagRestoreConfigFePeer";
+		public const string FSM_PREV_DIAG_SERIAL_DEBUG_CONNECT = "DiagSerialDebugConnect";
+		public const string FSM_PREV_DIAG_SERIAL_DEBUG_DISCONNECT = "DiagSerialDebugDisconnect";
+		public const string FSM_PREV_DIAG_SET_DIAG_USER = "DiagSetDiagUser";
+		public const string FSM_PREV_DIAG_SETUP_VMEDIA_LOCAL = "DiagSetupVMediaLocal";
+		public const string FSM_PREV_DIAG_SETUP_VMEDIA_PEER = "DiagSetupVMediaPeer";
+		public const string FSM_PREV_DIAG_SOL_REDIRECT_DISABLE = "DiagSolRedirectDisable";
+		public const string FSM_PREV_DIAG_SOL_REDIRECT_ENABLE = "DiagSolRedirectEnable";
+		public const string FSM_PREV_DIAG_START_FABRIC_ATRAFFIC_TEST = "DiagStartFabricATrafficTest";
+		public const string FSM_PREV_DIAG_START_FABRIC_BTRAFFIC_TEST = "DiagStartFabricBTrafficTest";
+		public const string FSM_PREV_DIAG_STOP_VMEDIA_LOCAL = "DiagStopVMediaLocal";
+		public const string FSM_PREV_DIAG_STOP_VMEDIA_PEER = "DiagStopVMediaPeer";
+		public const string FSM_PREV_DIAG_SUCCESS = "DiagSuccess";
+		public const string FSM_PREV_DIAG_SW_CONFIG_LOCAL = "DiagSwConfigLocal";
+		public const string FSM_PREV_DIAG_SW_CONFIG_PEER = "DiagSwConfigPeer";
+		public const string FSM_PREV_DIAG_SW_UNCONFIG_LOCAL = "DiagSwUnconfigLocal";
+		public const string FSM_PREV_DIAG_SW_UNCONFIG_PEER = "DiagSwUnconfigPeer";
+		public const string FSM_PREV_DIAG_UNCONFIG_USER_ACCESS = "DiagUnconfigUserAccess";
+		public const string FSM_PREV_DIAGNOSTIC_INTERRUPT_BEGIN = "DiagnosticInterruptBegin";
+		public const string FSM_PREV_DIAGNOSTIC_INTERRUPT_EXECUTE = "DiagnosticInterruptExecute";
+		public const string FSM_PREV_DIAGNOSTIC_INTERRUPT_FAIL = "DiagnosticInterruptFail";
+		public const string FSM_PREV_DIAGNOSTIC_INTERRUPT_SUCCESS = "DiagnosticInterruptSuccess";
+		public const string FSM_PREV_DISASSOCIATE_BEGIN = "DisassociateBegin";
+		public const string FSM_PREV_DISASSOCIATE_BIOS_POST_COMPLETION = "DisassociateBiosPostCompletion";
+		public const string FSM_PREV_DISASSOCIATE_BMC_CONFIG_PNU_OS = "DisassociateBmcConfigPnuOS";
+		public const string FSM_PREV_DISASSOCIATE_BMC_PRECONFIG_PNU_OSLOCAL = "DisassociateBmcPreconfigPnuOSLocal";
+		public const string FSM_PREV_DISASSOCIATE_BMC_PRECONFIG_PNU_OSPEER = "DisassociateBmcPreconfigPnuOSPeer";
+		public const string FSM_PREV_DISASSOCIATE_BMC_UNCONFIG_PNU_OS = "DisassociateBmcUnconfigPnuOS";
+		public const string FSM_PREV_DISASSOCIATE_BOOT_PNUOS = "DisassociateBootPnuos";
+		public const string FSM_PREV_DISASSOCIATE_BOOT_WAIT = "DisassociateBootWait";
+		public const string FSM_PREV_DISASSOCIATE_CHECK_POWER_AVAILABILITY = "DisassociateCheckPowerAvailability";
+		public const string FSM_PREV_DISASSOCIATE_CONFIG_BIOS = "DisassociateConfigBios";
+		public const string FSM_PREV_DISASSOCIATE_CONFIG_FLEX_FLASH_SCRUB = "DisassociateConfigFlexFlashScrub";
+		public const string FSM_PREV_DISASSOCIATE_CONFIG_KVM_MGMT_DEFAULT_SETTING = "DisassociateConfigKvmMgmtDefaultSetting";
+		public const string FSM_PREV_DISASSOCIATE_CONFIG_USER_ACCESS = "DisassociateConfigUserAccess";
+		public const string FSM_PREV_DISASSOCIATE_DEASSERT_RESET_BYPASS = "DisassociateDeassertResetBypass";
+		public const string FSM_PREV_DISASSOCIATE_FAIL = "DisassociateFail";
+		public const string FSM_PREV_DISASSOCIATE_HAG_PNU_OSCONNECT = "DisassociateHagPnuOSConnect";
+		public const string FSM_PREV_DISASSOCIATE_HAG_PNU_OSDISCONNECT = "DisassociateHagPnuOSDisconnect";
+		public const string FSM_PREV_DISASSOCIATE_HANDLE_POOLING = "DisassociateHandlePooling";
+		public const string FSM_PREV_DISASSOCIATE_NIC_CONFIG_PNU_OSLOCAL = "DisassociateNicConfigPnuOSLocal";
+		public const string FSM_PREV_DISASSOCIATE_NIC_CONFIG_PNU_OSPEER = "DisassociateNicConfigPnuOSPeer";
+		public const string FSM_PREV_DISASSOCIATE_NIC_UNCONFIG_HOST_OSLOCAL = "DisassociateNicUnconfigHostOSLocal";
+		public const string FSM_PREV_DISASSOCIATE_NIC_UNCONFIG_HOST_OSPEER = "DisassociateNicUnconfigHostOSPeer";
+		public const string FSM_PREV_DISASSOCIATE_NIC_UNCONFIG_PNU_OSLOCAL = "DisassociateNicUnconfigPnuOSLocal";
+		public const string FSM_PREV_DISASSOCIATE_NIC_UNCONFIG_PNU_OSPEER = "DisassociateNicUnconfigPnuOSPeer";
+		public const string FSM_PREV_DISASSOCIATE_NIC_UNCONFIG_SERVICE_INFRA_LOCAL = "DisassociateNicUnconfigServiceInfraLocal";
+		public const string FSM_PREV_DISASSOCIATE_NIC_UNCONFIG_SERVICE_INFRA_PEER = "DisassociateNicUnconfigServiceInfraPeer";
+		public const string FSM_PREV_DISASSOCIATE_OOB_DISK_SCRUB = "DisassociateOobDiskScrub";
+		public const string FSM_PREV_DISASSOCIATE_PNU_OSCATALOG = "DisassociatePnuOSCatalog";
+		public const string FSM_PREV_DISASSOCIATE_PNU_OSIDENT = "DisassociatePnuOSIdent";
+		public const string FSM_PREV_DISASSOCIATE_PNU_OSPOLICY = "DisassociatePnuOSPolicy";
+		public const string FSM_PREV_DISASSOCIATE_PNU_OSSCRUB = "DisassociatePnuOSScrub";
+		public const string FSM_PREV_DISASSOCIATE_PNU_OSSELF_TEST = "DisassociatePnuOSSelfTest";
+		public const string FSM_PREV_DISASSOCIATE_PNU_OSUNCONFIG = "DisassociatePnuOSUnconfig";
+		public const string FSM_PREV_DISASSOCIATE_PNU_OSVALIDATE = "DisassociatePnuOSValidate";
+		public const string FSM_PREV_DISASSOCIATE_POWER_DEPLOY_WAIT = "DisassociatePowerDeployWait";
+		public const string FSM_PREV_DISASSOCIATE_POWER_ON = "DisassociatePowerOn";
+		public const string FSM_PREV_DISASSOCIATE_PRE_SANITIZE = "DisassociatePreSanitize";
+		public const string FSM_PREV_DISASSOCIATE_RESET_SECURE_BOOT_CONFIG = "DisassociateResetSecureBootConfig";
+		public const string FSM_PREV_DISASSOCIATE_SANITIZE = "DisassociateSanitize";
+		public const string FSM_PREV_DISASSOCIATE_SERIAL_DEBUG_PNU_OSCONNECT = "DisassociateSerialDebugPnuOSConnect";
+		public const string FSM_PREV_DISASSOCIATE_SERIAL_DEBUG_PNU_OSDISCONNECT = "DisassociateSerialDebugPnuOSDisconnect";
+		public const string FSM_PREV_DISASSOCIATE_SHUTDOWN = "DisassociateShutdown";
+		public const string FSM_PREV_DISASSOCIATE_SOL_REDIRECT_DISABLE = "DisassociateSolRedirectDisable";
+		public const string FSM_PREV_DISASSOCIATE_SOL_REDIRECT_ENABLE = "DisassociateSolRedirectEnable";
+		public const string FSM_PREV_DISASSOCIATE_SUCCESS = "DisassociateSuccess";
+		public const string FSM_PREV_DISASSOCIATE_SW_CONFIG_PNU_OSLOCAL = "DisassociateSwConfigPnuOSLocal";
+		public const string FSM_PREV_DISASSOCIATE_SW_CONFIG_PNU_OSPEER = "DisassociateSwConfigPnuOSPeer";
+		public const string FSM_PREV_DISASSOCIATE_SW_CONFIG_PORT_NIV_LOCAL = "DisassociateSwConfigPortNivLocal";
+		public const string FSM_PREV_DISASSOCIATE_SW_CONFIG_PORT_NIV_PEER = "DisassociateSwConfigPortNivPeer";
+		public const string FSM_PREV_DISASSOCIATE_SW_UNCONFIG_HOST_OSLOCAL = "DisassociateSwUnconfigHostOSLocal";
+		public const string FSM_PREV_DISASSOCIATE_SW_UNCONFIG_HOST_OSPEER = "DisassociateSwUnconfigHostOSPeer";
+		public const string FSM_PREV_DISASSOCIATE_SW_UNCONFIG_PNU_OSLOCAL = "DisassociateSwUnconfigPnuOSLocal";
+		public const string FSM_PREV_DISASSOCIATE_SW_UNCONFIG_PNU_OSPEER = "DisassociateSwUnconfigPnuOSPeer";
+		public const string FSM_PREV_DISASSOCIATE_UNCONFIG_BIOS = "DisassociateUnconfigBios";
+		public const string FSM_PREV_DISASSOCIATE_UNCONFIG_GARVILIA_VMEDIA = "DisassociateUnconfigGarviliaVMedia";
+		public const string FSM_PREV_DISASSOCIATE_UNCONFIG_EXT_MGMT_GW = "DisassociateUnconfigExtMgmtGw";
+		public const string FSM_PREV_DISASSOCIATE_UNCONFIG_EXT_MGMT_RULES = "DisassociateUnconfigExtMgmtRules";
+		public const string FSM_PREV_DISASSOCIATE_UNCONFIG_FLEX_FLASH = "DisassociateUnconfigFlexFlash";
+		public const string FSM_PREV_DISASSOCIATE_UNCONFIG_SO_L = "DisassociateUnconfigSoL";
+		public const string FSM_PREV_DISASSOCIATE_UNCONFIG_UUID = "DisassociateUnconfigUuid";
+		public const string FSM_PREV_DISASSOCIATE_VERIFY_FC_ZONE_CONFIG = "DisassociateVerifyFcZoneConfig";
+		public const string FSM_PREV_DISCOVER_BEGIN = "DiscoverBegin";
+		public const string FSM_PREV_DISCOVER_BIOS_POST_COMPLETION = "DiscoverBiosPostCompletion";
+		public const string FSM_PREV_DISCOVER_BLADE_BOOT_PNUOS = "DiscoverBladeBootPnuos";
+		public const string FSM_PREV_DISCOVER_BLADE_BOOT_WAIT = "DiscoverBladeBootWait";
+		public const string FSM_PREV_DISCOVER_BLADE_POWER_ON = "DiscoverBladePowerOn";
+		public const string FSM_PREV_DISCOVER_BLADE_READ_SMBIOS = "DiscoverBladeReadSmbios";
+		public const string FSM_PREV_DISCOVER_BMC_CONFIG_PNU_OS = "DiscoverBmcConfigPnuOS";
+		public const string FSM_PREV_DISCOVER_BMC_FACTORY_RESET = "DiscoverBmcFactoryReset";
+		public const string FSM_PREV_DISCOVER_BMC_INVENTORY = "DiscoverBmcInventory";
+		public const string FSM_PREV_DISCOVER_BMC_PRE_CONFIG_PNU_OSLOCAL = "DiscoverBmcPreConfigPnuOSLocal";
+		public const string FSM_PREV_DISCOVER_BMC_PRE_CONFIG_PNU_OSPEER = "DiscoverBmcPreConfigPnuOSPeer";
+		public const string FSM_PREV_DISCOVER_BMC_PRESENCE = "DiscoverBmcPresence";
+		public const string FSM_PREV_DISCOVER_BMC_SHUTDOWN_DISCOVERED = "DiscoverBmcShutdownDiscovered";
+		public const string FSM_PREV_DISCOVER_CHECK_ADAPTOR_FW40_GCAP = "DiscoverCheckAdaptorFw40GCap";
+		public const string FSM_PREV_DISCOVER_CHECK_POWER_AVAILABILITY = "DiscoverCheckPowerAvailability";
+		public const string FSM_PREV_DISCOVER_CONFIG_BMCPOWER_PARAMS = "DiscoverConfigBMCPowerParams";
+		public const string FSM_PREV_DISCOVER_CONFIG_FE_LOCAL = "DiscoverConfigFeLocal";
+		public const string FSM_PREV_DISCOVER_CONFIG_FE_PEER = "DiscoverConfigFePeer";
+		public const string FSM_PREV_DISCOVER_CONFIG_FLEX_FLASH_SCRUB = "DiscoverConfigFlexFlashScrub";
+		public const string FSM_PREV_DISCOVER_CONFIG_USER_ACCESS = "DiscoverConfigUserAccess";
+		public const string FSM_PREV_DISCOVER_FAIL = "DiscoverFail";
+		public const string FSM_PREV_DISCOVER_HAG_CONNECT = "DiscoverHagConnect";
+		public const string FSM_PREV_DISCOVER_HAG_DISCONNECT = "DiscoverHagDisconnect";
+		public const string FSM_PREV_DISCOVER_HANDLE_POOLING = "DiscoverHandlePooling";
+		public const string FSM_PREV_DISCOVER_NIC_CONFIG_PNU_OSLOCAL = "DiscoverNicConfigPnuOSLocal";
+		public const string FSM_PREV_DISCOVER_NIC_CONFIG_PNU_OSPEER = "DiscoverNicConfigPnuOSPeer";
+		public const string FSM_PREV_DISCOVER_NIC_PRESENCE_LOCAL = "DiscoverNicPresenceLocal";
+		public const string FSM_PREV_DISCOVER_NIC_PRESENCE_PEER = "DiscoverNicPresencePeer";
+		public const string FSM_PREV_DISCOVER_NIC_UNCONFIG_PNU_OSLOCAL = "DiscoverNicUnconfigPnuOSLocal";
+		public const string FSM_PREV_DISCOVER_NIC_UNCONFIG_PNU_OSPEER = "DiscoverNicUnconfigPnuOSPeer";
+		public const string FSM_PREV_DISCOVER_OOB_STORAGE_INVENTORY = "DiscoverOobStorageInventory";
+		public const string FSM_PREV_DISCOVER_PNU_OSCATALOG = "DiscoverPnuOSCatalog";
+		public const string FSM_PREV_DISCOVER_PNU_OSIDENT = "DiscoverPnuOSIdent";
+		public const string FSM_PREV_DISCOVER_PNU_OSINVENTORY = "DiscoverPnuOSInventory";
+		public const string FSM_PREV_DISCOVER_PNU_OSPOLICY = "DiscoverPnuOSPolicy";
+		public const string FSM_PREV_DISCOVER_PNU_OSPOWER_PROFILING = "DiscoverPnuOSPowerProfiling";
+		public const string FSM_PREV_DISCOVER_PNU_OSSCRUB = "DiscoverPnuOSScrub";
+		public const string FSM_PREV_DISCOVER_PNU_OSSELF_TEST = "DiscoverPnuOSSelfTest";
+		public const string FSM_PREV_DISCOVER_POST_SCRUB_OOB_STORAGE_INVENTORY = "DiscoverPostScrubOobStorageInventory";
+		public const string FSM_PREV_DISCOVER_POWER_DEPLOY_WAIT = "DiscoverPowerDeployWait";
+		public const string FSM_PREV_DISCOVER_PRE_SANITIZE = "DiscoverPreSanitize";
+		public const string FSM_PREV_DISCOVER_SANITIZE = "DiscoverSanitize";
+		public const string FSM_PREV_DISCOVER_SEND_BMC_PROFILING_DONE = "DiscoverSendBmcProfilingDone";
+		public const string FSM_PREV_DISCOVER_SEND_BMC_PROFILING_INIT = "DiscoverSendBmcProfilingInit";
+		public const string FSM_PREV_DISCOVER_SERIAL_DEBUG_CONNECT = "DiscoverSerialDebugConnect";
+		public const string FSM_PREV_DISCOVER_SERIAL_DEBUG_DISCONNECT = "DiscoverSerialDebugDisconnect";
+		public const string FSM_PREV_DISCOVER_SETUP_VMEDIA_LOCAL = "DiscoverSetupVmediaLocal";
+		public const string FSM_PREV_DISCOVER_SETUP_VMEDIA_PEER = "DiscoverSetupVmediaPeer";
+		public const string FSM_PREV_DISCOVER_SOL_REDIRECT_DISABLE = "DiscoverSolRedirectDisable";
+		public const string FSM_PREV_DISCOVER_SOL_REDIRECT_ENABLE = "DiscoverSolRedirectEnable";
+		public const string FSM_PREV_DISCOVER_SUCCESS = "DiscoverSuccess";
+		public const string FSM_PREV_DISCOVER_SW_CONFIG_PNU_OSLOCAL = "DiscoverSwConfigPnuOSLocal";
+		public const string FSM_PREV_DISCOVER_SW_CONFIG_PNU_OSPEER = "DiscoverSwConfigPnuOSPeer";
+		public const string FSM_PREV_DISCOVER_SW_UNCONFIG_PNU_OSLOCAL = "DiscoverSwUnconfigPnuOSLocal";
+		public const string FSM_PREV_DISCOVER_SW_UNCONFIG_PNU_OSPEER = "DiscoverSwUnconfigPnuOSPeer";
+		public const string FSM_PREV_DISCOVER_TEARDOWN_VMEDIA_LOCAL = "DiscoverTeardownVmediaLocal";
+		public const string FSM_PREV_DISCOVER_TEARDOWN_VMEDIA_PEER = "DiscoverTeardownVmediaPeer";
+		public const string FSM_PREV_DISCOVER_UNCONFIG_GARVILIA_VMEDIA = "DiscoverUnconfigGarviliaVMedia";
+		public const string FSM_PREV_DISCOVER_UNCONFIG_EXT_MGMT_GW = "DiscoverUnconfigExtMgmtGw";
+		public const string FSM_PREV_DISCOVER_UNCONFIG_EXT_MGMT_RULES = "DiscoverUnconfigExtMgmtRules";
+		public const string FSM_PREV_DISK_ZONING_INVENTORY_BEGIN = "DiskZoningInventoryBegin";
+		public const string FSM_PREV_DISK_ZONING_INVENTORY_BOOT_HOST = "DiskZoningInventoryBootHost";
+		public const string FSM_PREV_DISK_ZONING_INVENTORY_BOOT_WAIT = "DiskZoningInventoryBootWait";
+		public const string FSM_PREV_DISK_ZONING_INVENTORY_FAIL = "DiskZoningInventoryFail";
+		public const string FSM_PREV_DISK_ZONING_INVENTORY_PRE_SANITIZE = "DiskZoningInventoryPreSanitize";
+		public const string FSM_PREV_DISK_ZONING_INVENTORY_SANITIZE = "DiskZoningInventorySanitize";
+		public const string FSM_PREV_DISK_ZONING_INVENTORY_SHUTDOWN = "DiskZoningInventoryShutdown";
+		public const string FSM_PREV_DISK_ZONING_INVENTORY_STORAGE_INVENTORY = "DiskZoningInventoryStorageInventory";
+		public const string FSM_PREV_DISK_ZONING_INVENTORY_SUCCESS = "DiskZoningInventorySuccess";
+		public const string FSM_PREV_ENABLE_GARVILIA_SECURE_BOOT_ACTIVATE = "EnableGarviliaSecureBootActivate";
+		public const string FSM_PREV_ENABLE_GARVILIA_SECURE_BOOT_BEGIN = "EnableGarviliaSecureBootBegin";
+		public const string FSM_PREV_ENABLE_GARVILIA_SECURE_BOOT_FAIL = "EnableGarviliaSecureBootFail";
+		public const string FSM_PREV_ENABLE_GARVILIA_SECURE_BOOT_POLL_UPDATE_STATUS = "EnableGarviliaSecureBootPollUpdateStatus";
+		public const string FSM_PREV_ENABLE_GARVILIA_SECURE_BOOT_RESET = "EnableGarviliaSecureBootReset";
+		public const string FSM_PREV_ENABLE_GARVILIA_SECURE_BOOT_SUCCESS = "EnableGarviliaSecureBootSuccess";
+		public const string FSM_PREV_ENABLE_GARVILIA_SECURE_BOOT_UPDATE_REQUEST = "EnableGarviliaSecureBootUpdateRequest";
+		public const string FSM_PREV_FLASH_CONTROLLER_BEGIN = "FlashControllerBegin";
+		public const string FSM_PREV_FLASH_CONTROLLER_FAIL = "FlashControllerFail";
+		public const string FSM_PREV_FLASH_CONTROLLER_SUCCESS = "FlashControllerSuccess";
+		public const string FSM_PREV_FLASH_CONTROLLER_UPDATE_FLASH_LIFE = "FlashControllerUpdateFlashLife";
+		public const string FSM_PREV_FW_UPGRADE_ACTIVATE_ADAPTOR_NW_FW_LOCAL = "FwUpgradeActivateAdaptorNwFwLocal";
+		public const string FSM_PREV_FW_UPGRADE_ACTIVATE_ADAPTOR_NW_FW_PEER = "FwUpgradeActivateAdaptorNwFwPeer";
+		public const string FSM_PREV_FW_UPGRADE_ACTIVATE_BIOS = "FwUpgradeActivateBios";
+		public const string FSM_PREV_FW_UPGRADE_ACTIVATE_IBMCFW = "FwUpgradeActivateIBMCFw";
+		public const string FSM_PREV_FW_UPGRADE_BEGIN = "FwUpgradeBegin";
+		public const string FSM_PREV_FW_UPGRADE_BIOS_IMG_UPDATE = "FwUpgradeBiosImgUpdate";
+		public const string FSM_PREV_FW_UPGRADE_BIOS_POST_COMPLETION = "FwUpgradeBiosPostCompletion";
+		public const string FSM_PREV_FW_UPGRADE_BLADE_POWER_OFF = "FwUpgradeBladePowerOff";
+		public const string FSM_PREV_FW_UPGRADE_BMC_CONFIG_PNU_OS = "FwUpgradeBmcConfigPnuOS";
+		public const string FSM_PREV_FW_UPGRADE_BMC_PRECONFIG_PNU_OSLOCAL = "FwUpgradeBmcPreconfigPnuOSLocal";
+		public const string FSM_PREV_FW_UPGRADE_BMC_PRECONFIG_PNU_OSPEER = "FwUpgradeBmcPreconfigPnuOSPeer";
+		public const string FSM_PREV_FW_UPGRADE_BMC_UNCONFIG_PNU_OS = "FwUpgradeBmcUnconfigPnuOS";
+		public const string FSM_PREV_FW_UPGRADE_BOOT_PNUOS = "FwUpgradeBootPnuos";
+		public const string FSM_PREV_FW_UPGRADE_BOOT_WAIT = "FwUpgradeBootWait";
+		public const string FSM_PREV_FW_UPGRADE_CHECK_POWER_AVAILABILITY = "FwUpgradeCheckPowerAvailability";
+		public const string FSM_PREV_FW_UPGRADE_CALRANEX_OSOPEN_GATE = "FwUpgradeCalranexOSOpenGate";
+		public const string FSM_PREV_FW_UPGRADE_CLEAR_BIOS_UPDATE = "FwUpgradeClearBiosUpdate";
+		public const string FSM_PREV_FW_UPGRADE_COPY_REMOTE = "FwUpgradeCopyRemote";
+		public const string FSM_PREV_FW_UPGRADE_DEASSERT_RESET_BYPASS = "FwUpgradeDeassertResetBypass";
+		public const string FSM_PREV_FW_UPGRADE_DELETE_CURL_DOWNLOADED_IMAGES = "FwUpgradeDeleteCurlDownloadedImages";
+		public const string FSM_PREV_FW_UPGRADE_DELETE_IMAGES_REMOTE = "FwUpgradeDeleteImagesRemote";
+		public const string FSM_PREV_FW_UPGRADE_DOWNLOAD_IMAGES = "FwUpgradeDownloadImages";
+		public const string FSM_PREV_FW_UPGRADE_FAIL = "FwUpgradeFail";
+		public const string FSM_PREV_FW_UPGRADE_GRAPHICS_IMAGE_UPDATE = "FwUpgradeGraphicsImageUpdate";
+		public const string FSM_PREV_FW_UPGRADE_HAG_PNU_OSCONNECT = "FwUpgradeHagPnuOSConnect";
+		public const string FSM_PREV_FW_UPGRADE_HAG_PNU_OSDISCONNECT = "FwUpgradeHagPnuOSDisconnect";
+		public const string FSM_PREV_FW_UPGRADE_HBA_IMG_UPDATE = "FwUpgradeHbaImgUpdate";
+		public const string FSM_PREV_FW_UPGRADE_LOCAL_DISK_FW_UPDATE = "FwUpgradeLocalDiskFwUpdate";
+		public const string FSM_PREV_FW_UPGRADE_NIC_CONFIG_PNU_OSLOCAL = "FwUpgradeNicConfigPnuOSLocal";
+		public const string FSM_PREV_FW_UPGRADE_NIC_CONFIG_PNU_OSPEER = "FwUpgradeNicConfigPnuOSPeer";
+		public const string FSM_PREV_FW_UPGRADE_NIC_IMG_UPDATE = "FwUpgradeNicImgUpdate";
+		public const string FSM_PREV_FW_UPGRADE_NIC_UNCONFIG_PNU_OSLOCAL = "FwUpgradeNicUnconfigPnuOSLocal";
+		public const string FSM_PREV_FW_UPGRADE_NIC_UNCONFIG_PNU_OSPEER = "FwUpgradeNicUnconfigPnuOSPeer";
+		public const string FSM_PREV_FW_UPGRADE_OOB_POLL_SAS_EXPANDER_ACTIVATE_STATUS = "FwUpgradeOobPollSasExpanderActivateStatus";
+		public const string FSM_PREV_FW_UPGRADE_OOB_POLL_SAS_EXPANDER_UPDATE_STATUS = "FwUpgradeOobPollSasExpanderUpdateStatus";
+		public const string FSM_PREV_FW_UPGRADE_OOB_SAS_EXPANDER_IMG_ACTIVATE = "FwUpgradeOobSasExpanderImgActivate";
+		public const string FSM_PREV_FW_UPGRADE_OOB_SAS_EXPANDER_IMG_UPDATE = "FwUpgradeOobSasExpanderImgUpdate";
+		public const string FSM_PREV_FW_UPGRADE_OOB_STORAGE_INVENTORY = "FwUpgradeOobStorageInventory";
+		public const string FSM_PREV_FW_UPGRADE_PNU_OSCATALOG = "FwUpgradePnuOSCatalog";
+		public const string FSM_PREV_FW_UPGRADE_PNU_OSCONFIG = "FwUpgradePnuOSConfig";
+		public const string FSM_PREV_FW_UPGRADE_PNU_OSIDENT = "FwUpgradePnuOSIdent";
+		public const string FSM_PREV_FW_UPGRADE_PNU_OSINVENTORY = "FwUpgradePnuOSInventory";
+		public const string FSM_PREV_FW_UPGRADE_PNU_OSPOLICY = "FwUpgradePnuOSPolicy";
+		public const string FSM_PREV_FW_UPGRADE_PNU_OSSELF_TEST = "FwUpgradePnuOSSelfTest";
+		public const string FSM_PREV_FW_UPGRADE_PNU_OSUNLOAD_DRIVERS = "FwUpgradePnuOSUnloadDrivers";
+		public const string FSM_PREV_FW_UPGRADE_PNU_OSVALIDATE = "FwUpgradePnuOSValidate";
+		public const string FSM_PREV_FW_UPGRADE_POLL_BIOS_ACTIVATE_STATUS = "FwUpgradePollBiosActivateStatus";
+		public const string FSM_PREV_FW_UPGRADE_POLL_BIOS_UPDATE_STATUS = "FwUpgradePollBiosUpdateStatus";
+		public const string FSM_PREV_FW_UPGRADE_POLL_BOARD_CTRL_POWER_CYCLE = "FwUpgradePollBoardCtrlPowerCycle";
+		public const string FSM_PREV_FW_UPGRADE_POLL_BOARD_CTRL_UPDATE_STATUS = "FwUpgradePollBoardCtrlUpdateStatus";
+		public const string FSM_PREV_FW_UPGRADE_POLL_CLEAR_BIOS_UPDATE_STATUS = "FwUpgradePollClearBiosUpdateStatus";
+		public const string FSM_PREV_FW_UPGRADE_POWER_CYCLE_BOARD = "FwUpgradePowerCycleBoard";
+		public const string FSM_PREV_FW_UPGRADE_POWER_DEPLOY_WAIT = "FwUpgradePowerDeployWait";
+		public const string FSM_PREV_FW_UPGRADE_POWER_ON = "FwUpgradePowerOn";
+		public const string FSM_PREV_FW_UPGRADE_PRE_SANITIZE = "FwUpgradePreSanitize";
+		public const string FSM_PREV_FW_UPGRADE_RESET_IBMC = "FwUpgradeResetIBMC";
+		public const string FSM_PREV_FW_UPGRADE_SANITIZE = "FwUpgradeSanitize";
+		public const string FSM_PREV_FW_UPGRADE_SAS_EXPANDER_IMG_UPDATE = "FwUpgradeSasExpanderImgUpdate";
+		public const string FSM_PREV_FW_UPGRADE_SERIAL_DEBUG_PNU_OSCONNECT = "FwUpgradeSerialDebugPnuOSConnect";
+		public const string FSM_PREV_FW_UPGRADE_SERIAL_DEBUG_PNU_OSDISCONNECT = "FwUpgradeSerialDebugPnuOSDisconnect";
+		public const string FSM_PREV_FW_UPGRADE_SHUTDOWN = "FwUpgradeShutdown";
+		public const string FSM_PREV_FW_UPGRADE_SOL_REDIRECT_DISABLE = "FwUpgradeSolRedirectDisable";
+		public const string FSM_PREV_FW_UPGRADE_SOL_REDIRECT_ENABLE = "FwUpgradeSolRedirectEnable";
+		public const string FSM_PREV_FW_UPGRADE_STORAGE_CTLR_IMG_UPDATE = "FwUpgradeStorageCtlrImgUpdate";
+		public const string FSM_PREV_FW_UPGRADE_SUCCESS = "FwUpgradeSuccess";
+		public const string FSM_PREV_FW_UPGRADE_SW_CONFIG_PNU_OSLOCAL = "FwUpgradeSwConfigPnuOSLocal";
+		public const string FSM_PREV_FW_UPGRADE_SW_CONFIG_PNU_OSPEER = "FwUpgradeSwConfigPnuOSPeer";
+		public const string FSM_PREV_FW_UPGRADE_SW_CONFIG_PORT_NIV_LOCAL = "FwUpgradeSwConfigPortNivLocal";
+		public const string FSM_PREV_FW_UPGRADE_SW_CONFIG_PORT_NIV_PEER = "FwUpgradeSwConfigPortNivPeer";
+		public const string FSM_PREV_FW_UPGRADE_SW_UNCONFIG_PNU_OSLOCAL = "FwUpgradeSwUnconfigPnuOSLocal";
+		public const string FSM_PREV_FW_UPGRADE_SW_UNCONFIG_PNU_OSPEER = "FwUpgradeSwUnconfigPnuOSPeer";
+		public const string FSM_PREV_FW_UPGRADE_UNCONFIG_GARVILIA_VMEDIA = "FwUpgradeUnconfigGarviliaVMedia";
+		public const string FSM_PREV_FW_UPGRADE_UNCONFIG_EXT_MGMT_GW = "FwUpgradeUnconfigExtMgmtGw";
+		public const string FSM_PREV_FW_UPGRADE_UNCONFIG_EXT_MGMT_RULES = "FwUpgradeUnconfigExtMgmtRules";
+		public const string FSM_PREV_FW_UPGRADE_UNLOCK_FIRMWARE_IMAGE = "FwUpgradeUnlockFirmwareImage";
+		public const string FSM_PREV_FW_UPGRADE_UPDATE_ADAPTOR_NW_FW_LOCAL = "FwUpgradeUpdateAdaptorNwFwLocal";
+		public const string FSM_PREV_FW_UPGRADE_UPDATE_ADAPTOR_NW_FW_PEER = "FwUpgradeUpdateAdaptorNwFwPeer";
+		public const string FSM_PREV_FW_UPGRADE_UPDATE_BIOS_REQUEST = "FwUpgradeUpdateBiosRequest";
+		public const string FSM_PREV_FW_UPGRADE_UPDATE_BOARD_CTRL_REQUEST = "FwUpgradeUpdateBoardCtrlRequest";
+		public const string FSM_PREV_FW_UPGRADE_UPDATE_IBMCFW = "FwUpgradeUpdateIBMCFw";
+		public const string FSM_PREV_FW_UPGRADE_WAIT_FOR_ADAPTOR_NW_FW_UPDATE_LOCAL = "FwUpgradeWaitForAdaptorNwFwUpdateLocal";
+		public const string FSM_PREV_FW_UPGRADE_WAIT_FOR_ADAPTOR_NW_FW_UPDATE_PEER = "FwUpgradeWaitForAdaptorNwFwUpdatePeer";
+		public const string FSM_PREV_FW_UPGRADE_WAIT_FOR_IBMCFW_UPDATE = "FwUpgradeWaitForIBMCFwUpdate";
+		public const string FSM_PREV_HARD_SHUTDOWN_BEGIN = "HardShutdownBegin";
+		public const string FSM_PREV_HARD_SHUTDOWN_EXECUTE = "HardShutdownExecute";
+		public const string FSM_PREV_HARD_SHUTDOWN_FAIL = "HardShutdownFail";
+		public const string FSM_PREV_HARD_SHUTDOWN_SUCCESS = "HardShutdownSuccess";
+		public const string FSM_PREV_HARDRESET_BEGIN = "HardresetBegin";
+		public const string FSM_PREV_HARDRESET_CHECK_POWER_AVAILABILITY = "HardresetCheckPowerAvailability";
+		public const string FSM_PREV_HARDRESET_EXECUTE = "HardresetExecute";
+		public const string FSM_PREV_HARDRESET_FAIL = "HardresetFail";
+		public const string FSM_PREV_HARDRESET_POWER_DEPLOY_WAIT = "HardresetPowerDeployWait";
+		public const string FSM_PREV_HARDRESET_PRE_SANITIZE = "HardresetPreSanitize";
+		public const string FSM_PREV_HARDRESET_SANITIZE = "HardresetSanitize";
+		public const string FSM_PREV_HARDRESET_SUCCESS = "HardresetSuccess";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_BEGIN = "OobStorageAdminConfigBegin";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_BOOT_HOST = "OobStorageAdminConfigBootHost";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_BOOT_WAIT = "OobStorageAdminConfigBootWait";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_CHECK_POWER_AVAILABILITY = "OobStorageAdminConfigCheckPowerAvailability";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_FAIL = "OobStorageAdminConfigFail";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_OOB_STORAGE_CONFIG = "OobStorageAdminConfigOobStorageConfig";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_OOB_STORAGE_INVENTORY = "OobStorageAdminConfigOobStorageInventory";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_POWER_DEPLOY_WAIT = "OobStorageAdminConfigPowerDeployWait";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_PRE_SANITIZE = "OobStorageAdminConfigPreSanitize";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_SANITIZE = "OobStorageAdminConfigSanitize";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_SHUTDOWN = "OobStorageAdminConfigShutdown";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_SUCCESS = "OobStorageAdminConfigSuccess";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_TEAR_DOWN_VMEDIA_LOCAL = "OobStorageAdminConfigTearDownVMediaLocal";
+		public const string FSM_PREV_OOB_STORAGE_ADMIN_CONFIG_TEAR_DOWN_VMEDIA_PEER = "OobStorageAdminConfigTearDownVMediaPeer";
+		public const string FSM_PREV_POWER_CAP_BEGIN = "PowerCapBegin";
+		public const string FSM_PREV_POWER_CAP_CONFIG = "PowerCapConfig";
+		public const string FSM_PREV_POWER_CAP_FAIL = "PowerCapFail";
+		public const string FSM_PREV_POWER_CAP_SUCCESS = "PowerCapSuccess";
+		public const string FSM_PREV_POWERCYCLE_BEGIN = "PowercycleBegin";
+		public const string FSM_PREV_POWERCYCLE_CHECK_POWER_AVAILABILITY = "PowercycleCheckPowerAvailability";
+		public const string FSM_PREV_POWERCYCLE_EXECUTE = "PowercycleExecute";
+		public const string FSM_PREV_POWERCYCLE_FAIL = "PowercycleFail";
+		public const string FSM_PREV_POWERCYCLE_POWER_DEPLOY_WAIT = "PowercyclePowerDeployWait";
+		public const string FSM_PREV_POWERCYCLE_PRE_SANITIZE = "PowercyclePreSanitize";
+		public const string FSM_PREV_POWERCYCLE_SANITIZE = "PowercycleSanitize";
+		public const string FSM_PREV_POWERCYCLE_SUCCESS = "PowercycleSuccess";
+		public const string FSM_PREV_RESET_BMC_BEGIN = "ResetBmcBegin";
+		public const string FSM_PREV_RESET_BMC_EXECUTE = "ResetBmcExecute";
+		public const string FSM_PREV_RESET_BMC_FAIL = "ResetBmcFail";
+		public const string FSM_PREV_RESET_BMC_SUCCESS = "ResetBmcSuccess";
+		public const string FSM_PREV_RESET_IPMI_BEGIN = "ResetIpmiBegin";
+		public const string FSM_PREV_RESET_IPMI_EXECUTE = "ResetIpmiExecute";
+		public const string FSM_PREV_RESET_IPMI_FAIL = "ResetIpmiFail";
+		public const string FSM_PREV_RESET_IPMI_SUCCESS = "ResetIpmiSuccess";
+		public const string FSM_PREV_RESET_KVM_BEGIN = "ResetKvmBegin";
+		public const string FSM_PREV_RESET_KVM_EXECUTE = "ResetKvmExecute";
+		public const string FSM_PREV_RESET_KVM_FAIL = "ResetKvmFail";
+		public const string FSM_PREV_RESET_KVM_SUCCESS = "ResetKvmSuccess";
+		public const string FSM_PREV_RESET_MEMORY_ERRORS_BEGIN = "ResetMemoryErrorsBegin";
+		public const string FSM_PREV_RESET_MEMORY_ERRORS_EXECUTE = "ResetMemoryErrorsExecute";
+		public const string FSM_PREV_RESET_MEMORY_ERRORS_FAIL = "ResetMemoryErrorsFail";
+		public const string FSM_PREV_RESET_MEMORY_ERRORS_SUCCESS = "ResetMemoryErrorsSuccess";
+		public const string FSM_PREV_SERVICE_INFRA_DEPLOY_BEGIN = "ServiceInfraDeployBegin";
+		public const string FSM_PREV_SERVICE_INFRA_DEPLOY_FAIL = "ServiceInfraDeployFail";
+		public const string FSM_PREV_SERVICE_INFRA_DEPLOY_NIC_CONFIG_LOCAL = "ServiceInfraDeployNicConfigLocal";
+		public const string FSM_PREV_SERVICE_INFRA_DEPLOY_NIC_CONFIG_PEER = "ServiceInfraDeployNicConfigPeer";
+		public const string FSM_PREV_SERVICE_INFRA_DEPLOY_SUCCESS = "ServiceInfraDeploySuccess";
+		public const string FSM_PREV_SERVICE_INFRA_DEPLOY_SW_CONFIG_LOCAL = "ServiceInfraDeploySwConfigLocal";
+		public const string FSM_PREV_SERVICE_INFRA_DEPLOY_SW_CONFIG_PEER = "ServiceInfraDeploySwConfigPeer";
+		public const string FSM_PREV_SERVICE_INFRA_WITHDRAW_BEGIN = "ServiceInfraWithdrawBegin";
+		public const string FSM_PREV_SERVICE_INFRA_WITHDRAW_FAIL = "ServiceInfraWithdrawFail";
+		public const string FSM_PREV_SERVICE_INFRA_WITHDRAW_NIC_UN_CONFIG_LOCAL = "ServiceInfraWithdrawNicUnConfigLocal";
+		public const string FSM_PREV_SERVICE_INFRA_WITHDRAW_NIC_UN_CONFIG_PEER = "ServiceInfraWithdrawNicUnConfigPeer";
+		public const string FSM_PREV_SERVICE_INFRA_WITHDRAW_SUCCESS = "ServiceInfraWithdrawSuccess";
+		public const string FSM_PREV_SERVICE_INFRA_WITHDRAW_SW_UN_CONFIG_LOCAL = "ServiceInfraWithdrawSwUnConfigLocal";
+		public const string FSM_PREV_SERVICE_INFRA_WITHDRAW_SW_UN_CONFIG_PEER = "ServiceInfraWithdrawSwUnConfigPeer";
+		public const string FSM_PREV_SOFT_SHUTDOWN_BEGIN = "SoftShutdownBegin";
+		public const string FSM_PREV_SOFT_SHUTDOWN_EXECUTE = "SoftShutdownExecute";
+		public const string FSM_PREV_SOFT_SHUTDOWN_FAIL = "SoftShutdownFail";
+		public const string FSM_PREV_SOFT_SHUTDOWN_SUCCESS = "SoftShutdownSuccess";
+		public const string FSM_PREV_SOFTRESET_BEGIN = "SoftresetBegin";
+		public const string FSM_PREV_SOFTRESET_CHECK_POWER_AVAILABILITY = "SoftresetCheckPowerAvailability";
+		public const string FSM_PREV_SOFTRESET_EXECUTE = "SoftresetExecute";
+		public const string FSM_PREV_SOFTRESET_FAIL = "SoftresetFail";
+		public const string FSM_PREV_SOFTRESET_POWER_DEPLOY_WAIT = "SoftresetPowerDeployWait";
+		public const string FSM_PREV_SOFTRESET_PRE_SANITIZE = "SoftresetPreSanitize";
+		public const string FSM_PREV_SOFTRESET_SANITIZE = "SoftresetSanitize";
+		public const string FSM_PREV_SOFTRESET_SUCCESS = "SoftresetSuccess";
+		public const string FSM_PREV_SW_CONN_UPD_A = "SwConnUpdA";
+		public const string FSM_PREV_SW_CONN_UPD_B = "SwConnUpdB";
+		public const string FSM_PREV_SW_CONN_UPD_BEGIN = "SwConnUpdBegin";
+		public const string FSM_PREV_SW_CONN_UPD_FAIL = "SwConnUpdFail";
+		public const string FSM_PREV_SW_CONN_UPD_SUCCESS = "SwConnUpdSuccess";
+		public const string FSM_PREV_TURNUP_BEGIN = "TurnupBegin";
+		public const string FSM_PREV_TURNUP_CHECK_POWER_AVAILABILITY = "TurnupCheckPowerAvailability";
+		public const string FSM_PREV_TURNUP_EXECUTE = "TurnupExecute";
+		public const string FSM_PREV_TURNUP_FAIL = "TurnupFail";
+		public const string FSM_PREV_TURNUP_POWER_DEPLOY_WAIT = "TurnupPowerDeployWait";
+		public const string FSM_PREV_TURNUP_SUCCESS = "TurnupSuccess";
+		public const string FSM_PREV_UNCONFIG_SO_LBEGIN = "UnconfigSoLBegin";
+		public const string FSM_PREV_UNCONFIG_SO_LEXECUTE = "UnconfigSoLExecute";
+		public const string FSM_PREV_UNCONFIG_SO_LFAIL = "UnconfigSoLFail";
+		public const string FSM_PREV_UNCONFIG_SO_LSUCCESS = "UnconfigSoLSuccess";
+		public const string FSM_PREV_UPDATE_ADAPTOR_BEGIN = "UpdateAdaptorBegin";
+		public const string FSM_PREV_UPDATE_ADAPTOR_CHECK_POWER_AVAILABILITY = "UpdateAdaptorCheckPowerAvailability";
+		public const string FSM_PREV_UPDATE_ADAPTOR_FAIL = "UpdateAdaptorFail";
+		public const string FSM_PREV_UPDATE_ADAPTOR_POLL_UPDATE_STATUS_LOCAL = "UpdateAdaptorPollUpdateStatusLocal";
+		public const string FSM_PREV_UPDATE_ADAPTOR_POLL_UPDATE_STATUS_PEER = "UpdateAdaptorPollUpdateStatusPeer";
+		public const string FSM_PREV_UPDATE_ADAPTOR_POWER_DEPLOY_WAIT = "UpdateAdaptorPowerDeployWait";
+		public const string FSM_PREV_UPDATE_ADAPTOR_POWER_OFF = "UpdateAdaptorPowerOff";
+		public const string FSM_PREV_UPDATE_ADAPTOR_POWER_ON = "UpdateAdaptorPowerOn";
+		public const string FSM_PREV_UPDATE_ADAPTOR_SUCCESS = "UpdateAdaptorSuccess";
+		public const string FSM_PREV_UPDATE_ADAPTOR_UPDATE_REQUEST_LOCAL = "UpdateAdaptorUpdateRequestLocal";
+		public const string FSM_PREV_UPDATE_ADAPTOR_UPDATE_REQUEST_PEER = "UpdateAdaptorUpdateRequestPeer";
+		public const string FSM_PREV_UPDATE_BIOSBEGIN = "UpdateBIOSBegin";
+		public const string FSM_PREV_UPDATE_BIOSCLEAR = "UpdateBIOSClear";
+		public const string FSM_PREV_UPDATE_BIOSFAIL = "UpdateBIOSFail";
+		public const string FSM_PREV_UPDATE_BIOSPOLL_CLEAR_STATUS = "UpdateBIOSPollClearStatus";
+		public const string FSM_PREV_UPDATE_BIOSPOLL_UPDATE_STATUS = "UpdateBIOSPollUpdateStatus";
+		public const string FSM_PREV_UPDATE_BIOSSUCCESS = "UpdateBIOSSuccess";
+		public const string FSM_PREV_UPDATE_BIOSUPDATE_REQUEST = "UpdateBIOSUpdateRequest";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_BEGIN = "UpdateBoardControllerBegin";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_CHECK_POWER_AVAILABILITY = "UpdateBoardControllerCheckPowerAvailability";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_FAIL = "UpdateBoardControllerFail";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_POLL_BOARD_CTRL_POWER_CYCLE = "UpdateBoardControllerPollBoardCtrlPowerCycle";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_POLL_UPDATE_STATUS = "UpdateBoardControllerPollUpdateStatus";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_POWER_CYCLE_BOARD = "UpdateBoardControllerPowerCycleBoard";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_POWER_DEPLOY_WAIT = "UpdateBoardControllerPowerDeployWait";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_PREPARE_FOR_UPDATE = "UpdateBoardControllerPrepareForUpdate";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_SERVER_POWER_OFF = "UpdateBoardControllerServerPowerOff";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_SERVER_POWER_ON = "UpdateBoardControllerServerPowerOn";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_SUCCESS = "UpdateBoardControllerSuccess";
+		public const string FSM_PREV_UPDATE_BOARD_CONTROLLER_UPDATE_REQUEST = "UpdateBoardControllerUpdateRequest";
+		/// <summary>
+		/// This group starts with a lower-case letter ("clearTPM..."), unlike the capitalised
+		/// workflows above it. Ordinal string comparison treats "ClearTPMBegin" and "clearTPMBegin"
+		/// as different values, so the casing must be kept exactly.
+		/// </summary>
+		public const string FSM_PREV_CLEAR_TPMBEGIN = "clearTPMBegin";
+		public const string FSM_PREV_CLEAR_TPMBIOS_POST_COMPLETION = "clearTPMBiosPostCompletion";
+		public const string FSM_PREV_CLEAR_TPMBLADE_POWER_OFF = "clearTPMBladePowerOff";
+		public const string FSM_PREV_CLEAR_TPMBLADE_POWER_ON = "clearTPMBladePowerOn";
+		public const string FSM_PREV_CLEAR_TPMBOOT_HOST = "clearTPMBootHost";
+		public const string FSM_PREV_CLEAR_TPMCLEAR = "clearTPMClear";
+		public const string FSM_PREV_CLEAR_TPMFAIL = "clearTPMFail";
+		public const string FSM_PREV_CLEAR_TPMPRE_SANITIZE = "clearTPMPreSanitize";
+		public const string FSM_PREV_CLEAR_TPMREAD_SM_BIOS = "clearTPMReadSmBios";
+		public const string FSM_PREV_CLEAR_TPMRECONFIG_BIOS = "clearTPMReconfigBios";
+		public const string FSM_PREV_CLEAR_TPMSANITIZE = "clearTPMSanitize";
+		public const string FSM_PREV_CLEAR_TPMSETUP_VMEDIA = "clearTPMSetupVmedia";
+		public const string FSM_PREV_CLEAR_TPMSTOP_VMEDIA_LOCAL = "clearTPMStopVMediaLocal";
+		public const string FSM_PREV_CLEAR_TPMSTOP_VMEDIA_PEER = "clearTPMStopVMediaPeer";
+		public const string FSM_PREV_CLEAR_TPMSUCCESS = "clearTPMSuccess";
+		public const string FSM_PREV_CLEAR_TPMUNCONFIG_VMEDIA = "clearTPMUnconfigVmedia";
+		/// <summary>
+		/// "nop" is lower-case and has no workflow prefix or Begin, Fail or Success step. The same
+		/// text appears again as FSM_STATUS_NOP.
+		/// </summary>
+		public const string FSM_PREV_NOP = "nop";
+		public const string FSM_PREV_UPDATE_EXT_USERS_BEGIN = "updateExtUsersBegin";
+		public const string FSM_PREV_UPDATE_EXT_USERS_DEPLOY = "updateExtUsersDeploy";
+		public const string FSM_PREV_UPDATE_EXT_USERS_FAIL = "updateExtUsersFail";
+		public const string FSM_PREV_UPDATE_EXT_USERS_SUCCESS = "updateExtUsersSuccess";
+		/// <summary>
+		/// Remote error codes mostly start with "ERR-" followed by a category tag, but the tag
+		/// casing varies ("ERR-DNLD-...", "ERR-aaa-...", "ERR-Diagnostics-..."). Match each code as
+		/// a whole string; a case-insensitive or prefix-only match would merge distinct codes.
+		/// </summary>
+		public const string FSM_RMT_INV_ERR_CODE_ERR_2FA_AUTH_RETRY = "ERR-2fa-auth-retry";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_ACTIVATE_FAILED = "ERR-ACTIVATE-failed";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS = "ERR-ACTIVATE-in-progress";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_ACTIVATE_RETRY = "ERR-ACTIVATE-retry";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS = "ERR-BIOS-TOKENS-OLD-BIOS";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA = "ERR-BIOS-TOKENS-OLD-GARVILIA";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND = "ERR-BIOS-network-boot-order-not-found";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE = "ERR-BOARDCTRLUPDATE-ignore";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DIAG_CANCELLED = "ERR-DIAG-cancelled";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DIAG_FSM_RESTARTED = "ERR-DIAG-fsm-restarted";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DIAG_TEST_FAILED = "ERR-DIAG-test-failed";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE = "ERR-DNLD-authentication-failure";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH = "ERR-DNLD-hostkey-mismatch";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DNLD_INVALID_IMAGE = "ERR-DNLD-invalid-image";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DNLD_NO_FILE = "ERR-DNLD-no-file";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DNLD_NO_SPACE = "ERR-DNLD-no-space";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DNLD_USB_UNMOUNTED = "ERR-DNLD-usb-unmounted";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DNS_DELETE_ERROR = "ERR-DNS-delete-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DNS_GET_ERROR = "ERR-DNS-get-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DNS_SET_ERROR = "ERR-DNS-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS = "ERR-Diagnostics-in-progress";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS = "ERR-Diagnostics-memtest-in-progress";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS = "ERR-Diagnostics-network-in-progress";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT = "ERR-FILTER-illegal-format";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_FSM_NO_SUCH_STATE = "ERR-FSM-no-such-state";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH = "ERR-HOST-fru-identity-mismatch";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_HTTP_SET_ERROR = "ERR-HTTP-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_HTTPS_SET_ERROR = "ERR-HTTPS-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS = "ERR-IBMC-analyze-results";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_IBMC_CONNECT_ERROR = "ERR-IBMC-connect-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR = "ERR-IBMC-connector-info-retrieval-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR = "ERR-IBMC-fru-retrieval-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG = "ERR-IBMC-invalid-end-point-config";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY = "ERR-IBMC-results-not-ready";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR = "ERR-MAX-subscriptions-allowed-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED = "ERR-MO-CONFIG-child-object-cant-be-configured";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS = "ERR-MO-META-no-such-object-class";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY = "ERR-MO-PROPERTY-no-such-property";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE = "ERR-MO-PROPERTY-value-out-of-range";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_ACCESS_DENIED = "ERR-MO-access-denied";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION = "ERR-MO-deletion-rule-violation";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_DUPLICATE_OBJECT = "ERR-MO-duplicate-object";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT = "ERR-MO-illegal-containment";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_ILLEGAL_CREATION = "ERR-MO-illegal-creation";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE = "ERR-MO-illegal-iterator-state";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION = "ERR-MO-illegal-object-lifecycle-transition";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION = "ERR-MO-naming-rule-violation";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND = "ERR-MO-object-not-found";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION = "ERR-MO-resource-allocation";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_NTP_DELETE_ERROR = "ERR-NTP-delete-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_NTP_GET_ERROR = "ERR-NTP-get-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_NTP_SET_ERROR = "ERR-NTP-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED = "ERR-POWER-CAP-UNSUPPORTED";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS = "ERR-POWER-PROFILE-IN-PROGRESS";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SERVER_MIS_CONNECT = "ERR-SERVER-mis-connect";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG = "ERR-SWITCH-invalid-if-config";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_TOKEN_REQUEST_DENIED = "ERR-TOKEN-request-denied";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS = "ERR-UNABLE-TO-FETCH-BIOS-SETTINGS";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_UPDATE_FAILED = "ERR-UPDATE-failed";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_UPDATE_IN_PROGRESS = "ERR-UPDATE-in-progress";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_UPDATE_RETRY = "ERR-UPDATE-retry";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR = "ERR-aaa-config-modify-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_ACCT_REALM_SET_ERROR = "ERR-acct-realm-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_ADMIN_PASSWD_SET = "ERR-admin-passwd-set";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_AUTH_ISSUE = "ERR-auth-issue";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_AUTH_REALM_GET_ERROR = "ERR-auth-realm-get-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_AUTH_REALM_SET_ERROR = "ERR-auth-realm-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_AUTHENTICATION = "ERR-authentication";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_AUTHORIZATION_REQUIRED = "ERR-authorization-required";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED = "ERR-cli-session-limit-reached";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_CREATE_KEYRING = "ERR-create-keyring";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_CREATE_LOCALE = "ERR-create-locale";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_CREATE_ROLE = "ERR-create-role";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_CREATE_TP = "ERR-create-tp";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_CREATE_USER = "ERR-create-user";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DELETE_LOCALE = "ERR-delete-locale";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DELETE_ROLE = "ERR-delete-role";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DELETE_SESSION = "ERR-delete-session";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DELETE_USER = "ERR-delete-user";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_DOWNGRADE_FAIL = "ERR-downgrade-fail";
+		/// <summary>
+		/// This value contains a double hyphen ("Diagnostics--in-progress"). Any comparison must
+		/// keep both hyphens.
+		/// </summary>
+		public const string FSM_RMT_INV_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS = "ERR-efi-Diagnostics--in-progress";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_ENABLE_MGMT_CONN = "ERR-enable-mgmt-conn";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_EP_SET_ERROR = "ERR-ep-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS = "ERR-get-max-http-user-sessions";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_HTTP_INITIALIZING = "ERR-http-initializing";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED = "ERR-insufficiently-equipped";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_INTERNAL_ERROR = "ERR-internal-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_LDAP_DELETE_ERROR = "ERR-ldap-delete-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_LDAP_GET_ERROR = "ERR-ldap-get-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR = "ERR-ldap-group-modify-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR = "ERR-ldap-group-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_LDAP_SET_ERROR = "ERR-ldap-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_LOCALE_SET_ERROR = "ERR-locale-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED = "ERR-max-userid-sessions-reached";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MISSING_METHOD = "ERR-missing-method";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MODIFY_LOCALE = "ERR-modify-locale";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MODIFY_ROLE = "ERR-modify-role";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MODIFY_USER = "ERR-modify-user";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MODIFY_USER_LOCALE = "ERR-modify-user-locale";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_MODIFY_USER_ROLE = "ERR-modify-user-role";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR = "ERR-provider-group-modify-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR = "ERR-provider-group-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_RADIUS_GET_ERROR = "ERR-radius-get-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR = "ERR-radius-global-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR = "ERR-radius-group-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_RADIUS_SET_ERROR = "ERR-radius-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_REQUEST_TIMEOUT = "ERR-request-timeout";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_RESET_ADAPTER = "ERR-reset-adapter";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_ROLE_SET_ERROR = "ERR-role-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SECONDARY_NODE = "ERR-secondary-node";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SERVICE_NOT_READY = "ERR-service-not-ready";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SESSION_CACHE_FULL = "ERR-session-cache-full";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SESSION_NOT_FOUND = "ERR-session-not-found";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH = "ERR-set-min-passphrase-length";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SET_NETWORK = "ERR-set-network";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK = "ERR-set-password-strength-check";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_SET_PORT_CHANNEL = "ERR-set-port-channel";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG = "ERR-store-pre-login-banner-msg";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_TACACS_ENABLE_ERROR = "ERR-tacacs-enable-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR = "ERR-tacacs-global-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR = "ERR-tacacs-group-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR = "ERR-tacacs-plus-get-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_TACACS_SET_ERROR = "ERR-tacacs-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_TEST_ERROR_1 = "ERR-test-error-1";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_TEST_ERROR_2 = "ERR-test-error-2";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_TIMEZONE_SET_ERROR = "ERR-timezone-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED = "ERR-user-account-expired";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_USER_SET_ERROR = "ERR-user-set-error";
+		public const string FSM_RMT_INV_ERR_CODE_ERR_XML_PARSE_ERROR = "ERR-xml-parse-error";
+		/// <summary>
+		/// "none" is the only code here without the "ERR-" prefix. A test of StartsWith("ERR-")
+		/// therefore separates it from every other value in this family.
+		/// </summary>
+		public const string FSM_RMT_INV_ERR_CODE_NONE = "none";
+		/// <summary>
+		/// This is the only named FSM stamp value. Any other stamp text is not covered by a
+		/// constant in this class.
+		/// </summary>
+		public const string FSM_STAMP_NEVER = "never";
+		/// <summary>
+		/// The FSM_STATUS values repeat the FSM_PREV values string for string, for example
+		/// "AssociateBegin" under both prefixes. A status read from one field can therefore be
+		/// compared against either family. A value added to one family and not the other breaks
+		/// that one-to-one match.
+		/// </summary>
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_ACTIVATE_LOCAL = "ActivateAdaptorActivateLocal";
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_ACTIVATE_PEER = "ActivateAdaptorActivatePeer";
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_BEGIN = "ActivateAdaptorBegin";
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_CHECK_POWER_AVAILABILITY = "ActivateAdaptorCheckPowerAvailability";
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_DEASSERT_RESET_BYPASS = "ActivateAdaptorDeassertResetBypass";
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_FAIL = "ActivateAdaptorFail";
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_POWER_DEPLOY_WAIT = "ActivateAdaptorPowerDeployWait";
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_POWER_ON = "ActivateAdaptorPowerOn";
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_RESET = "ActivateAdaptorReset";
+		public const string FSM_STATUS_ACTIVATE_ADAPTOR_SUCCESS = "ActivateAdaptorSuccess";
+		public const string FSM_STATUS_ACTIVATE_BIOSACTIVATE = "ActivateBIOSActivate";
+		public const string FSM_STATUS_ACTIVATE_BIOSBEGIN = "ActivateBIOSBegin";
+		public const string FSM_STATUS_ACTIVATE_BIOSCHECK_POWER_AVAILABILITY = "ActivateBIOSCheckPowerAvailability";
+		public const string FSM_STATUS_ACTIVATE_BIOSCLEAR = "ActivateBIOSClear";
+		public const string FSM_STATUS_ACTIVATE_BIOSFAIL = "ActivateBIOSFail";
+		public const string FSM_STATUS_ACTIVATE_BIOSPOLL_ACTIVATE_STATUS = "ActivateBIOSPollActivateStatus";
+		public const string FSM_STATUS_ACTIVATE_BIOSPOLL_CLEAR_STATUS = "ActivateBIOSPollClearStatus";
+		public const string FSM_STATUS_ACTIVATE_BIOSPOWER_DEPLOY_WAIT = "ActivateBIOSPowerDeployWait";
+		public const string FSM_STATUS_ACTIVATE_BIOSPOWER_OFF = "ActivateBIOSPowerOff";
+		public const string FSM_STATUS_ACTIVATE_BIOSPOWER_ON = "ActivateBIOSPowerOn";
+		public const string FSM_STATUS_ACTIVATE_BIOSSUCCESS = "ActivateBIOSSuccess";
+		public const string FSM_STATUS_ACTIVATE_BIOSUPDATE_TOKENS = "ActivateBIOSUpdateTokens";
+		public const string FSM_STATUS_ASSOCIATE_ACTIVATE_ADAPTOR_NW_FW_LOCAL = "AssociateActivateAdaptorNwFwLocal";
+		public const string FSM_STATUS_ASSOCIATE_ACTIVATE_ADAPTOR_NW_FW_PEER = "AssociateActivateAdaptorNwFwPeer";
+		public const string FSM_STATUS_ASSOCIATE_ACTIVATE_BIOS = "AssociateActivateBios";
+		public const string FSM_STATUS_ASSOCIATE_ACTIVATE_IBMCFW = "AssociateActivateIBMCFw";
+		public const string FSM_STATUS_ASSOCIATE_BEGIN = "AssociateBegin";
+		public const string FSM_STATUS_ASSOCIATE_BIOS_IMG_UPDATE = "AssociateBiosImgUpdate";
+		public const string FSM_STATUS_ASSOCIATE_BIOS_POST_COMPLETION = "AssociateBiosPostCompletion";
+		public const string FSM_STATUS_ASSOCIATE_BLADE_POWER_OFF = "AssociateBladePowerOff";
+		public const string FSM_STATUS_ASSOCIATE_BMC_CONFIG_PNU_OS = "AssociateBmcConfigPnuOS";
+		public const string FSM_STATUS_ASSOCIATE_BMC_PRECONFIG_PNU_OSLOCAL = "AssociateBmcPreconfigPnuOSLocal";
+		public const string FSM_STATUS_ASSOCIATE_BMC_PRECONFIG_PNU_OSPEER = "AssociateBmcPreconfigPnuOSPeer";
+		public const string FSM_STATUS_ASSOCIATE_BMC_UNCONFIG_PNU_OS = "AssociateBmcUnconfigPnuOS";
+		public const string FSM_STATUS_ASSOCIATE_BOOT_HOST = "AssociateBootHost";
+		public const string FSM_STATUS_ASSOCIATE_BOOT_PNUOS = "AssociateBootPnuos";
+		public const string FSM_STATUS_ASSOCIATE_BOOT_WAIT = "AssociateBootWait";
+		public const string FSM_STATUS_ASSOCIATE_CALCULATE_VLAN_GROUP_FOR_HOST_OSLOCAL = "AssociateCalculateVlanGroupForHostOSLocal";
+		public const string FSM_STATUS_ASSOCIATE_CALCULATE_VLAN_GROUP_FOR_HOST_OSPEER = "AssociateCalculateVlanGroupForHostOSPeer";
+		public const string FSM_STATUS_ASSOCIATE_CHECK_POWER_AVAILABILITY = "AssociateCheckPowerAvailability";
+		public const string FSM_STATUS_ASSOCIATE_CALRANEX_OSOPEN_GATE = "AssociateCalranexOSOpenGate";
+		public const string FSM_STATUS_ASSOCIATE_CLEAR_BIOS_UPDATE = "AssociateClearBiosUpdate";
+		public const string FSM_STATUS_ASSOCIATE_CONFIG_GARVILIA_VMEDIA = "AssociateConfigGarviliaVMedia";
+		public const string FSM_STATUS_ASSOCIATE_CONFIG_EXT_MGMT_GW = "AssociateConfigExtMgmtGw";
+		public const string FSM_STATUS_ASSOCIATE_CONFIG_EXT_MGMT_RULES = "AssociateConfigExtMgmtRules";
+		public const string FSM_STATUS_ASSOCIATE_CONFIG_FAN_SPEED = "AssociateConfigFanSpeed";
+		public const string FSM_STATUS_ASSOCIATE_CONFIG_FLEX_FLASH = "AssociateConfigFlexFlash";
+		public const string FSM_STATUS_ASSOCIATE_CONFIG_SO_L = "AssociateConfigSoL";
+		public const string FSM_STATUS_ASSOCIATE_CONFIG_USER_ACCESS = "AssociateConfigUserAccess";
+		public const string FSM_STATUS_ASSOCIATE_CONFIG_UUID = "AssociateConfigUuid";
+		public const string FSM_STATUS_ASSOCIATE_COPY_REMOTE = "AssociateCopyRemote";
+		public const string FSM_STATUS_ASSOCIATE_DEASSERT_RESET_BYPASS = "AssociateDeassertResetBypass";
+		public const string FSM_STATUS_ASSOCIATE_DELETE_CURL_DOWNLOADED_IMAGES = "AssociateDeleteCurlDownloadedImages";
+		public const string FSM_STATUS_ASSOCIATE_DELETE_IMAGES_REMOTE = "AssociateDeleteImagesRemote";
+		public const string FSM_STATUS_ASSOCIATE_DOWNLOAD_IMAGES = "AssociateDownloadImages";
+		public const string FSM_STATUS_ASSOCIATE_FAIL = "AssociateFail";
+		public const string FSM_STATUS_ASSOCIATE_GRAPHICS_IMAGE_UPDATE = "AssociateGraphicsImageUpdate";
+		public const string FSM_STATUS_ASSOCIATE_HAG_HOST_OSCONNECT = "AssociateHagHostOSConnect";
+		public const string FSM_STATUS_ASSOCIATE_HAG_PNU_OSCONNECT = "AssociateHagPnuOSConnect";
+		public const string FSM_STATUS_ASSOCIATE_HAG_PNU_OSDISCONNECT = "AssociateHagPnuOSDisconnect";
+		public const string FSM_STATUS_ASSOCIATE_HBA_IMG_UPDATE = "AssociateHbaImgUpdate";
+		public const string FSM_STATUS_ASSOCIATE_HOST_OSCONFIG = "AssociateHostOSConfig";
+		public const string FSM_STATUS_ASSOCIATE_HOST_OSIDENT = "AssociateHostOSIdent";
+		public const string FSM_STATUS_ASSOCIATE_HOST_OSPOLICY = "AssociateHostOSPolicy";
+		public const string FSM_STATUS_ASSOCIATE_HOST_OSVALIDATE = "AssociateHostOSValidate";
+		public const string FSM_STATUS_ASSOCIATE_LOCAL_DISK_FW_UPDATE = "AssociateLocalDiskFwUpdate";
+		public const string FSM_STATUS_ASSOCIATE_MARK_ADAPTER_FOR_REBOOT = "AssociateMarkAdapterForReboot";
+		public const string FSM_STATUS_ASSOCIATE_NIC_CONFIG_HOST_OSLOCAL = "AssociateNicConfigHostOSLocal";
+		public const string FSM_STATUS_ASSOCIATE_NIC_CONFIG_HOST_OSPEER = "AssociateNicConfigHostOSPeer";
+		public const string FSM_STATUS_ASSOCIATE_NIC_CONFIG_PARAMS_HOST_OSLOCAL = "AssociateNicConfigParamsHostOSLocal";
+		public const string FSM_STATUS_ASSOCIATE_NIC_CONFIG_PARAMS_HOST_OSPEER = "AssociateNicConfigParamsHostOSPeer";
+		public const string FSM_STATUS_ASSOCIATE_NIC_CONFIG_PNU_OSLOCAL = "AssociateNicConfigPnuOSLocal";
+		public const string FSM_STATUS_ASSOCIATE_NIC_CONFIG_PNU_OSPEER = "AssociateNicConfigPnuOSPeer";
+		public const string FSM_STATUS_ASSOCIATE_NIC_CONFIG_SERVICE_INFRA_LOCAL = "AssociateNicConfigServiceInfraLocal";
+		public const string FSM_STATUS_ASSOCIATE_NIC_CONFIG_SERVICE_INFRA_PEER = "AssociateNicConfigServiceInfraPeer";
+		public const string FSM_STATUS_ASSOCIATE_NIC_IMG_UPDATE = "AssociateNicImgUpdate";
+		public const string FSM_STATUS_ASSOCIATE_NIC_UNCONFIG_PNU_OSLOCAL = "AssociateNicUnconfigPnuOSLocal";
+		public const string FSM_STATUS_ASSOCIATE_NIC_UNCONFIG_PNU_OSPEER = "AssociateNicUnconfigPnuOSPeer";
+		public const string FSM_STATUS_ASSOCIATE_OOB_POLL_SAS_EXPANDER_ACTIVATE_STATUS = "AssociateOobPollSasExpanderActivateStatus";
+		public const string FSM_STATUS_ASSOCIATE_OOB_POLL_SAS_EXPANDER_UPDATE_STATUS = "AssociateOobPollSasExpanderUpdateStatus";
+		public const string FSM_STATUS_ASSOCIATE_OOB_SAS_EXPANDER_IMG_ACTIVATE = "AssociateOobSasExpanderImgActivate";
+		public const string FSM_STATUS_ASSOCIATE_OOB_SAS_EXPANDER_IMG_UPDATE = "AssociateOobSasExpanderImgUpdate";
+		public const string FSM_STATUS_ASSOCIATE_OOB_STORAGE_CONFIG = "AssociateOobStorageConfig";
+		public const string FSM_STATUS_ASSOCIATE_OOB_STORAGE_INVENTORY = "AssociateOobStorageInventory";
+		public const string FSM_STATUS_ASSOCIATE_PNU_OSCATALOG = "AssociatePnuOSCatalog";
+		public const string FSM_STATUS_ASSOCIATE_PNU_OSCONFIG = "AssociatePnuOSConfig";
+		public const string FSM_STATUS_ASSOCIATE_PNU_OSIDENT = "AssociatePnuOSIdent";
+		public const string FSM_STATUS_ASSOCIATE_PNU_OSINVENTORY = "AssociatePnuOSInventory";
+		public const string FSM_STATUS_ASSOCIATE_PNU_OSLOCAL_DISK_CONFIG = "AssociatePnuOSLocalDiskConfig";
+		public const string FSM_STATUS_ASSOCIATE_PNU_OSPOLICY = "AssociatePnuOSPolicy";
+		public const string FSM_STATUS_ASSOCIATE_PNU_OSSELF_TEST = "AssociatePnuOSSelfTest";
+		public const string FSM_STATUS_ASSOCIATE_PNU_OSUNLOAD_DRIVERS = "AssociatePnuOSUnloadDrivers";
+		public const string FSM_STATUS_ASSOCIATE_PNU_OSVALIDATE = "AssociatePnuOSValidate";
+		public const string FSM_STATUS_ASSOCIATE_POLL_BIOS_ACTIVATE_STATUS = "AssociatePollBiosActivateStatus";
+		public const string FSM_STATUS_ASSOCIATE_POLL_BIOS_UPDATE_STATUS = "AssociatePollBiosUpdateStatus";
+		public const string FSM_STATUS_ASSOCIATE_POLL_BOARD_CTRL_POWER_CYCLE = "AssociatePollBoardCtrlPowerCycle";
+		public const string FSM_STATUS_ASSOCIATE_POLL_BOARD_CTRL_UPDATE_STATUS = "AssociatePollBoardCtrlUpdateStatus";
+		public const string FSM_STATUS_ASSOCIATE_POLL_CLEAR_BIOS_UPDATE_STATUS = "AssociatePollClearBiosUpdateStatus";
+		public const string FSM_STATUS_ASSOCIATE_POWER_CYCLE_BOARD = "AssociatePowerCycleBoard";
+		public const string FSM_STATUS_ASSOCIATE_POWER_DEPLOY_WAIT = "AssociatePowerDeployWait";
+		public const string FSM_STATUS_ASSOCIATE_POWER_ON = "AssociatePowerOn";
+		public const string FSM_STATUS_ASSOCIATE_POWER_ON_PRE_CONFIG = "AssociatePowerOnPreConfig";
+		public const string FSM_STATUS_ASSOCIATE_PRE_SANITIZE = "AssociatePreSanitize";
+		public const string FSM_STATUS_ASSOCIATE_PREPARE_FOR_BOOT = "AssociatePrepareForBoot";
+		public const string FSM_STATUS_ASSOCIATE_RESET_IBMC = "AssociateResetIBMC";
+		public const string FSM_STATUS_ASSOCIATE_SANITIZE = "AssociateSanitize";
+		public const string FSM_STATUS_ASSOCIATE_SAS_EXPANDER_IMG_UPDATE = "AssociateSasExpanderImgUpdate";
+		public const string FSM_STATUS_ASSOCIATE_SERIAL_DEBUG_PNU_OSCONNECT = "AssociateSerialDebugPnuOSConnect";
+		public const string FSM_STATUS_ASSOCIATE_SERIAL_DEBUG_PNU_OSDISCONNECT = "AssociateSerialDebugPnuOSDisconnect";
+		public const string FSM_STATUS_ASSOCIATE_SOL_REDIRECT_DISABLE = "AssociateSolRedirectDisable";
+		public const string FSM_STATUS_ASSOCIATE_SOL_REDIRECT_ENABLE = "AssociateSolRedirectEnable";
+		public const string FSM_STATUS_ASSOCIATE_STORAGE_CTLR_IMG_UPDATE = "AssociateStorageCtlrImgUpdate";
+		public const string FSM_STATUS_ASSOCIATE_SUCCESS = "AssociateSuccess";
+		public const string FSM_STATUS_ASSOCIATE_SW_CONFIG_HOST_OSLOCAL = "AssociateSwConfigHostOSLocal";
+		public const string FSM_STATUS_ASSOCIATE_SW_CONFIG_HOST_OSPEER = "AssociateSwConfigHostOSPeer";
+		public const string FSM_STATUS_ASSOCIATE_SW_CONFIG_PNU_OSLOCAL = "AssociateSwConfigPnuOSLocal";
+		public const string FSM_STATUS_ASSOCIATE_SW_CONFIG_PNU_OSPEER = "AssociateSwConfigPnuOSPeer";
+		public const string FSM_STATUS_ASSOCIATE_SW_CONFIG_PORT_NIV_LOCAL = "AssociateSwConfigPortNivLocal";
+		public const string FSM_STATUS_ASSOCIATE_SW_CONFIG_PORT_NIV_PEER = "AssociateSwConfigPortNivPeer";
+		public const string FSM_STATUS_ASSOCIATE_SW_CONFIG_SERVICE_INFRA_LOCAL = "AssociateSwConfigServiceInfraLocal";
+		public const string FSM_STATUS_ASSOCIATE_SW_CONFIG_SERVICE_INFRA_PEER = "AssociateSwConfigServiceInfraPeer";
+		public const string FSM_STATUS_ASSOCIATE_SW_UNCONFIG_PNU_OSLOCAL = "AssociateSwUnconfigPnuOSLocal";
+		public const string FSM_STATUS_ASSOCIATE_SW_UNCONFIG_PNU_OSPEER = "AssociateSwUnconfigPnuOSPeer";
+		public const string FSM_STATUS_ASSOCIATE_SYNC_POWER_STATE = "AssociateSyncPowerState";
+		public const string FSM_STATUS_ASSOCIATE_UNCONFIG_GARVILIA_VMEDIA = "AssociateUnconfigGarviliaVMedia";
+		public const string FSM_STATUS_ASSOCIATE_UNCONFIG_EXT_MGMT_GW = "AssociateUnconfigExtMgmtGw";
+		public const string FSM_STATUS_ASSOCIATE_UNCONFIG_EXT_MGMT_RULES = "AssociateUnconfigExtMgmtRules";
+		public const string FSM_STATUS_ASSOCIATE_UNLOCK_FIRMWARE_IMAGE = "AssociateUnlockFirmwareImage";
+		public const string FSM_STATUS_ASSOCIATE_UPDATE_ADAPTOR_NW_FW_LOCAL = "AssociateUpdateAdaptorNwFwLocal";
+		public const string FSM_STATUS_ASSOCIATE_UPDATE_ADAPTOR_NW_FW_PEER = "AssociateUpdateAdaptorNwFwPeer";
+		public const string FSM_STATUS_ASSOCIATE_UPDATE_BIOS_REQUEST = "AssociateUpdateBiosRequest";
+		public const string FSM_STATUS_ASSOCIATE_UPDATE_BOARD_CTRL_REQUEST = "AssociateUpdateBoardCtrlRequest";
+		public const string FSM_STATUS_ASSOCIATE_UPDATE_IBMCFW = "AssociateUpdateIBMCFw";
+		public const string FSM_STATUS_ASSOCIATE_VERIFY_FC_ZONE_CONFIG = "AssociateVerifyFcZoneConfig";
+		public const string FSM_STATUS_ASSOCIATE_WAIT_FOR_ADAPTOR_NW_FW_UPDATE_LOCAL = "AssociateWaitForAdaptorNwFwUpdateLocal";
+		public const string FSM_STATUS_ASSOCIATE_WAIT_FOR_ADAPTOR_NW_FW_UPDATE_PEER = "AssociateWaitForAdaptorNwFwUpdatePeer";
+		public const string FSM_STATUS_ASSOCIATE_WAIT_FOR_IBMCFW_UPDATE = "AssociateWaitForIBMCFwUpdate";
+		public const string FSM_STATUS_BIOS_RECOVERY_BEGIN = "BiosRecoveryBegin";
+		public const string FSM_STATUS_BIOS_RECOVERY_CHECK_POWER_AVAILABILITY = "BiosRecoveryCheckPowerAvailability";
+		public const string FSM_STATUS_BIOS_RECOVERY_CLEANUP = "BiosRecoveryCleanup";
+		public const string FSM_STATUS_BIOS_RECOVERY_FAIL = "BiosRecoveryFail";
+		public const string FSM_STATUS_BIOS_RECOVERY_POWER_DEPLOY_WAIT = "BiosRecoveryPowerDeployWait";
+		public const string FSM_STATUS_BIOS_RECOVERY_PRE_SANITIZE = "BiosRecoveryPreSanitize";
+		public const string FSM_STATUS_BIOS_RECOVERY_RESET = "BiosRecoveryReset";
+		public const string FSM_STATUS_BIOS_RECOVERY_SANITIZE = "BiosRecoverySanitize";
+		public const string FSM_STATUS_BIOS_RECOVERY_SETUP_VMEDIA_LOCAL = "BiosRecoverySetupVmediaLocal";
+		public const string FSM_STATUS_BIOS_RECOVERY_SETUP_VMEDIA_PEER = "BiosRecoverySetupVmediaPeer";
+		public const string FSM_STATUS_BIOS_RECOVERY_SHUTDOWN = "BiosRecoveryShutdown";
+		public const string FSM_STATUS_BIOS_RECOVERY_START = "BiosRecoveryStart";
+		public const string FSM_STATUS_BIOS_RECOVERY_STOP_VMEDIA_LOCAL = "BiosRecoveryStopVMediaLocal";
+		public const string FSM_STATUS_BIOS_RECOVERY_STOP_VMEDIA_PEER = "BiosRecoveryStopVMediaPeer";
+		public const string FSM_STATUS_BIOS_RECOVERY_SUCCESS = "BiosRecoverySuccess";
+		public const string FSM_STATUS_BIOS_RECOVERY_TEARDOWN_VMEDIA_LOCAL = "BiosRecoveryTeardownVmediaLocal";
+		public const string FSM_STATUS_BIOS_RECOVERY_TEARDOWN_VMEDIA_PEER = "BiosRecoveryTeardownVmediaPeer";
+		public const string FSM_STATUS_BIOS_RECOVERY_WAIT = "BiosRecoveryWait";
+		public const string FSM_STATUS_GARVILIA_SESSION_DELETE_BEGIN = "GarviliaSessionDeleteBegin";
+		public const string FSM_STATUS_GARVILIA_SESSION_DELETE_EXECUTE = "GarviliaSessionDeleteExecute";
+		public const string FSM_STATUS_GARVILIA_SESSION_DELETE_FAIL = "GarviliaSessionDeleteFail";
+		public const string FSM_STATUS_GARVILIA_SESSION_DELETE_SUCCESS = "GarviliaSessionDeleteSuccess";
+		public const string FSM_STATUS_CMOS_RESET_BEGIN = "CmosResetBegin";
+		public const string FSM_STATUS_CMOS_RESET_BLADE_POWER_ON = "CmosResetBladePowerOn";
+		public const string FSM_STATUS_CMOS_RESET_CHECK_POWER_AVAILABILITY = "CmosResetCheckPowerAvailability";
+		public const string FSM_STATUS_CMOS_RESET_EXECUTE = "CmosResetExecute";
+		public const string FSM_STATUS_CMOS_RESET_FAIL = "CmosResetFail";
+		public const string FSM_STATUS_CMOS_RESET_POWER_DEPLOY_WAIT = "CmosResetPowerDeployWait";
+		public const string FSM_STATUS_CMOS_RESET_PRE_SANITIZE = "CmosResetPreSanitize";
+		public const string FSM_STATUS_CMOS_RESET_RECONFIG_BIOS = "CmosResetReconfigBios";
+		public const string FSM_STATUS_CMOS_RESET_RECONFIG_UUID = "CmosResetReconfigUuid";
+		public const string FSM_STATUS_CMOS_RESET_SANITIZE = "CmosResetSanitize";
+		public const string FSM_STATUS_CMOS_RESET_SUCCESS = "CmosResetSuccess";
+		public const string FSM_STATUS_CONFIG_BOARD_BEGIN = "ConfigBoardBegin";
+		public const string FSM_STATUS_CONFIG_BOARD_CONFIG_MEMORY_POLICY = "ConfigBoardConfigMemoryPolicy";
+		public const string FSM_STATUS_CONFIG_BOARD_FAIL = "ConfigBoardFail";
+		public const string FSM_STATUS_CONFIG_BOARD_SUCCESS = "ConfigBoardSuccess";
+		public const string FSM_STATUS_CONFIG_SO_LBEGIN = "ConfigSoLBegin";
+		public const string FSM_STATUS_CONFIG_SO_LEXECUTE = "ConfigSoLExecute";
+		public const string FSM_STATUS_CONFIG_SO_LFAIL = "ConfigSoLFail";
+		public const string FSM_STATUS_CONFIG_SO_LSUCCESS = "ConfigSoLSuccess";
+		public const string FSM_STATUS_DECOMMISSION_BEGIN = "DecommissionBegin";
+		public const string FSM_STATUS_DECOMMISSION_CLEANUP_GARVILIA = "DecommissionCleanupGARVILIA";
+		public const string FSM_STATUS_DECOMMISSION_CLEANUP_PORT_CONFIG_LOCAL = "DecommissionCleanupPortConfigLocal";
+		public const string FSM_STATUS_DECOMMISSION_CLEANUP_PORT_CONFIG_PEER = "DecommissionCleanupPortConfigPeer";
+		public const string FSM_STATUS_DECOMMISSION_EXECUTE = "DecommissionExecute";
+		public const string FSM_STATUS_DECOMMISSION_FAIL = "DecommissionFail";
+		public const string FSM_STATUS_DECOMMISSION_PRECLEANUP_PORT_CONFIG = "DecommissionPrecleanupPortConfig";
+		public const string FSM_STATUS_DECOMMISSION_STOP_VMEDIA_LOCAL = "DecommissionStopVMediaLocal";
+		public const string FSM_STATUS_DECOMMISSION_STOP_VMEDIA_PEER = "DecommissionStopVMediaPeer";
+		public const string FSM_STATUS_DECOMMISSION_SUCCESS = "DecommissionSuccess";
+		public const string FSM_STATUS_DECOMMISSION_UNCONFIG_EXT_MGMT_GW = "DecommissionUnconfigExtMgmtGw";
+		public const string FSM_STATUS_DECOMMISSION_UNCONFIG_EXT_MGMT_RULES = "DecommissionUnconfigExtMgmtRules";
+		public const string FSM_STATUS_DIAG_BEGIN = "DiagBegin";
+		public const string FSM_STATUS_DIAG_BIOS_POST_COMPLETION = "DiagBiosPostCompletion";
+		public const string FSM_STATUS_DIAG_BLADE_BOOT = "DiagBladeBoot";
+		public const string FSM_STATUS_DIAG_BLADE_BOOT_WAIT = "DiagBladeBootWait";
+		public const string FSM_STATUS_DIAG_BLADE_POWER_ON = "DiagBladePowerOn";
+		public const string FSM_STATUS_DIAG_BLADE_READ_SMBIOS = "DiagBladeReadSmbios";
+		public const string FSM_STATUS_DIAG_BMC_CONFIG_PNU_OS = "DiagBmcConfigPnuOS";
+		public const string FSM_STATUS_DIAG_BMC_INVENTORY = "DiagBmcInventory";
+		public const string FSM_STATUS_DIAG_BMC_PRESENCE = "DiagBmcPresence";
+		public const string FSM_STATUS_DIAG_BMC_SHUTDOWN_DIAG_COMPLETED = "DiagBmcShutdownDiagCompleted";
+		public const string FSM_STATUS_DIAG_CLEANUP_SERVER_CONN_SW_A = "DiagCleanupServerConnSwA";
+		public const string FSM_STATUS_DIAG_CLEANUP_SERVER_CONN_SW_B = "DiagCleanupServerConnSwB";
+		public const string FSM_STATUS_DIAG_CONFIG_FE_LOCAL = "DiagConfigFeLocal";
+		public const string FSM_STATUS_DIAG_CONFIG_FE_PEER = "DiagConfigFePeer";
+		public const string FSM_STATUS_DIAG_CONFIG_USER_ACCESS = "DiagConfigUserAccess";
+		public const string FSM_STATUS_DIAG_DEBUG_WAIT = "DiagDebugWait";
+		public const string FSM_STATUS_DIAG_DERIVE_CONFIG = "DiagDeriveConfig";
+		public const string FSM_STATUS_DIAG_DISABLE_SERVER_CONN_SW_A = "DiagDisableServerConnSwA";
+		public const string FSM_STATUS_DIAG_DISABLE_SERVER_CONN_SW_B = "DiagDisableServerConnSwB";
+		public const string FSM_STATUS_DIAG_ENABLE_SERVER_CONN_SW_A = "DiagEnableServerConnSwA";
+		public const string FSM_STATUS_DIAG_ENABLE_SERVER_CONN_SW_B = "DiagEnableServerConnSwB";
+		public const string FSM_STATUS_DIAG_EVALUATE_STATUS = "DiagEvaluateStatus";
+		public const string FSM_STATUS_DIAG_FABRIC_ATRAFFIC_TEST_STATUS = "DiagFabricATrafficTestStatus";
+		public const string FSM_STATUS_DIAG_FABRIC_BTRAFFIC_TEST_STATUS = "DiagFabricBTrafficTestStatus";
+		public const string FSM_STATUS_DIAG_FAIL = "DiagFail";
+		public const string FSM_STATUS_DIAG_GENERATE_LOG_WAIT = "DiagGenerateLogWait";
+		public const string FSM_STATUS_DIAG_GENERATE_REPORT = "DiagGenerateReport";
+		public const string FSM_STATUS_DIAG_HOST_CATALOG = "DiagHostCatalog";
+		public const string FSM_STATUS_DIAG_HOST_CONNECT = "DiagHostConnect";
+		public const string FSM_STATUS_DIAG_HOST_DISCONNECT = "DiagHostDisconnect";
+		public const string FSM_STATUS_DIAG_HOST_IDENT = "DiagHostIdent";
+		public const string FSM_STATUS_DIAG_HOST_INVENTORY = "DiagHostInventory";
+		public const string FSM_STATUS_DIAG_HOST_POLICY = "DiagHostPolicy";
+		public const string FSM_STATUS_DIAG_HOST_SERVER_DIAG = "DiagHostServerDiag";
+		public const string FSM_STATUS_DIAG_HOST_SERVER_DIAG_STATUS = "DiagHostServerDiagStatus";
+		public const string FSM_STATUS_DIAG_NIC_CONFIG_LOCAL = "DiagNicConfigLocal";
+		public const string FSM_STATUS_DIAG_NIC_CONFIG_PEER = "DiagNicConfigPeer";
+		public const string FSM_STATUS_DIAG_NIC_INVENTORY_LOCAL = "DiagNicInventoryLocal";
+		public const string FSM_STATUS_DIAG_NIC_INVENTORY_PEER = "DiagNicInventoryPeer";
+		public const string FSM_STATUS_DIAG_NIC_PRESENCE_LOCAL = "DiagNicPresenceLocal";
+		public const string FSM_STATUS_DIAG_NIC_PRESENCE_PEER = "DiagNicPresencePeer";
+		public const string FSM_STATUS_DIAG_NIC_UNCONFIG_LOCAL = "DiagNicUnconfigLocal";
+		public const string FSM_STATUS_DIAG_NIC_UNCONFIG_PEER = "DiagNicUnconfigPeer";
+		public const string FSM_STATUS_DIAG_REMOVE_CONFIG = "DiagRemoveConfig";
+		public const string FSM_STATUS_DIAG_REMOVE_VMEDIA_LOCAL = "DiagRemoveVMediaLocal";
+		public const string FSM_STATUS_DIAG_REMOVE_VMEDIA_PEER = "DiagRemoveVMediaPeer";
+		public const string FSM_STATUS_DIAG_RESTORE_CONFIG_FE_LOCAL = "DiagRestoreConfigFeLocal";
+		public const string FSM_STATUS_DIAG_RESTORE_CONFIG_FE_PEER = "DiagRestoreConfigFePeer";
+		public const string FSM_STATUS_DIAG_SERIAL_DEBUG_CONNECT = "DiagSerialDebugConnect";
+		public const string FSM_STATUS_DIAG_SERIAL_DEBUG_DISCONNECT = "DiagSerialDebugDisconnect";
+		public const string FSM_STATUS_DIAG_SET_DIAG_USER = "DiagSetDiagUser";
+		public const string FSM_STATUS_DIAG_SETUP_VMEDIA_LOCAL = "DiagSetupVMediaLocal";
+		public const string FSM_STATUS_DIAG_SETUP_VMEDIA_PEER = "DiagSetupVMediaPeer";
+		public const string FSM_STATUS_DIAG_SOL_REDIRECT_DISABLE = "DiagSolRedirectDisable";
+		public const string FSM_STATUS_DIAG_SOL_REDIRECT_ENABLE = "DiagSolRedirectEnable";
+		public const string FSM_STATUS_DIAG_START_FABRIC_ATRAFFIC_TEST = "DiagStartFabricATrafficTest";
+		public const string FSM_STATUS_DIAG_START_FABRIC_BTRAFFIC_TEST = "DiagStartFabricBTrafficTest";
+		public const string FSM_STATUS_DIAG_STOP_VMEDIA_LOCAL = "DiagStopVMediaLocal";
+		public const string FSM_STATUS_DIAG_STOP_VMEDIA_PEER = "DiagStopVMediaPeer";
+		public const string FSM_STATUS_DIAG_SUCCESS = "DiagSuccess";
+		public const string FSM_STATUS_DIAG_SW_CONFIG_LOCAL = "DiagSwConfigLocal";
+		public const string FSM_STATUS_DIAG_SW_CONFIG_PEER = "DiagSwConfigPeer";
+		public const string FSM_STATUS_DIAG_SW_UNCONFIG_LOCAL = "DiagSwUnconfigLocal";
+		public const string FSM_STATUS_DIAG_SW_UNCONFIG_PEER = "DiagSwUnconfigPeer";
+		public const string FSM_STATUS_DIAG_UNCONFIG_USER_ACCESS = "DiagUnconfigUserAccess";
+		public const string FSM_STATUS_DIAGNOSTIC_INTERRUPT_BEGIN = "DiagnosticInterruptBegin";
+		public const string FSM_STATUS_DIAGNOSTIC_INTERRUPT_EXECUTE = "DiagnosticInterruptExecute";
+		public const string FSM_STATUS_DIAGNOSTIC_INTERRUPT_FAIL = "DiagnosticInterruptFail";
+		public const string FSM_STATUS_DIAGNOSTIC_INTERRUPT_SUCCESS = "DiagnosticInterruptSuccess";
+		public const string FSM_STATUS_DISASSOCIATE_BEGIN = "DisassociateBegin";
+		public const string FSM_STATUS_DISASSOCIATE_BIOS_POST_COMPLETION = "DisassociateBiosPostCompletion";
+		public const string FSM_STATUS_DISASSOCIATE_BMC_CONFIG_PNU_OS = "DisassociateBmcConfigPnuOS";
+		public const string FSM_STATUS_DISASSOCIATE_BMC_PRECONFIG_PNU_OSLOCAL = "DisassociateBmcPreconfigPnuOSLocal";
+		public const string FSM_STATUS_DISASSOCIATE_BMC_PRECONFIG_PNU_OSPEER = "DisassociateBmcPreconfigPnuOSPeer";
+		public const string FSM_STATUS_DISASSOCIATE_BMC_UNCONFIG_PNU_OS = "DisassociateBmcUnconfigPnuOS";
+		public const string FSM_STATUS_DISASSOCIATE_BOOT_PNUOS = "DisassociateBootPnuos";
+		public const string FSM_STATUS_DISASSOCIATE_BOOT_WAIT = "DisassociateBootWait";
+		public const string FSM_STATUS_DISASSOCIATE_CHECK_POWER_AVAILABILITY = "DisassociateCheckPowerAvailability";
+		public const string FSM_STATUS_DISASSOCIATE_CONFIG_BIOS = "DisassociateConfigBios";
+		public const string FSM_STATUS_DISASSOCIATE_CONFIG_FLEX_FLASH_SCRUB = "DisassociateConfigFlexFlashScrub";
+		public const string FSM_STATUS_DISASSOCIATE_CONFIG_KVM_MGMT_DEFAULT_SETTING = "DisassociateConfigKvmMgmtDefaultSetting";
+		public const string FSM_STATUS_DISASSOCIATE_CONFIG_USER_ACCESS = "DisassociateConfigUserAccess";
+		public const string FSM_STATUS_DISASSOCIATE_DEASSERT_RESET_BYPASS = "DisassociateDeassertResetBypass";
+		public const string FSM_STATUS_DISASSOCIATE_FAIL = "DisassociateFail";
+		public const string FSM_STATUS_DISASSOCIATE_HAG_PNU_OSCONNECT = "DisassociateHagPnuOSConnect";
+		public const string FSM_STATUS_DISASSOCIATE_HAG_PNU_OSDISCONNECT = "DisassociateHagPnuOSDisconnect";
+		public const string FSM_STATUS_DISASSOCIATE_HANDLE_POOLING = "DisassociateHandlePooling";
+		public const string FSM_STATUS_DISASSOCIATE_NIC_CONFIG_PNU_OSLOCAL = "DisassociateNicConfigPnuOSLocal";
+		public const string FSM_STATUS_DISASSOCIATE_NIC_CONFIG_PNU_OSPEER = "DisassociateNicConfigPnuOSPeer";
+		public const string FSM_STATUS_DISASSOCIATE_NIC_UNCONFIG_HOST_OSLOCAL = "DisassociateNicUnconfigHostOSLocal";
+		public const string FSM_STATUS_DISASSOCIATE_NIC_UNCONFIG_HOST_OSPEER = "DisassociateNicUnconfigHostOSPeer";
+		public const string FSM_STATUS_DISASSOCIATE_NIC_UNCONFIG_PNU_OSLOCAL = "DisassociateNicUnconfigPnuOSLocal";
+		public const string FSM_STATUS_DISASSOCIATE_NIC_UNCONFIG_PNU_OSPEER = "DisassociateNicUnconfigPnuOSPeer";
+		public const string FSM_STATUS_DISASSOCIATE_NIC_UNCONFIG_SERVICE_INFRA_LOCAL = "DisassociateNicUnconfigServiceInfraLocal";
+		public const string FSM_STATUS_DISASSOCIATE_NIC_UNCONFIG_SERVICE_INFRA_PEER = "DisassociateNicUnconfigServiceInfraPeer";
+		public const string FSM_STATUS_DISASSOCIATE_OOB_DISK_SCRUB = "DisassociateOobDiskScrub";
+		public const string FSM_STATUS_DISASSOCIATE_PNU_OSCATALOG = "DisassociatePnuOSCatalog";
+		public const string FSM_STATUS_DISASSOCIATE_PNU_OSIDENT = "DisassociatePnuOSIdent";
+		public const string FSM_STATUS_DISASSOCIATE_PNU_OSPOLICY = "DisassociatePnuOSPolicy";
+		public const string FSM_STATUS_DISASSOCIATE_PNU_OSSCRUB = "DisassociatePnuOSScrub";
+		public const string FSM_STATUS_DISASSOCIATE_PNU_OSSELF_TEST = "DisassociatePnuOSSelfTest";
+		public const string FSM_STATUS_DISASSOCIATE_PNU_OSUNCONFIG = "DisassociatePnuOSUnconfig";
+		public const string FSM_STATUS_DISASSOCIATE_PNU_OSVALIDATE = "DisassociatePnuOSValidate";
+		public const string FSM_STATUS_DISASSOCIATE_POWER_DEPLOY_WAIT = "DisassociatePowerDeployWait";
+		public const string FSM_STATUS_DISASSOCIATE_POWER_ON = "DisassociatePowerOn";
+		public const string FSM_STATUS_DISASSOCIATE_PRE_SANITIZE = "DisassociatePreSanitize";
+		public const string FSM_STATUS_DISASSOCIATE_RESET_SECURE_BOOT_CONFIG = "DisassociateResetSecureBootConfig";
+		public const string FSM_STATUS_DISASSOCIATE_SANITIZE = "DisassociateSanitize";
+		public const string FSM_STATUS_DISASSOCIATE_SERIAL_DEBUG_PNU_OSCONNECT = "DisassociateSerialDebugPnuOSConnect";
+		public const string FSM_STATUS_DISASSOCIATE_SERIAL_DEBUG_PNU_OSDISCONNECT = "DisassociateSerialDebugPnuOSDisconnect";
+		public const string FSM_STATUS_DISASSOCIATE_SHUTDOWN = "DisassociateShutdown";
+		public const string FSM_STATUS_DISASSOCIATE_SOL_REDIRECT_DISABLE = "DisassociateSolRedirectDisable";
+		public const string FSM_STATUS_DISASSOCIATE_SOL_REDIRECT_ENABLE = "DisassociateSolRedirectEnable";
+		public const string FSM_STATUS_DISASSOCIATE_SUCCESS = "DisassociateSuccess";
+		public const string FSM_STATUS_DISASSOCIATE_SW_CONFIG_PNU_OSLOCAL = "DisassociateSwConfigPnuOSLocal";
+		public const string FSM_STATUS_DISASSOCIATE_SW_CONFIG_PNU_OSPEER = "DisassociateSwConfigPnuOSPeer";
+		public const string FSM_STATUS_DISASSOCIATE_SW_CONFIG_PORT_NIV_LOCAL = "DisassociateSwConfigPortNivLocal";
+		public const string FSM_STATUS_DISASSOCIATE_SW_CONFIG_PORT_NIV_PEER = "DisassociateSwConfigPortNivPeer";
+		public const string FSM_STATUS_DISASSOCIATE_SW_UNCONFIG_HOST_OSLOCAL = "DisassociateSwUnconfigHostOSLocal";
+		public const string FSM_STATUS_DISASSOCIATE_SW_UNCONFIG_HOST_OSPEER = "DisassociateSwUnconfigHostOSPeer";
+		public const string FSM_STATUS_DISASSOCIATE_SW_UNCONFIG_PNU_OSLOCAL = "DisassociateSwUnconfigPnuOSLocal";
+		public const string FSM_STATUS_DISASSOCIATE_SW_UNCONFIG_PNU_OSPEER = "DisassociateSwUnconfigPnuOSPeer";
+		public const string FSM_STATUS_DISASSOCIATE_UNCONFIG_BIOS = "DisassociateUnconfigBios";
+		public const string FSM_STATUS_DISASSOCIATE_UNCONFIG_GARVILIA_VMEDIA = "DisassociateUnconfigGarviliaVMedia";
+		public const string FSM_STATUS_DISASSOCIATE_UNCONFIG_EXT_MGMT_GW = "DisassociateUnconfigExtMgmtGw";
+		public const string FSM_STATUS_DISASSOCIATE_UNCONFIG_EXT_MGMT_RULES = "DisassociateUnconfigExtMgmtRules";
+		public const string FSM_STATUS_DISASSOCIATE_UNCONFIG_FLEX_FLASH = "DisassociateUnconfigFlexFlash";
+		public const string FSM_STATUS_DISASSOCIATE_UNCONFIG_SO_L = "DisassociateUnconfigSoL";
+		public const string FSM_STATUS_DISASSOCIATE_UNCONFIG_UUID = "DisassociateUnconfigUuid";
+		public const string FSM_STATUS_DISASSOCIATE_VERIFY_FC_ZONE_CONFIG = "DisassociateVerifyFcZoneConfig";
+		public const string FSM_STATUS_DISCOVER_BEGIN = "DiscoverBegin";
+		public const string FSM_STATUS_DISCOVER_BIOS_POST_COMPLETION = "DiscoverBiosPostCompletion";
+		public const string FSM_STATUS_DISCOVER_BLADE_BOOT_PNUOS = "DiscoverBladeBootPnuos";
+		public const string FSM_STATUS_DISCOVER_BLADE_BOOT_WAIT = "DiscoverBladeBootWait";
+		public const string FSM_STATUS_DISCOVER_BLADE_POWER_ON = "DiscoverBladePowerOn";
+		public const string FSM_STATUS_DISCOVER_BLADE_READ_SMBIOS = "DiscoverBladeReadSmbios";
+		public const string FSM_STATUS_DISCOVER_BMC_CONFIG_PNU_OS = "DiscoverBmcConfigPnuOS";
+		public const string FSM_STATUS_DISCOVER_BMC_FACTORY_RESET = "DiscoverBmcFactoryReset";
+		public const string FSM_STATUS_DISCOVER_BMC_INVENTORY = "DiscoverBmcInventory";
+		public const string FSM_STATUS_DISCOVER_BMC_PRE_CONFIG_PNU_OSLOCAL = "DiscoverBmcPreConfigPnuOSLocal";
+		public const string FSM_STATUS_DISCOVER_BMC_PRE_CONFIG_PNU_OSPEER = "DiscoverBmcPreConfigPnuOSPeer";
+		public const string FSM_STATUS_DISCOVER_BMC_PRESENCE = "DiscoverBmcPresence";
+		public const string FSM_STATUS_DISCOVER_BMC_SHUTDOWN_DISCOVERED = "DiscoverBmcShutdownDiscovered";
+		public const string FSM_STATUS_DISCOVER_CHECK_ADAPTOR_FW40_GCAP = "DiscoverCheckAdaptorFw40GCap";
+		public const string FSM_STATUS_DISCOVER_CHECK_POWER_AVAILABILITY = "DiscoverCheckPowerAvailability";
+		public const string FSM_STATUS_DISCOVER_CONFIG_BMCPOWER_PARAMS = "DiscoverConfigBMCPowerParams";
+		public const string FSM_STATUS_DISCOVER_CONFIG_FE_LOCAL = "DiscoverConfigFeLocal";
+		public const string FSM_STATUS_DISCOVER_CONFIG_FE_PEER = "DiscoverConfigFePeer";
+		public const string FSM_STATUS_DISCOVER_CONFIG_FLEX_FLASH_SCRUB = "DiscoverConfigFlexFlashScrub";
+		public const string FSM_STATUS_DISCOVER_CONFIG_USER_ACCESS = "DiscoverConfigUserAccess";
+		public const string FSM_STATUS_DISCOVER_FAIL = "DiscoverFail";
+		public const string FSM_STATUS_DISCOVER_HAG_CONNECT = "DiscoverHagConnect";
+		public const string FSM_STATUS_DISCOVER_HAG_DISCONNECT = "DiscoverHagDisconnect";
+		public const string FSM_STATUS_DISCOVER_HANDLE_POOLING = "DiscoverHandlePooling";
+		public const string FSM_STATUS_DISCOVER_NIC_CONFIG_PNU_OSLOCAL = "DiscoverNicConfigPnuOSLocal";
+		public const string FSM_STATUS_DISCOVER_NIC_CONFIG_PNU_OSPEER = "DiscoverNicConfigPnuOSPeer";
+		public const string FSM_STATUS_DISCOVER_NIC_PRESENCE_LOCAL = "DiscoverNicPresenceLocal";
+		public const string FSM_STATUS_DISCOVER_NIC_PRESENCE_PEER = "DiscoverNicPresencePeer";
+		public const string FSM_STATUS_DISCOVER_NIC_UNCONFIG_PNU_OSLOCAL = "DiscoverNicUnconfigPnuOSLocal";
+		public const string FSM_STATUS_DISCOVER_NIC_UNCONFIG_PNU_OSPEER = "DiscoverNicUnconfigPnuOSPeer";
+		public const string FSM_STATUS_DISCOVER_OOB_STORAGE_INVENTORY = "DiscoverOobStorageInventory";
+		public const string FSM_STATUS_DISCOVER_PNU_OSCATALOG = "DiscoverPnuOSCatalog";
+		public const string FSM_STATUS_DISCOVER_PNU_OSIDENT = "DiscoverPnuOSIdent";
+		public const string FSM_STATUS_DISCOVER_PNU_OSINVENTORY = "DiscoverPnuOSInventory";
+		public const string FSM_STATUS_DISCOVER_PNU_OSPOLICY = "DiscoverPnuOSPolicy";
+		public const string FSM_STATUS_DISCOVER_PNU_OSPOWER_PROFILING = "DiscoverPnuOSPowerProfiling";
+		public const string FSM_STATUS_DISCOVER_PNU_OSSCRUB = "DiscoverPnuOSScrub";
+		public const string FSM_STATUS_DISCOVER_PNU_OSSELF_TEST = "DiscoverPnuOSSelfTest";
+		public const string FSM_STATUS_DISCOVER_POST_SCRUB_OOB_STORAGE_INVENTORY = "DiscoverPostScrubOobStorageInventory";
+		public const string FSM_STATUS_DISCOVER_POWER_DEPLOY_WAIT = "DiscoverPowerDeployWait";
+		public const string FSM_STATUS_DISCOVER_PRE_SANITIZE = "DiscoverPreSanitize";
+		public const string FSM_STATUS_DISCOVER_SANITIZE = "DiscoverSanitize";
+		public const string FSM_STATUS_DISCOVER_SEND_BMC_PROFILING_DONE = "DiscoverSendBmcProfilingDone";
+		public const string FSM_STATUS_DISCOVER_SEND_BMC_PROFILING_INIT = "DiscoverSendBmcProfilingInit";
+		public const string FSM_STATUS_DISCOVER_SERIAL_DEBUG_CONNECT = "DiscoverSerialDebugConnect";
+		public const string FSM_STATUS_DISCOVER_SERIAL_DEBUG_DISCONNECT = "DiscoverSerialDebugDisconnect";
+		public const string FSM_STATUS_DISCOVER_SETUP_VMEDIA_LOCAL = "DiscoverSetupVmediaLocal";
+		public const string FSM_STATUS_DISCOVER_SETUP_VMEDIA_PEER = "DiscoverSetupVmediaPeer";
+		public const string FSM_STATUS_DISCOVER_SOL_REDIRECT_DISABLE = "DiscoverSolRedirectDisable";
+		public const string FSM_STATUS_DISCOVER_SOL_REDIRECT_ENABLE = "DiscoverSolRedirectEnable";
+		public const string FSM_STATUS_DISCOVER_SUCCESS = "DiscoverSuccess";
+		public const string FSM_STATUS_DISCOVER_SW_CONFIG_PNU_OSLOCAL = "DiscoverSwConfigPnuOSLocal";
+		public const string FSM_STATUS_DISCOVER_SW_CONFIG_PNU_OSPEER = "DiscoverSwConfigPnuOSPeer";
+		public const string FSM_STATUS_DISCOVER_SW_UNCONFIG_PNU_OSLOCAL = "DiscoverSwUnconfigPnuOSLocal";
+		public const string FSM_STATUS_DISCOVER_SW_UNCONFIG_PNU_OSPEER = "DiscoverSwUnconfigPnuOSPeer";
+		public const string FSM_STATUS_DISCOVER_TEARDOWN_VMEDIA_LOCAL = "DiscoverTeardownVmediaLocal";
+		public const string FSM_STATUS_DISCOVER_TEARDOWN_VMEDIA_PEER = "DiscoverTeardownVmediaPeer";
+		public const string FSM_STATUS_DISCOVER_UNCONFIG_GARVILIA_VMEDIA = "DiscoverUnconfigGarviliaVMedia";
+		public const string FSM_STATUS_DISCOVER_UNCONFIG_EXT_MGMT_GW = "DiscoverUnconfigExtMgmtGw";
+		public const string FSM_STATUS_DISCOVER_UNCONFIG_EXT_MGMT_RULES = "DiscoverUnconfigExtMgmtRules";
+		public const string FSM_STATUS_DISK_ZONING_INVENTORY_BEGIN = "DiskZoningInventoryBegin";
+		public const string FSM_STATUS_DISK_ZONING_INVENTORY_BOOT_HOST = "DiskZoningInventoryBootHost";
+		public const string FSM_STATUS_DISK_ZONING_INVENTORY_BOOT_WAIT = "DiskZoningInventoryBootWait";
+		public const string FSM_STATUS_DISK_ZONING_INVENTORY_FAIL = "DiskZoningInventoryFail";
+		public const string FSM_STATUS_DISK_ZONING_INVENTORY_PRE_SANITIZE = "DiskZoningInventoryPreSanitize";
+		public const string FSM_STATUS_DISK_ZONING_INVENTORY_SANITIZE = "DiskZoningInventorySanitize";
+		public const string FSM_STATUS_DISK_ZONING_INVENTORY_SHUTDOWN = "DiskZoningInventoryShutdown";
+		public const string FSM_STATUS_DISK_ZONING_INVENTORY_STORAGE_INVENTORY = "DiskZoningInventoryStorageInventory";
+		public const string FSM_STATUS_DISK_ZONING_INVENTORY_SUCCESS = "DiskZoningInventorySuccess";
+		public const string FSM_STATUS_ENABLE_GARVILIA_SECURE_BOOT_ACTIVATE = "EnableGarviliaSecureBootActivate";
+		public const string FSM_STATUS_ENABLE_GARVILIA_SECURE_BOOT_BEGIN = "EnableGarviliaSecureBootBegin";
+		public const string FSM_STATUS_ENABLE_GARVILIA_SECURE_BOOT_FAIL = "EnableGarviliaSecureBootFail";
+		public const string FSM_STATUS_ENABLE_GARVILIA_SECURE_BOOT_POLL_UPDATE_STATUS = "EnableGarviliaSecureBootPollUpdateStatus";
+		public const string FSM_STATUS_ENABLE_GARVILIA_SECURE_BOOT_RESET = "EnableGarviliaSecureBootReset";
+		public const string FSM_STATUS_ENABLE_GARVILIA_SECURE_BOOT_SUCCESS = "EnableGarviliaSecureBootSuccess";
+		public const string FSM_STATUS_ENABLE_GARVILIA_SECURE_BOOT_UPDATE_REQUEST = "EnableGarviliaSecureBootUpdateRequest";
+		public const string FSM_STATUS_FLASH_CONTROLLER_BEGIN = "FlashControllerBegin";
+		public const string FSM_STATUS_FLASH_CONTROLLER_FAIL = "FlashControllerFail";
+		public const string FSM_STATUS_FLASH_CONTROLLER_SUCCESS = "FlashControllerSuccess";
+		public const string FSM_STATUS_FLASH_CONTROLLER_UPDATE_FLASH_LIFE = "FlashControllerUpdateFlashLife";
+		public const string FSM_STATUS_FW_UPGRADE_ACTIVATE_ADAPTOR_NW_FW_LOCAL = "FwUpgradeActivateAdaptorNwFwLocal";
+		public const string FSM_STATUS_FW_UPGRADE_ACTIVATE_ADAPTOR_NW_FW_PEER = "FwUpgradeActivateAdaptorNwFwPeer";
+		public const string FSM_STATUS_FW_UPGRADE_ACTIVATE_BIOS = "FwUpgradeActivateBios";
+		public const string FSM_STATUS_FW_UPGRADE_ACTIVATE_IBMCFW = "FwUpgradeActivateIBMCFw";
+		public const string FSM_STATUS_FW_UPGRADE_BEGIN = "FwUpgradeBegin";
+		public const string FSM_STATUS_FW_UPGRADE_BIOS_IMG_UPDATE = "FwUpgradeBiosImgUpdate";
+		public const string FSM_STATUS_FW_UPGRADE_BIOS_POST_COMPLETION = "FwUpgradeBiosPostCompletion";
+		public const string FSM_STATUS_FW_UPGRADE_BLADE_POWER_OFF = "FwUpgradeBladePowerOff";
+		public const string FSM_STATUS_FW_UPGRADE_BMC_CONFIG_PNU_OS = "FwUpgradeBmcConfigPnuOS";
+		public const string FSM_STATUS_FW_UPGRADE_BMC_PRECONFIG_PNU_OSLOCAL = "FwUpgradeBmcPreconfigPnuOSLocal";
+		public const string FSM_STATUS_FW_UPGRADE_BMC_PRECONFIG_PNU_OSPEER = "FwUpgradeBmcPreconfigPnuOSPeer";
+		public const string FSM_STATUS_FW_UPGRADE_BMC_UNCONFIG_PNU_OS = "FwUpgradeBmcUnconfigPnuOS";
+		public const string FSM_STATUS_FW_UPGRADE_BOOT_PNUOS = "FwUpgradeBootPnuos";
+		public const string FSM_STATUS_FW_UPGRADE_BOOT_WAIT = "FwUpgradeBootWait";
+		public const string FSM_STATUS_FW_UPGRADE_CHECK_POWER_AVAILABILITY = "FwUpgradeCheckPowerAvailability";
+		public const string FSM_STATUS_FW_UPGRADE_CALRANEX_OSOPEN_GATE = "FwUpgradeCalranexOSOpenGate";
+		public const string FSM_STATUS_FW_UPGRADE_CLEAR_BIOS_UPDATE = "FwUpgradeClearBiosUpdate";
+		public const string FSM_STATUS_FW_UPGRADE_COPY_REMOTE = "FwUpgradeCopyRemote";
+		public const string FSM_STATUS_FW_UPGRADE_DEASSERT_RESET_BYPASS = "FwUpgradeDeassertResetBypass";
+		public const string FSM_STATUS_FW_UPGRADE_DELETE_CURL_DOWNLOADED_IMAGES = "FwUpgradeDeleteCurlDownloadedImages";
+		public const string FSM_STATUS_FW_UPGRADE_DELETE_IMAGES_REMOTE = "FwUpgradeDeleteImagesRemote";
+		public const string FSM_STATUS_FW_UPGRADE_DOWNLOAD_IMAGES = "FwUpgradeDownloadImages";
+		public const string FSM_STATUS_FW_UPGRADE_FAIL = "FwUpgradeFail";
+		public const string FSM_STATUS_FW_UPGRADE_GRAPHICS_IMAGE_UPDATE = "FwUpgradeGraphicsImageUpdate";
+		public const string FSM_STATUS_FW_UPGRADE_HAG_PNU_OSCONNECT = "FwUpgradeHagPnuOSConnect";
+		public const string FSM_STATUS_FW_UPGRADE_HAG_PNU_OSDISCONNECT = "FwUpgradeHagPnuOSDisconnect";
+		public const string FSM_STATUS_FW_UPGRADE_HBA_IMG_UPDATE = "FwUpgradeHbaImgUpdate";
+		public const string FSM_STATUS_FW_UPGRADE_LOCAL_DISK_FW_UPDATE = "FwUpgradeLocalDiskFwUpdate";
+		public const string FSM_STATUS_FW_UPGRADE_NIC_CONFIG_PNU_OSLOCAL = "FwUpgradeNicConfigPnuOSLocal";
+		public const string FSM_STATUS_FW_UPGRADE_NIC_CONFIG_PNU_OSPEER = "FwUpgradeNicConfigPnuOSPeer";
+		public const string FSM_STATUS_FW_UPGRADE_NIC_IMG_UPDATE = "FwUpgradeNicImgUpdate";
+		public const string FSM_STATUS_FW_UPGRADE_NIC_UNCONFIG_PNU_OSLOCAL = "FwUpgradeNicUnconfigPnuOSLocal";
+		public const string FSM_STATUS_FW_UPGRADE_NIC_UNCONFIG_PNU_OSPEER = "FwUpgradeNicUnconfigPnuOSPeer";
+		public const string FSM_STATUS_FW_UPGRADE_OOB_POLL_SAS_EXPANDER_ACTIVATE_STATUS = "FwUpgradeOobPollSasExpanderActivateStatus";
+		public const string FSM_STATUS_FW_UPGRADE_OOB_POLL_SAS_EXPANDER_UPDATE_STATUS = "FwUpgradeOobPollSasExpanderUpdateStatus";
+		public const string FSM_STATUS_FW_UPGRADE_OOB_SAS_EXPANDER_IMG_ACTIVATE = "FwUpgradeOobSasExpanderImgActivate";
+		public const string FSM_STATUS_FW_UPGRADE_OOB_SAS_EXPANDER_IMG_UPDATE = "FwUpgradeOobSasExpanderImgUpdate";
+		public const string FSM_STATUS_FW_UPGRADE_OOB_STORAGE_INVENTORY = "FwUpgradeOobStorageInventory";
+		public const string FSM_STATUS_FW_UPGRADE_PNU_OSCATALOG = "FwUpgradePnuOSCatalog";
+		public const string FSM_STATUS_FW_UPGRADE_PNU_OSCONFIG = "FwUpgradePnuOSConfig";
+		public const string FSM_STATUS_FW_UPGRADE_PNU_OSIDENT = "FwUpgradePnuOSIdent";
+		public const string FSM_STATUS_FW_UPGRADE_PNU_OSINVENTORY = "FwUpgradePnuOSInventory";
+		public const string FSM_STATUS_FW_UPGRADE_PNU_OSPOLICY = "FwUpgradePnuOSPolicy";
+		public const string FSM_STATUS_FW_UPGRADE_PNU_OSSELF_TEST = "FwUpgradePnuOSSelfTest";
+		public const string FSM_STATUS_FW_UPGRADE_PNU_OSUNLOAD_DRIVERS = "FwUpgradePnuOSUnloadDrivers";
+		public const string FSM_STATUS_FW_UPGRADE_PNU_OSVALIDATE = "FwUpgradePnuOSValidate";
+		public const string FSM_STATUS_FW_UPGRADE_POLL_BIOS_ACTIVATE_STATUS = "FwUpgradePollBiosActivateStatus";
+		public const string FSM_STATUS_FW_UPGRADE_POLL_BIOS_UPDATE_STATUS = "FwUpgradePollBiosUpdateStatus";
+		public const string FSM_STATUS_FW_UPGRADE_POLL_BOARD_CTRL_POWER_CYCLE = "FwUpgradePollBoardCtrlPowerCycle";
+		public const string FSM_STATUS_FW_UPGRADE_POLL_BOARD_CTRL_UPDATE_STATUS = "FwUpgradePollBoardCtrlUpdateStatus";
+		public const string FSM_STATUS_FW_UPGRADE_POLL_CLEAR_BIOS_UPDATE_STATUS = "FwUpgradePollClearBiosUpdateStatus";
+		public const string FSM_STATUS_FW_UPGRADE_POWER_CYCLE_BOARD = "FwUpgradePowerCycleBoard";
+		public const string FSM_STATUS_FW_UPGRADE_POWER_DEPLOY_WAIT = "FwUpgradePowerDeployWait";
+		public const string FSM_STATUS_FW_UPGRADE_POWER_ON = "FwUpgradePowerOn";
+		public const string FSM_STATUS_FW_UPGRADE_PRE_SANITIZE = "FwUpgradePreSanitize";
+		public const string FSM_STATUS_FW_UPGRADE_RESET_IBMC = "FwUpgradeResetIBMC";
+		public const string FSM_STATUS_FW_UPGRADE_SANITIZE = "FwUpgradeSanitize";
+		public const string FSM_STATUS_FW_UPGRADE_SAS_EXPANDER_IMG_UPDATE = "FwUpgradeSasExpanderImgUpdate";
+		public const string FSM_STATUS_FW_UPGRADE_SERIAL_DEBUG_PNU_OSCONNECT = "FwUpgradeSerialDebugPnuOSConnect";
+		public const string FSM_STATUS_FW_UPGRADE_SERIAL_DEBUG_PNU_OSDISCONNECT = "FwUpgradeSerialDebugPnuOSDisconnect";
+		public const string FSM_STATUS_FW_UPGRADE_SHUTDOWN = "FwUpgradeShutdown";
+		public const string FSM_STATUS_FW_UPGRADE_SOL_REDIRECT_DISABLE = "FwUpgradeSolRedirectDisable";
+		public const string FSM_STATUS_FW_UPGRADE_SOL_REDIRECT_ENABLE = "FwUpgradeSolRedirectEnable";
+		public const string FSM_STATUS_FW_UPGRADE_STORAGE_CTLR_IMG_UPDATE = "FwUpgradeStorageCtlrImgUpdate";
+		public const string FSM_STATUS_FW_UPGRADE_SUCCESS = "FwUpgradeSuccess";
+		public const string FSM_STATUS_FW_UPGRADE_SW_CONFIG_PNU_OSLOCAL = "FwUpgradeSwConfigPnuOSLocal";
+		public const string FSM_STATUS_FW_UPGRADE_SW_CONFIG_PNU_OSPEER = "FwUpgradeSwConfigPnuOSPeer";
+		public const string FSM_STATUS_FW_UPGRADE_SW_CONFIG_PORT_NIV_LOCAL = "FwUpgradeSwConfigPortNivLocal";
+		public const string FSM_STATUS_FW_UPGRADE_SW_CONFIG_PORT_NIV_PEER = "FwUpgradeSwConfigPortNivPeer";
+		public const string FSM_STATUS_FW_UPGRADE_SW_UNCONFIG_PNU_OSLOCAL = "FwUpgradeSwUnconfigPnuOSLocal";
+		public const string FSM_STATUS_FW_UPGRADE_SW_UNCONFIG_PNU_OSPEER = "FwUpgradeSwUnconfigPnuOSPeer";
+		public const string FSM_STATUS_FW_UPGRADE_UNCONFIG_GARVILIA_VMEDIA = "FwUpgradeUnconfigGarviliaVMedia";
+		public const string FSM_STATUS_FW_UPGRADE_UNCONFIG_EXT_MGMT_GW = "FwUpgradeUnconfigExtMgmtGw";
+		public const string FSM_STATUS_FW_UPGRADE_UNCONFIG_EXT_MGMT_RULES = "FwUpgradeUnconfigExtMgmtRules";
+		public const string FSM_STATUS_FW_UPGRADE_UNLOCK_FIRMWARE_IMAGE = "FwUpgradeUnlockFirmwareImage";
+		public const string FSM_STATUS_FW_UPGRADE_UPDATE_ADAPTOR_NW_FW_LOCAL = "FwUpgradeUpdateAdaptorNwFwLocal";
+		public const string FSM_STATUS_FW_UPGRADE_UPDATE_ADAPTOR_NW_FW_PEER = "FwUpgradeUpdateAdaptorNwFwPeer";
+		public const string FSM_STATUS_FW_UPGRADE_UPDATE_BIOS_REQUEST = "FwUpgradeUpdateBiosRequest";
+		public const string FSM_STATUS_FW_UPGRADE_UPDATE_BOARD_CTRL_REQUEST = "FwUpgradeUpdateBoardCtrlRequest";
+		public const string FSM_STATUS_FW_UPGRADE_UPDATE_IBMCFW = "FwUpgradeUpdateIBMCFw";
+		public const string FSM_STATUS_FW_UPGRADE_WAIT_FOR_ADAPTOR_NW_FW_UPDATE_LOCAL = "FwUpgradeWaitForAdaptorNwFwUpdateLocal";
+		public const string FSM_STATUS_FW_UPGRADE_WAIT_FOR_ADAPTOR_NW_FW_UPDATE_PEER = "FwUpgradeWaitForAdaptorNwFwUpdatePeer";
+		public const string FSM_STATUS_FW_UPGRADE_WAIT_FOR_IBMCFW_UPDATE = "FwUpgradeWaitForIBMCFwUpdate";
+		public const string FSM_STATUS_HARD_SHUTDOWN_BEGIN = "HardShutdownBegin";
+		public const string FSM_STATUS_HARD_SHUTDOWN_EXECUTE = "HardShutdownExecute";
+		public const string FSM_STATUS_HARD_SHUTDOWN_FAIL = "HardShutdownFail";
+		public const string FSM_STATUS_HARD_SHUTDOWN_SUCCESS = "HardShutdownSuccess";
+		public const string FSM_STATUS_HARDRESET_BEGIN = "HardresetBegin";
+		public const string FSM_STATUS_HARDRESET_CHECK_POWER_AVAILABILITY = "HardresetCheckPowerAvailability";
+		public const string FSM_STATUS_HARDRESET_EXECUTE = "HardresetExecute";
+		public const string FSM_STATUS_HARDRESET_FAIL = "HardresetFail";
+		public const string FSM_STATUS_HARDRESET_POWER_DEPLOY_WAIT = "HardresetPowerDeployWait";
+		public const string FSM_STATUS_HARDRESET_PRE_SANITIZE = "HardresetPreSanitize";
+		public const string FSM_STATUS_HARDRESET_SANITIZE = "HardresetSanitize";
+		public const string FSM_STATUS_HARDRESET_SUCCESS = "HardresetSuccess";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_BEGIN = "OobStorageAdminConfigBegin";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_BOOT_HOST = "OobStorageAdminConfigBootHost";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_BOOT_WAIT = "OobStorageAdminConfigBootWait";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_CHECK_POWER_AVAILABILITY = "OobStorageAdminConfigCheckPowerAvailability";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_FAIL = "OobStorageAdminConfigFail";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_OOB_STORAGE_CONFIG = "OobStorageAdminConfigOobStorageConfig";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_OOB_STORAGE_INVENTORY = "OobStorageAdminConfigOobStorageInventory";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_POWER_DEPLOY_WAIT = "OobStorageAdminConfigPowerDeployWait";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_PRE_SANITIZE = "OobStorageAdminConfigPreSanitize";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_SANITIZE = "OobStorageAdminConfigSanitize";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_SHUTDOWN = "OobStorageAdminConfigShutdown";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_SUCCESS = "OobStorageAdminConfigSuccess";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_TEAR_DOWN_VMEDIA_LOCAL = "OobStorageAdminConfigTearDownVMediaLocal";
+		public const string FSM_STATUS_OOB_STORAGE_ADMIN_CONFIG_TEAR_DOWN_VMEDIA_PEER = "OobStorageAdminConfigTearDownVMediaPeer";
+		public const string FSM_STATUS_POWER_CAP_BEGIN = "PowerCapBegin";
+		public const string FSM_STATUS_POWER_CAP_CONFIG = "PowerCapConfig";
+		public const string FSM_STATUS_POWER_CAP_FAIL = "PowerCapFail";
+		public const string FSM_STATUS_POWER_CAP_SUCCESS = "PowerCapSuccess";
+		public const string FSM_STATUS_POWERCYCLE_BEGIN = "PowercycleBegin";
+		public const string FSM_STATUS_POWERCYCLE_CHECK_POWER_AVAILABILITY = "PowercycleCheckPowerAvailability";
+		public const string FSM_STATUS_POWERCYCLE_EXECUTE = "PowercycleExecute";
+		public const string FSM_STATUS_POWERCYCLE_FAIL = "PowercycleFail";
+		public const string FSM_STATUS_POWERCYCLE_POWER_DEPLOY_WAIT = "PowercyclePowerDeployWait";
+		public const string FSM_STATUS_POWERCYCLE_PRE_SANITIZE = "PowercyclePreSanitize";
+		public const string FSM_STATUS_POWERCYCLE_SANITIZE = "PowercycleSanitize";
+		public const string FSM_STATUS_POWERCYCLE_SUCCESS = "PowercycleSuccess";
+		public const string FSM_STATUS_RESET_BMC_BEGIN = "ResetBmcBegin";
+		public const string FSM_STATUS_RESET_BMC_EXECUTE = "ResetBmcExecute";
+		public const string FSM_STATUS_RESET_BMC_FAIL = "ResetBmcFail";
+		public const string FSM_STATUS_RESET_BMC_SUCCESS = "ResetBmcSuccess";
+		public const string FSM_STATUS_RESET_IPMI_BEGIN = "ResetIpmiBegin";
+		public const string FSM_STATUS_RESET_IPMI_EXECUTE = "ResetIpmiExecute";
+		public const string FSM_STATUS_RESET_IPMI_FAIL = "ResetIpmiFail";
+		public const string FSM_STATUS_RESET_IPMI_SUCCESS = "ResetIpmiSuccess";
+		public const string FSM_STATUS_RESET_KVM_BEGIN = "ResetKvmBegin";
+		public const string FSM_STATUS_RESET_KVM_EXECUTE = "ResetKvmExecute";
+		public const string FSM_STATUS_RESET_KVM_FAIL = "ResetKvmFail";
+		public const string FSM_STATUS_RESET_KVM_SUCCESS = "ResetKvmSuccess";
+		public const string FSM_STATUS_RESET_MEMORY_ERRORS_BEGIN = "ResetMemoryErrorsBegin";
+		public const string FSM_STATUS_RESET_MEMORY_ERRORS_EXECUTE = "ResetMemoryErrorsExecute";
+		public const string FSM_STATUS_RESET_MEMORY_ERRORS_FAIL = "ResetMemoryErrorsFail";
+		public const string FSM_STATUS_RESET_MEMORY_ERRORS_SUCCESS = "ResetMemoryErrorsSuccess";
+		public const string FSM_STATUS_SERVICE_INFRA_DEPLOY_BEGIN = "ServiceInfraDeployBegin";
+		public const string FSM_STATUS_SERVICE_INFRA_DEPLOY_FAIL = "ServiceInfraDeployFail";
+		public const string FSM_STATUS_SERVICE_INFRA_DEPLOY_NIC_CONFIG_LOCAL = "ServiceInfraDeployNicConfigLocal";
+		public const string FSM_STATUS_SERVICE_INFRA_DEPLOY_NIC_CONFIG_PEER = "ServiceInfraDeployNicConfigPeer";
+		public const string FSM_STATUS_SERVICE_INFRA_DEPLOY_SUCCESS = "ServiceInfraDeploySuccess";
+		public const string FSM_STATUS_SERVICE_INFRA_DEPLOY_SW_CONFIG_LOCAL = "ServiceInfraDeploySwConfigLocal";
+		public const string FSM_STATUS_SERVICE_INFRA_DEPLOY_SW_CONFIG_PEER = "ServiceInfraDeploySwConfigPeer";
+		public const string FSM_STATUS_SERVICE_INFRA_WITHDRAW_BEGIN = "ServiceInfraWithdrawBegin";
+		public const string FSM_STATUS_SERVICE_INFRA_WITHDRAW_FAIL = "ServiceInfraWithdrawFail";
+		public const string FSM_STATUS_SERVICE_INFRA_WITHDRAW_NIC_UN_CONFIG_LOCAL = "ServiceInfraWithdrawNicUnConfigLocal";
+		public const string FSM_STATUS_SERVICE_INFRA_WITHDRAW_NIC_UN_CONFIG_PEER = "ServiceInfraWithdrawNicUnConfigPeer";
+		public const string FSM_STATUS_SERVICE_INFRA_WITHDRAW_SUCCESS = "ServiceInfraWithdrawSuccess";
+		public const string FSM_STATUS_SERVICE_INFRA_WITHDRAW_SW_UN_CONFIG_LOCAL = "ServiceInfraWithdrawSwUnConfigLocal";
+		public const string FSM_STATUS_SERVICE_INFRA_WITHDRAW_SW_UN_CONFIG_PEER = "ServiceInfraWithdrawSwUnConfigPeer";
+		public const string FSM_STATUS_SOFT_SHUTDOWN_BEGIN = "SoftShutdownBegin";
+		public const string FSM_STATUS_SOFT_SHUTDOWN_EXECUTE = "SoftShutdownExecute";
+		public const string FSM_STATUS_SOFT_SHUTDOWN_FAIL = "SoftShutdownFail";
+		public const string FSM_STATUS_SOFT_SHUTDOWN_SUCCESS = "SoftShutdownSuccess";
+		public const string FSM_STATUS_SOFTRESET_BEGIN = "SoftresetBegin";
+		public const string FSM_STATUS_SOFTRESET_CHECK_POWER_AVAILABILITY = "SoftresetCheckPowerAvailability";
+		public const string FSM_STATUS_SOFTRESET_EXECUTE = "SoftresetExecute";
+		public const string FSM_STATUS_SOFTRESET_FAIL = "SoftresetFail";
+		public const string FSM_STATUS_SOFTRESET_POWER_DEPLOY_WAIT = "SoftresetPowerDeployWait";
+		public const string FSM_STATUS_SOFTRESET_PRE_SANITIZE = "SoftresetPreSanitize";
+		public const string FSM_STATUS_SOFTRESET_SANITIZE = "SoftresetSanitize";
+		public const string FSM_STATUS_SOFTRESET_SUCCESS = "SoftresetSuccess";
+		public const string FSM_STATUS_SW_CONN_UPD_A = "SwConnUpdA";
+		public const string FSM_STATUS_SW_CONN_UPD_B = "SwConnUpdB";
+		public const string FSM_STATUS_SW_CONN_UPD_BEGIN = "SwConnUpdBegin";
+		public const string FSM_STATUS_SW_CONN_UPD_FAIL = "SwConnUpdFail";
+		public const string FSM_STATUS_SW_CONN_UPD_SUCCESS = "SwConnUpdSuccess";
+		public const string FSM_STATUS_TURNUP_BEGIN = "TurnupBegin";
+		public const string FSM_STATUS_TURNUP_CHECK_POWER_AVAILABILITY = "TurnupCheckPowerAvailability";
+		public const string FSM_STATUS_TURNUP_EXECUTE = "TurnupExecute";
+		public const string FSM_STATUS_TURNUP_FAIL = "TurnupFail";
+		public const string FSM_STATUS_TURNUP_POWER_DEPLOY_WAIT = "TurnupPowerDeployWait";
+		public const string FSM_STATUS_TURNUP_SUCCESS = "TurnupSuccess";
+		public const string FSM_STATUS_UNCONFIG_SO_LBEGIN = "UnconfigSoLBegin";
+		public const string FSM_STATUS_UNCONFIG_SO_LEXECUTE = "UnconfigSoLExecute";
+		public const string FSM_STATUS_UNCONFIG_SO_LFAIL = "UnconfigSoLFail";
+		public const string FSM_STATUS_UNCONFIG_SO_LSUCCESS = "UnconfigSoLSuccess";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_BEGIN = "UpdateAdaptorBegin";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_CHECK_POWER_AVAILABILITY = "UpdateAdaptorCheckPowerAvailability";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_FAIL = "UpdateAdaptorFail";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_POLL_UPDATE_STATUS_LOCAL = "UpdateAdaptorPollUpdateStatusLocal";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_POLL_UPDATE_STATUS_PEER = "UpdateAdaptorPollUpdateStatusPeer";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_POWER_DEPLOY_WAIT = "UpdateAdaptorPowerDeployWait";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_POWER_OFF = "UpdateAdaptorPowerOff";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_POWER_ON = "UpdateAdaptorPowerOn";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_SUCCESS = "UpdateAdaptorSuccess";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_UPDATE_REQUEST_LOCAL = "UpdateAdaptorUpdateRequestLocal";
+		public const string FSM_STATUS_UPDATE_ADAPTOR_UPDATE_REQUEST_PEER = "UpdateAdaptorUpdateRequestPeer";
+		public const string FSM_STATUS_UPDATE_BIOSBEGIN = "UpdateBIOSBegin";
+		public const string FSM_STATUS_UPDATE_BIOSCLEAR = "UpdateBIOSClear";
+		public const string FSM_STATUS_UPDATE_BIOSFAIL = "UpdateBIOSFail";
+		public const string FSM_STATUS_UPDATE_BIOSPOLL_CLEAR_STATUS = "UpdateBIOSPollClearStatus";
+		public const string FSM_STATUS_UPDATE_BIOSPOLL_UPDATE_STATUS = "UpdateBIOSPollUpdateStatus";
+		public const string FSM_STATUS_UPDATE_BIOSSUCCESS = "UpdateBIOSSuccess";
+		public const string FSM_STATUS_UPDATE_BIOSUPDATE_REQUEST = "UpdateBIOSUpdateRequest";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_BEGIN = "UpdateBoardControllerBegin";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_CHECK_POWER_AVAILABILITY = "UpdateBoardControllerCheckPowerAvailability";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_FAIL = "UpdateBoardControllerFail";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_POLL_BOARD_CTRL_POWER_CYCLE = "UpdateBoardControllerPollBoardCtrlPowerCycle";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_POLL_UPDATE_STATUS = "UpdateBoardControllerPollUpdateStatus";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_POWER_CYCLE_BOARD = "UpdateBoardControllerPowerCycleBoard";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_POWER_DEPLOY_WAIT = "UpdateBoardControllerPowerDeployWait";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_PREPARE_FOR_UPDATE = "UpdateBoardControllerPrepareForUpdate";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_SERVER_POWER_OFF = "UpdateBoardControllerServerPowerOff";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_SERVER_POWER_ON = "UpdateBoardControllerServerPowerOn";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_SUCCESS = "UpdateBoardControllerSuccess";
+		public const string FSM_STATUS_UPDATE_BOARD_CONTROLLER_UPDATE_REQUEST = "UpdateBoardControllerUpdateRequest";
+		/// <summary>
+		/// As in the previous-stage family, these values are lower-case "clearTPM..." and must keep
+		/// that exact casing to compare equal.
+		/// </summary>
+		public const string FSM_STATUS_CLEAR_TPMBEGIN = "clearTPMBegin";
+		public const string FSM_STATUS_CLEAR_TPMBIOS_POST_COMPLETION = "clearTPMBiosPostCompletion";
+		public const string FSM_STATUS_CLEAR_TPMBLADE_POWER_OFF = "clearTPMBladePowerOff";
+		public const string FSM_STATUS_CLEAR_TPMBLADE_POWER_ON = "clearTPMBladePowerOn";
+		public const string FSM_STATUS_CLEAR_TPMBOOT_HOST = "clearTPMBootHost";
+		public const string FSM_STATUS_CLEAR_TPMCLEAR = "clearTPMClear";
+		public const string FSM_STATUS_CLEAR_TPMFAIL = "clearTPMFail";
+		public const string FSM_STATUS_CLEAR_TPMPRE_SANITIZE = "clearTPMPreSanitize";
+		public const string FSM_STATUS_CLEAR_TPMREAD_SM_BIOS = "clearTPMReadSmBios";
+		public const string FSM_STATUS_CLEAR_TPMRECONFIG_BIOS = "clearTPMReconfigBios";
+		public const string FSM_STATUS_CLEAR_TPMSANITIZE = "clearTPMSanitize";
+		public const string FSM_STATUS_CLEAR_TPMSETUP_VMEDIA = "clearTPMSetupVmedia";
+		public const string FSM_STATUS_CLEAR_TPMSTOP_VMEDIA_LOCAL = "clearTPMStopVMediaLocal";
+		public const string FSM_STATUS_CLEAR_TPMSTOP_VMEDIA_PEER = "clearTPMStopVMediaPeer";
+		public const string FSM_STATUS_CLEAR_TPMSUCCESS = "clearTPMSuccess";
+		public const string FSM_STATUS_CLEAR_TPMUNCONFIG_VMEDIA = "clearTPMUnconfigVmedia";
+		/// <summary>
+		/// This value matches FSM_PREV_NOP exactly.
+		/// </summary>
+		public const string FSM_STATUS_NOP = "nop";
+		public const string FSM_STATUS_UPDATE_EXT_USERS_BEGIN = "updateExtUsersBegin";
+		public const string FSM_STATUS_UPDATE_EXT_USERS_DEPLOY = "updateExtUsersDeploy";
+		public const string FSM_STATUS_UPDATE_EXT_USERS_FAIL = "updateExtUsersFail";
+		public const string FSM_STATUS_UPDATE_EXT_USERS_SUCCESS = "updateExtUsersSuccess";
+		public const string INT_ID_NONE = "none";
+		/// <summary>
+		/// LC values mix naming styles: most are hyphenated or single words, but "resetToFactory"
+		/// is camel case. Each must be sent and compared exactly as written.
+		/// </summary>
+		public const string LC_DECOMMISSION = "decommission";
+		/// <summary>
+		/// The texts "discovered" and "undiscovered" are also used by CHECK_POINT_DISCOVERED and
+		/// DISCOVERY_UNDISCOVERED.
+		/// </summary>
+		public const string LC_DISCOVERED = "discovered";
+		public const string LC_MIGRATE = "migrate";
+		public const string LC_REDISCOVER = "rediscover";
+		public const string LC_REMOVE = "remove";
+		public const string LC_RESET_TO_FACTORY = "resetToFactory";
+		public const string LC_UNDISCOVERED = "undiscovered";
+		public const string LC_UPGRADE_FIRMWARE = "upgrade-firmware";
+		public const string LOW_VOLTAGE_MEMORY_LOW_VOLTAGE = "low-voltage";
+		public const string LOW_VOLTAGE_MEMORY_NOT_APPLICABLE = "not-applicable";
+		public const string LOW_VOLTAGE_MEMORY_REGULAR_VOLTAGE = "regular-voltage";
+		/// <summary>
+		/// MANAGING_INST values are upper case ("A", "B", "NONE"). "NONE" differs from the
+		/// lower-case "none" used elsewhere, so an ordinal comparison must keep the case of each
+		/// family.
+		/// </summary>
+		public const string MANAGING_INST_A = "A";
+		public const string MANAGING_INST_B = "B";
+		public const string MANAGING_INST_NONE = "NONE";
+		/// <summary>
+		/// The text "not-applicable" is shared with LOW_VOLTAGE_MEMORY_NOT_APPLICABLE and
+		/// MFG_TIME_NOT_APPLICABLE. The memory speed property may hold one of these words instead
+		/// of a speed, so check for them before any numeric parse.
+		/// </summary>
+		public const string MEMORY_SPEED_NOT_APPLICABLE = "not-applicable";
+		public const string MEMORY_SPEED_UNSPECIFIED = "unspecified";
+		/// <summary>
+		/// The manufacturing time may hold "not-applicable" instead of a time value. Check for it
+		/// before parsing.
+		/// </summary>
+		public const string MFG_TIME_NOT_APPLICABLE = "not-applicable";
+		public const string OPER_POWER_DEGRADED = "degraded";
+		public const string OPER_POWER_ERROR = "error";
+		public const string OPER_POWER_FAILED = "failed";
+		public const string OPER_POWER_NOT_SUPPORTED = "not-supported";
+		public const string OPER_POWER_OFF = "off";
+		public const string OPER_POWER_OFFDUTY = "offduty";
+		public const string OPER_POWER_OFFLINE = "offline";
+		public const string OPER_POWER_OK = "ok";
+		public const string OPER_POWER_ON = "on";
+		public const string OPER_POWER_ONLINE = "online";
+		public const string OPER_POWER_POWER_SAVE = "power-save";
+		public const string OPER_POWER_TEST = "test";
+		public const string OPER_POWER_UNKNOWN = "unknown";
+		public const string OPER_PWR_TRANS_SRC_SOFTWARE = "software";
+		/// <summary>
+		/// This value contains an underscore ("software_mcserver"), while its siblings use hyphens.
+		/// The constant name carries a double underscore to reflect that underscore.
+		/// </summary>
+		public const string OPER_PWR_TRANS_SRC_SOFTWARE__MCSERVER = "software_mcserver";
+		public const string OPER_PWR_TRANS_SRC_UNKNOWN = "unknown";
+		public const string OPER_PWR_TRANS_SRC_USER_FP = "user-fp";
+		public const string OPER_PWR_TRANS_SRC_USER_UNKNOWN = "user-unknown";
+		public const string OPER_STATE_BIOS_RESTORE = "bios-restore";
+		public const string OPER_STATE_CMOS_RESET = "cmos-reset";
+		public const string OPER_STATE_COMPUTE_FAILED = "compute-failed";
+		public const string OPER_STATE_COMPUTE_MISMATCH = "compute-mismatch";
+		public const string OPER_STATE_CONFIG = "config";
+		public const string OPER_STATE_CONFIG_FAILURE = "config-failure";
+		/// <summary>
+		/// The value is spelled "decomissioning", with one m. It must be matched with that exact
+		/// spelling; OPERABILITY_DECOMISSIONING uses the same text.
+		/// </summary>
+		public const string OPER_STATE_DECOMISSIONING = "decomissioning";
+		public const string OPER_STATE_DEGRADED = "degraded";
+		public const string OPER_STATE_DIAGNOSTICS = "diagnostics";
+		public const string OPER_STATE_DIAGNOSTICS_FAILED = "diagnostics-failed";
+		public const string OPER_STATE_DISABLED = "disabled";
+		public const string OPER_STATE_DISCOVERY = "discovery";
+		public const string OPER_STATE_DISCOVERY_FAILED = "discovery-failed";
+		public const string OPER_STATE_INACCESSIBLE = "inaccessible";
+		public const string OPER_STATE_INDETERMINATE = "indeterminate";
+		public const string OPER_STATE_INOPERABLE = "inoperable";
+		public const string OPER_STATE_MAINTENANCE = "maintenance";
+		public const string OPER_STATE_MAINTENANCE_FAILED = "maintenance-failed";
+		public const string OPER_STATE_OK = "ok";
+		public const string OPER_STATE_PENDING_REASSOCIATION = "pending-reassociation";
+		public const string OPER_STATE_PENDING_REBOOT = "pending-reboot";
+		public const string OPER_STATE_POWER_OFF = "power-off";
+		public const string OPER_STATE_POWER_PROBLEM = "power-problem";
+		public const string OPER_STATE_REMOVED = "removed";
+		public const string OPER_STATE_RESTART = "restart";
+		public const string OPER_STATE_SVNIC_NOT_PRESENT = "svnic-not-present";
+		public const string OPER_STATE_TEST = "test";
+		public const string OPER_STATE_TEST_FAILED = "test-failed";
+		public const string OPER_STATE_THERMAL_PROBLEM = "thermal-problem";
+		public const string OPER_STATE_UNASSOCIATED = "unassociated";
+		public const string OPER_STATE_UNCONFIG = "unconfig";
+		public const string OPER_STATE_UNCONFIG_FAILED = "unconfig-failed";
+		public const string OPER_STATE_VOLTAGE_PROBLEM = "voltage-problem";
+		public const string OPERABILITY_ACCESSIBILITY_PROBLEM = "accessibility-problem";
+		public const string OPERABILITY_AUTO_UPGRADE = "auto-upgrade";
+		public const string OPERABILITY_BACKPLANE_PORT_PROBLEM = "backplane-port-problem";
+		public const string OPERABILITY_BIOS_POST_TIMEOUT = "bios-post-timeout";
+		public const string OPERABILITY_CHASSIS_LIMIT_EXCEEDED = "chassis-limit-exceeded";
+		/// <summary>
+		/// Many OPERABILITY texts, such as "config", "degraded" and "disabled", are also OPER_STATE
+		/// texts. The property the value came from, not the text, decides which set it belongs to.
+		/// </summary>
+		public const string OPERABILITY_CONFIG = "config";
+		/// <summary>
+		/// This matches the one-m spelling of OPER_STATE_DECOMISSIONING exactly.
+		/// </summary>
+		public const string OPERABILITY_DECOMISSIONING = "decomissioning";
+		public const string OPERABILITY_DEGRADED = "degraded";
+		public const string OPERABILITY_DISABLED = "disabled";
+		public const string OPERABILITY_DISCOVERY = "discovery";
+		public const string OPERABILITY_DISCOVERY_FAILED = "discovery-failed";
+		public const string OPERABILITY_EQUIPMENT_PROBLEM = "equipment-problem";
+		public const string OPERABILITY_FABRIC_CONN_PROBLEM = "fabric-conn-problem";
+		public const string OPERABILITY_FABRIC_UNSUPPORTED_CONN = "fabric-unsupported-conn";
+		public const string OPERABILITY_IDENTIFY = "identify";
+		public const string OPERABILITY_IDENTITY_UNESTABLISHABLE = "identity-unestablishable";
+		public const string OPERABILITY_INOPERABLE = "inoperable";
+		public const string OPERABILITY_LINK_ACTIVATE_BLOCKED = "link-activate-blocked";
+		public const string OPERABILITY_MALFORMED_FRU = "malformed-fru";
+		public const string OPERABILITY_NOT_SUPPORTED = "not-supported";
+		public const string OPERABILITY_OPERABLE = "operable";
+		public const string OPERABILITY_PEER_COMM_PROBLEM = "peer-comm-problem";
+		public const string OPERABILITY_PERFORMANCE_PROBLEM = "performance-problem";
+		public const string OPERABILITY_POST_FAILURE = "post-failure";
+		public const string OPERABILITY_POWER_PROBLEM = "power-problem";
+		public const string OPERABILITY_POWERED_OFF = "powered-off";
+		public const string OPERABILITY_REMOVED = "removed";
+		public const string OPERABILITY_THERMAL_PROBLEM = "thermal-problem";
+		public const string OPERABILITY_UNKNOWN = "unknown";
+		public const string OPERABILITY_UPGRADE_PROBLEM = "upgrade-problem";
+		public const string OPERABILITY_VOLTAGE_PROBLEM = "voltage-problem";
+		/// <summary>
+		/// These are the three allowed policy owner values. policyOwner has its own mask bit
+		/// (FLD_MASK0_POLICYOWNER, 512).
+		/// </summary>
+		public const string POLICY_OWNER_LOCAL = "local";
+		public const string POLICY_OWNER_PENDING_POLICY = "pending-policy";
+		public const string POLICY_OWNER_POLICY = "policy";
+		/// <summary>
+		/// PRESENCE values share prefixes ("equipped-...", "mismatch-...", "missing-..."). A prefix
+		/// test such as StartsWith("equipped") matches seven different values, so compare whole
+		/// strings when one particular state matters.
+		/// </summary>
+		public const string PRESENCE_EMPTY = "empty";
+		public const string PRESENCE_EQUIPPED = "equipped";
+		public const string PRESENCE_EQUIPPED_DEPRECATED = "equipped-deprecated";
+		public const string PRESENCE_EQUIPPED_IDENTITY_UNESTABLISHABLE = "equipped-identity-unestablishable";
+		public const string PRESENCE_EQUIPPED_NOT_PRIMARY = "equipped-not-primary";
+		public const string PRESENCE_EQUIPPED_SLAVE = "equipped-slave";
+		public const string PRESENCE_EQUIPPED_UNSUPPORTED = "equipped-unsupported";
+		public const string PRESENCE_EQUIPPED_WITH_MALFORMED_FRU = "equipped-with-malformed-fru";
+		public const string PRESENCE_INACCESSIBLE = "inaccessible";
+		public const string PRESENCE_MISMATCH = "mismatch";
+		public const string PRESENCE_MISMATCH_IDENTITY_UNESTABLISHABLE = "mismatch-identity-unestablishable";
+		public const string PRESENCE_MISMATCH_SLAVE = "mismatch-slave";
+		public const string PRESENCE_MISSING = "missing";
+		public const string PRESENCE_MISSING_SLAVE = "missing-slave";
+		public const string PRESENCE_UNAUTHORIZED = "unauthorized";
+		public const string PRESENCE_UNKNOWN = "unknown";
+		/// <summary>
+		/// The SCALED_MODE value "none" is the same text as several other families' "none" values.
+		/// </summary>
+		public const string SCALED_MODE_NONE = "none";
+		public const string SCALED_MODE_SCALED = "scaled";
+		public const string SCALED_MODE_SINGLE = "single";
+		/// <summary>
+		/// Each FLD_MASK0 constant is a single bit in one 32-bit field mask, one bit per property.
+		/// 16u is bit 4 (0x10), and the named bits go up by one bit each to 2048u, which is bit 11
+		/// (0x800). A new masked property needs its own unused bit. Reusing a bit would make two
+		/// properties indistinguishable in the mask.
+		/// </summary>
+		private const uint FLD_MASK0_ADMINPOWER = 16u;
+		/// <summary>
+		/// The bits follow the alphabetical order of the masked properties (adminPower,
+		/// childAction, descr, lc, name, policyOwner, slotId, usrLbl). Only these eight properties
+		/// have a mask bit here. The other fields have none in this class.
+		/// </summary>
+		private const uint FLD_MASK0_CHILDACTION = 32u;
+		private const uint FLD_MASK0_DESCR = 64u;
+		private const uint FLD_MASK0_LC = 128u;
+		private const uint FLD_MASK0_NAME = 256u;
+		private const uint FLD_MASK0_POLICYOWNER = 512u;
+		private const uint FLD_MASK0_SLOTID = 1024u;
+		/// <summary>
+		/// This is the highest named bit, 2048 = 0x800 = bit 11. Together with bits 4 to 10 above
+		/// it completes the contiguous run 0x010 through 0x800.
+		/// </summary>
+		private const uint FLD_MASK0_USRLBL = 2048u;
+		/// <summary>
+		/// This is the union of bits 0 to 11: 4095 = 0xFFF = 2^12 - 1. It covers the eight named
+		/// bits 4 to 11 plus bits 0 to 3, which have no named constant in this class. A mask bit
+		/// added above bit 11 falls outside this value unless the value is widened to match.
+		/// </summary>
+		private const uint FLD_MASK0 = 4095u;
+		/// <summary>
+		/// There is one metadata object for each described property, declared static readonly. The
+		/// reference can be assigned only in a static initializer or static constructor of this
+		/// class.
+		/// </summary>
+		public static readonly UcsPropertyMeta AdminPowerMeta;
+		public static readonly UcsPropertyMeta AdminStateMeta;
+		public static readonly UcsPropertyMeta AssignedToDnMeta;
+		public static readonly UcsPropertyMeta AssociationMeta;
+		public static readonly UcsPropertyMeta AvailabilityMeta;
+		public static readonly UcsPropertyMeta AvailableMemoryMeta;
+		public static readonly UcsPropertyMeta ChassisIdMeta;
+		public static readonly UcsPropertyMeta CheckPointMeta;
+		public static readonly UcsPropertyMeta ConnPathMeta;
+		public static readonly UcsPropertyMeta ConnStatusMeta;
+		public static readonly UcsPropertyMeta DescrMeta;
+		public static readonly UcsPropertyMeta DiscoveryMeta;
+		public static readonly UcsPropertyMeta DiscoveryStatusMeta;
+		public static readonly UcsPropertyMeta DnMeta;
+		public static readonly UcsPropertyMeta LcMeta;
+		public static readonly UcsPropertyMeta LcTsMeta;
+		public static readonly UcsPropertyMeta LocalIdMeta;
+		public static readonly UcsPropertyMeta LowVoltageMemoryMeta;
+		public static readonly UcsPropertyMeta ManagingInstMeta;
+		public static readonly UcsPropertyMeta MemorySpeedMeta;
+		public static readonly UcsPropertyMeta MfgTimeMeta;
+		public static readonly UcsPropertyMeta ModelMeta;
+		public static readonly UcsPropertyMeta NameMeta;
+		public static readonly UcsPropertyMeta NumOf40GAdaptorsWithOldFwMeta;
+		public static readonly UcsPropertyMeta NumOf40GAdaptorsWithUnknownFwMeta;
+		public static readonly UcsPropertyMeta NumOfAdaptorsMeta;
+		public static readonly UcsPropertyMeta NumOfCoresMeta;
+		public static readonly UcsPropertyMeta NumOfCoresEnabledMeta;
+		public static readonly UcsPropertyMeta NumOfCpusMeta;
+		public static readonly UcsPropertyMeta NumOfEthHostIfsMeta;
+		public static readonly UcsPropertyMeta NumOfFcHostIfsMeta;
+		public static readonly UcsPropertyMeta NumOfThreadsMeta;
+		public static readonly UcsPropertyMeta OperPowerMeta;
+		public static readonly UcsPropertyMeta OperPwrTransSrcMeta;
+		public static readonly UcsPropertyMeta OperQualifierMeta;
+		public static readonly UcsPropertyMeta OperStateMeta;
+		public static readonly UcsPropertyMeta OperabilityMeta;
+		public static readonly UcsPropertyMeta OriginalUuidMeta;
+		public static readonly UcsPropertyMeta PartNumberMeta;
+		public static readonly UcsPropertyMeta PolicyLevelMeta;
+		public static readonly UcsPropertyMeta PolicyOwnerMeta;
+		public static readonly UcsPropertyMeta PresenceMeta;
+		public static readonly UcsPropertyMeta RevisionMeta;
+		public static readonly UcsPropertyMeta RnMeta;
+		public static readonly UcsPropertyMeta SaclMeta;
+		public static readonly UcsPropertyMeta ScaledModeMeta;
+		public static readonly UcsPropertyMeta SerialMeta;
+		public static readonly UcsPropertyMeta ServerIdMeta;
+		public static readonly UcsPropertyMeta SlotIdMeta;
+		public static readonly UcsPropertyMeta StatusMeta;
+		public static readonly UcsPropertyMeta TotalMemoryMeta;
+		public static readonly UcsPropertyMeta UsrLblMeta;
+		public static readonly UcsPropertyMeta UuidMeta;
+		public static readonly UcsPropertyMeta VendorMeta;
+		public static readonly UcsPropertyMeta VidMeta;
+		/// <summary>
+		/// This is the class-level metadata, as opposed to the per-property metadata objects above
+		/// it.
+		/// </summary>
+		public static readonly UcsMoMeta Meta;
+		/// <summary>
+		/// adminPower holds one of the ADMIN_POWER text values. It has mask bit
+		/// FLD_MASK0_ADMINPOWER (16).
+		/// </summary>
+		private string adminPower;
+		private string adminState;
+		private string assignedToDn;
+		private string association;
+		private string availability;
+		/// <summary>
+		/// The memory figures are unsigned 32-bit values, 0 to 4,294,967,295. They can never be
+		/// negative.
+		/// </summary>
+		private uint availableMemory;
+		private string chassisId;
+		private string checkPoint;
+		private string childAction;
+		/// <summary>
+		/// Connection path and status are arrays, so one blade can carry several entries. Either
+		/// array may also be null.
+		/// </summary>
+		private string[] connPath;
+		private string[] connStatus;
+		private string descr;
+		private string discovery;
+		private string discoveryStatus;
+		/// <summary>
+		/// This is an unsigned 64-bit aggregate value.
+		/// </summary>
+		private ulong fltAggr;
+		private string fsmDescr;
+		private string fsmFlags;
+		private string fsmPrev;
+		/// <summary>
+		/// This is a byte, so the progress value is limited to 0 to 255. Any value above 255 cannot
+		/// be stored in this field.
+		/// </summary>
+		private byte fsmProgr;
+		private string fsmRmtInvErrCode;
+		private string fsmRmtInvErrDescr;
+		private string fsmRmtInvRslt;
+		private string fsmStageDescr;
+		private string fsmStamp;
+		private string fsmStatus;
+		/// <summary>
+		/// This is a byte, so the try count is limited to 0 to 255.
+		/// </summary>
+		private byte fsmTry;
+		private string intId;
+		/// <summary>
+		/// lc holds one of the LC text values. It has mask bit FLD_MASK0_LC (128).
+		/// </summary>
+		private string lc;
+		private string lcTs;
+		private string localId;
+		private string lowVoltageMemory;
+		private string managingInst;
+		private string memorySpeed;
+		private string mfgTime;
+		private string model;
+		private string name;
+		/// <summary>
+		/// The counts of adaptors and CPUs are bytes (0 to 255). The counts of cores, threads and
+		/// host interfaces are ushorts (0 to 65,535). A value above these limits does not fit the
+		/// field.
+		/// </summary>
+		private byte numOf40GAdaptorsWithOldFw;
+		private byte numOf40GAdaptorsWithUnknownFw;
+		private byte numOfAdaptors;
+		/// <summary>
+		/// This is a ushort, range 0 to 65,535. numOfCoresEnabled, in the next field, has the same
+		/// type and range.
+		/// </summary>
+		private ushort numOfCores;
+		private ushort numOfCoresEnabled;
+		private byte numOfCpus;
+		private ushort numOfEthHostIfs;
+		private ushort numOfFcHostIfs;
+		private ushort numOfThreads;
+		private string operPower;
+		private string operPwrTransSrc;
+		/// <summary>
+		/// This field is an array of qualifier strings and may hold several values at once.
+		/// </summary>
+		private string[] operQualifier;
+		private string operState;
+		private string operability;
+		private string originalUuid;
+		private string partNumber;
+		/// <summary>
+		/// This is an unsigned 32-bit value.
+		/// </summary>
+		private uint policyLevel;
+		private string policyOwner;
+		private string presence;
+		private string revision;
+		private string sacl;
+		private string scaledMode;
+		private string serial;
+		private string serverId;
+		/// <summary>
+		/// slotId is an unsigned 32-bit number. It has its own mask bit, FLD_MASK0_SLOTID (1024).
+		/// </summary>
+		private uint slotId;
+		private uint totalMemory;
+		private string usrLbl;
+		private string uuid;
+		private string vendor;
+		private string vid;
+		/// <summary>
+		/// This is a public static array that is not readonly. Both the reference and its elements
+		/// can be changed from anywhere, and any change is shared by every ComputeBlade instance.
+		/// </summary>
+		public static string[] AccessPrivilege;
+	}
+}

@@ -1,0 +1,429 @@
+namespace Calranex.Fenvezo
+{
+using System;
+    using System.Xml;
+
+
+    using Calranex.Ucs.Core;
+    using Calranex.Ucs.Core.Mit;
+
+
+
+/// <summary>
+/// Status of the background task that deletes a QoS definition. Every public property is read-only,
+/// and the fields are assigned only in LoadFromXml, so an instance reflects what was last read from
+/// XML.
+/// </summary>
+public class EpqosDefinitionDelTaskFsm : FenvezoManagedObject    {
+        /// <summary>
+        /// ChildAction and FsmStatus are protected internal and have no entry in Meta's property
+        /// list. Even so, WriteXml and LoadFromXml handle them like the other fields.
+        /// </summary>
+        protected internal string ChildAction { get { return this.childAction; }  }
+    public string CompletionTime { get { return this.completionTime; }  }
+    public string CurrentFsm { get { return this.currentFsm; }  }
+    public string Descr { get { return this.descr; }  }
+    protected internal string FsmStatus { get { return this.fsmStatus; }  }
+    public uint InstanceId { get { return this.instanceId; }  }
+    /// <summary>
+    /// The value is parsed as a byte, so 0 to 255 loads. ProgressMeta declares the narrower range
+    /// 0-100, and LoadFromXml does not check against it.
+    /// </summary>
+    public byte Progress { get { return this.progress; }  }
+    public string RmtErrCode { get { return this.rmtErrCode; }  }
+    public string RmtErrDescr { get { return this.rmtErrDescr; }  }
+    public string RmtRslt { get { return this.rmtRslt; }  }
+    public string Sacl { get { return this.sacl; }  }
+    
+
+        public override void MarkDirty()
+        {
+          // This is an assignment, not an OR, so bits outside FLD_MASK0 are cleared. With
+          // FLD_MASK0 = 15, the four lowest bits end up set and every other bit is zero.
+          dirtyMask0 = FLD_MASK0;
+        }
+
+    public void AddChild ( ManagedObject mo )
+    {
+        // The cast throws InvalidCastException when mo is not a UcsBase, and nothing is added
+        // then.
+        this.child.Add((UcsBase)mo);
+    }
+
+
+
+    /// <summary>
+    /// The element name is the XML name given in Meta.
+    /// </summary>
+    public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.Default)
+    {
+      WriteXml(w, "epqosDefinitionDelTaskFsm", option);
+    }
+
+    /// <summary>
+    /// localName lets a caller write the same attributes under another element name.
+    /// </summary>
+    public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.Default)
+        {     
+  // With the Dirty option a clean object writes nothing, not even an empty element, so its
+  // children are skipped as well.
+  if (option == WriteXmlOption.Dirty && !this.IsDirty())
+      {
+          return;
+      }
+     
+      w.WriteStartElement(localName);
+          // Attributes are written only for Default. Any other option that gets past the dirty
+          // check yields an element with no attributes that still carries its children. dn, rn and
+          // status are fields of the base type, not declared in this class.
+          if (option == WriteXmlOption.Default) { w.WriteAttributeString("childAction", this.childAction); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("completionTime", this.completionTime); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("currentFsm", this.currentFsm); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("descr", this.descr); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("dn", this.dn); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("fsmStatus", this.fsmStatus); }
+    // XmlConvert gives culture-independent text, the same form LoadFromXml parses back with
+    // XmlConvert.ToUInt32 and ToByte.
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("instanceId", XmlConvert.ToString(this.instanceId)); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("progress", XmlConvert.ToString(this.progress)); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("rmtErrCode", this.rmtErrCode); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("rmtErrDescr", this.rmtErrDescr); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("rmtRslt", this.rmtRslt); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("rn", this.rn); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("sacl", this.sacl); }
+    if (option == WriteXmlOption.Default) { w.WriteAttributeString("status", this.status); }
+
+      // Children come after every attribute, because XmlWriter needs attributes written before any
+      // child content.
+      base.childWriteXml(w, option);
+      w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, BaseHandle handle = null)
+        {
+            // IsEmptyElement has to be read while the reader still sits on the element. After
+            // MoveToNextAttribute it sits on an attribute node, where IsEmptyElement is false, so
+            // a self-closing element would send the child loop reading on into the parent's
+            // content.
+            bool lastelem = r.IsEmptyElement;            
+            SetHandle(handle);
+            while (r.MoveToNextAttribute())
+            {
+                // A value that fails to parse throws inside this try. Examples are progress "256",
+                // which is above byte's 255, or instanceId "-1". The catch then stores the raw
+                // text in xtraProperty, as for an unknown name, and the typed field keeps the
+                // value it had before.
+                try
+                {
+                    switch (r.Name)
+                    {
+                            case "childAction": 
+this.childAction = r.Value;
+break;
+case "completionTime": 
+this.completionTime = r.Value;
+break;
+case "currentFsm": 
+this.currentFsm = r.Value;
+break;
+case "descr": 
+this.descr = r.Value;
+break;
+case "dn": 
+dn = r.Value;
+break;
+case "fsmStatus": 
+this.fsmStatus = r.Value;
+break;
+case "instanceId": 
+this.instanceId = XmlConvert.ToUInt32(r.Value);
+break;
+case "progress": 
+this.progress = XmlConvert.ToByte(r.Value);
+break;
+case "rmtErrCode": 
+this.rmtErrCode = r.Value;
+break;
+case "rmtErrDescr": 
+this.rmtErrDescr = r.Value;
+break;
+case "rmtRslt": 
+this.rmtRslt = r.Value;
+break;
+case "rn": 
+rn = r.Value;
+break;
+case "sacl": 
+this.sacl = r.Value;
+break;
+case "status": 
+this.status = r.Value;
+break;
+
+                    default:
+                            // Any attribute without a case here is kept in xtraProperty rather
+                            // than dropped or treated as an error.
+                            xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value);
+                         break;
+
+
+                    }
+                }
+                catch { xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value); }
+            }
+
+            // A self-closing element has no end tag, so children are read only when there is
+            // content. The loop stops at the first EndElement it meets. That holds only if each
+            // child's LoadFromXml leaves the reader on that child's own end tag, or on its start
+            // tag when the child is self-closing, as this method does.
+            if (!lastelem)
+                while (r.Read())
+                {
+                    // Text and whitespace nodes match neither test and are skipped.
+                    if (r.NodeType == XmlNodeType.EndElement) break;
+                    if (r.NodeType == XmlNodeType.Element)
+                    {
+                        // Each child is created from its tag name and added to child before it
+                        // loads. It receives the same handle as this object.
+                        UcsBase child_1 = ClassFactory.CreateObject(r.Name);
+                        child.Add(child_1);
+                        child_1.LoadFromXml(r, handle);
+                    }
+                };
+        }
+
+        /// <summary>
+        /// This relative name is fixed and matches the "fsm" in Meta, so every instance has the
+        /// same rn under its parent.
+        /// </summary>
+        public static string MakeRn() 
+        {
+            	return "fsm";
+    }
+        public const string COMPLETION_TIME_ = "";
+    	/// <summary>
+    	/// These two values form the allowed list in CurrentFsmMeta.
+    	/// </summary>
+    	public const string CURRENT_FSM_REMOVE = "Remove";
+	public const string CURRENT_FSM_NOP = "nop";
+	/// <summary>
+	/// The FSM_STATUS_ values appear in no property meta, since fsmStatus has none.
+	/// </summary>
+	public const string FSM_STATUS_FAIL = "fail";
+	public const string FSM_STATUS_IN_PROGRESS = "inProgress";
+	public const string FSM_STATUS_NOP = "nop";
+	public const string FSM_STATUS_PENDING = "pending";
+	public const string FSM_STATUS_SKIP = "skip";
+	public const string FSM_STATUS_SUCCESS = "success";
+	public const string FSM_STATUS_THROTTLED = "throttled";
+	/// <summary>
+	/// Every RMT_ERR_CODE_ constant is also listed in RmtErrCodeMeta. A new code has to be added in
+	/// both places to count as an allowed value.
+	/// </summary>
+	public const string RMT_ERR_CODE_ERR_2FA_AUTH_RETRY = "ERR-2fa-auth-retry";
+	public const string RMT_ERR_CODE_ERR_ACTIVATE_FAILED = "ERR-ACTIVATE-failed";
+	public const string RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS = "ERR-ACTIVATE-in-progress";
+	public const string RMT_ERR_CODE_ERR_ACTIVATE_RETRY = "ERR-ACTIVATE-retry";
+	public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS = "ERR-BIOS-TOKENS-OLD-BIOS";
+	public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA = "ERR-BIOS-TOKENS-OLD-GARVILIA";
+	public const string RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND = "ERR-BIOS-network-boot-order-not-found";
+	public const string RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE = "ERR-BOARDCTRLUPDATE-ignore";
+	public const string RMT_ERR_CODE_ERR_DIAG_CANCELLED = "ERR-DIAG-cancelled";
+	public const string RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED = "ERR-DIAG-fsm-restarted";
+	public const string RMT_ERR_CODE_ERR_DIAG_TEST_FAILED = "ERR-DIAG-test-failed";
+	public const string RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE = "ERR-DNLD-authentication-failure";
+	public const string RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH = "ERR-DNLD-hostkey-mismatch";
+	public const string RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE = "ERR-DNLD-invalid-image";
+	public const string RMT_ERR_CODE_ERR_DNLD_NO_FILE = "ERR-DNLD-no-file";
+	public const string RMT_ERR_CODE_ERR_DNLD_NO_SPACE = "ERR-DNLD-no-space";
+	public const string RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED = "ERR-DNLD-usb-unmounted";
+	public const string RMT_ERR_CODE_ERR_DNS_DELETE_ERROR = "ERR-DNS-delete-error";
+	public const string RMT_ERR_CODE_ERR_DNS_GET_ERROR = "ERR-DNS-get-error";
+	public const string RMT_ERR_CODE_ERR_DNS_SET_ERROR = "ERR-DNS-set-error";
+	public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS = "ERR-Diagnostics-in-progress";
+	public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS = "ERR-Diagnostics-memtest-in-progress";
+	public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS = "ERR-Diagnostics-network-in-progress";
+	public const string RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT = "ERR-FILTER-illegal-format";
+	public const string RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE = "ERR-FSM-no-such-state";
+	public const string RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH = "ERR-HOST-fru-identity-mismatch";
+	public const string RMT_ERR_CODE_ERR_HTTP_SET_ERROR = "ERR-HTTP-set-error";
+	public const string RMT_ERR_CODE_ERR_HTTPS_SET_ERROR = "ERR-HTTPS-set-error";
+	public const string RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS = "ERR-IBMC-analyze-results";
+	public const string RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR = "ERR-IBMC-connect-error";
+	public const string RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR = "ERR-IBMC-connector-info-retrieval-error";
+	public const string RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR = "ERR-IBMC-fru-retrieval-error";
+	public const string RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG = "ERR-IBMC-invalid-end-point-config";
+	public const string RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY = "ERR-IBMC-results-not-ready";
+	public const string RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR = "ERR-MAX-subscriptions-allowed-error";
+	public const string RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED = "ERR-MO-CONFIG-child-object-cant-be-configured";
+	public const string RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS = "ERR-MO-META-no-such-object-class";
+	public const string RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY = "ERR-MO-PROPERTY-no-such-property";
+	public const string RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE = "ERR-MO-PROPERTY-value-out-of-range";
+	public const string RMT_ERR_CODE_ERR_MO_ACCESS_DENIED = "ERR-MO-access-denied";
+	public const string RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION = "ERR-MO-deletion-rule-violation";
+	public const string RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT = "ERR-MO-duplicate-object";
+	public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT = "ERR-MO-illegal-containment";
+	public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION = "ERR-MO-illegal-creation";
+	public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE = "ERR-MO-illegal-iterator-state";
+	public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION = "ERR-MO-illegal-object-lifecycle-transition";
+	public const string RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION = "ERR-MO-naming-rule-violation";
+	public const string RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND = "ERR-MO-object-not-found";
+	public const string RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION = "ERR-MO-resource-allocation";
+	public const string RMT_ERR_CODE_ERR_NTP_DELETE_ERROR = "ERR-NTP-delete-error";
+	public const string RMT_ERR_CODE_ERR_NTP_GET_ERROR = "ERR-NTP-get-error";
+	public const string RMT_ERR_CODE_ERR_NTP_SET_ERROR = "ERR-NTP-set-error";
+	public const string RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED = "ERR-POWER-CAP-UNSUPPORTED";
+	public const string RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS = "ERR-POWER-PROFILE-IN-PROGRESS";
+	public const string RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT = "ERR-SERVER-mis-connect";
+	public const string RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG = "ERR-SWITCH-invalid-if-config";
+	public const string RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED = "ERR-TOKEN-request-denied";
+	public const string RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS = "ERR-UNABLE-TO-FETCH-BIOS-SETTINGS";
+	public const string RMT_ERR_CODE_ERR_UPDATE_FAILED = "ERR-UPDATE-failed";
+	public const string RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS = "ERR-UPDATE-in-progress";
+	public const string RMT_ERR_CODE_ERR_UPDATE_RETRY = "ERR-UPDATE-retry";
+	public const string RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR = "ERR-aaa-config-modify-error";
+	public const string RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR = "ERR-acct-realm-set-error";
+	public const string RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET = "ERR-admin-passwd-set";
+	public const string RMT_ERR_CODE_ERR_AUTH_ISSUE = "ERR-auth-issue";
+	public const string RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR = "ERR-auth-realm-get-error";
+	public const string RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR = "ERR-auth-realm-set-error";
+	public const string RMT_ERR_CODE_ERR_AUTHENTICATION = "ERR-authentication";
+	public const string RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED = "ERR-authorization-required";
+	public const string RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED = "ERR-cli-session-limit-reached";
+	public const string RMT_ERR_CODE_ERR_CREATE_KEYRING = "ERR-create-keyring";
+	public const string RMT_ERR_CODE_ERR_CREATE_LOCALE = "ERR-create-locale";
+	public const string RMT_ERR_CODE_ERR_CREATE_ROLE = "ERR-create-role";
+	public const string RMT_ERR_CODE_ERR_CREATE_TP = "ERR-create-tp";
+	public const string RMT_ERR_CODE_ERR_CREATE_USER = "ERR-create-user";
+	public const string RMT_ERR_CODE_ERR_DELETE_LOCALE = "ERR-delete-locale";
+	public const string RMT_ERR_CODE_ERR_DELETE_ROLE = "ERR-delete-role";
+	public const string RMT_ERR_CODE_ERR_DELETE_SESSION = "ERR-delete-session";
+	public const string RMT_ERR_CODE_ERR_DELETE_USER = "ERR-delete-user";
+	public const string RMT_ERR_CODE_ERR_DOWNGRADE_FAIL = "ERR-downgrade-fail";
+	public const string RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS = "ERR-efi-Diagnostics--in-progress";
+	public const string RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN = "ERR-enable-mgmt-conn";
+	public const string RMT_ERR_CODE_ERR_EP_SET_ERROR = "ERR-ep-set-error";
+	public const string RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS = "ERR-get-max-http-user-sessions";
+	public const string RMT_ERR_CODE_ERR_HTTP_INITIALIZING = "ERR-http-initializing";
+	public const string RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED = "ERR-insufficiently-equipped";
+	public const string RMT_ERR_CODE_ERR_INTERNAL_ERROR = "ERR-internal-error";
+	public const string RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR = "ERR-ldap-delete-error";
+	public const string RMT_ERR_CODE_ERR_LDAP_GET_ERROR = "ERR-ldap-get-error";
+	public const string RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR = "ERR-ldap-group-modify-error";
+	public const string RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR = "ERR-ldap-group-set-error";
+	public const string RMT_ERR_CODE_ERR_LDAP_SET_ERROR = "ERR-ldap-set-error";
+	public const string RMT_ERR_CODE_ERR_LOCALE_SET_ERROR = "ERR-locale-set-error";
+	public const string RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED = "ERR-max-userid-sessions-reached";
+	public const string RMT_ERR_CODE_ERR_MISSING_METHOD = "ERR-missing-method";
+	public const string RMT_ERR_CODE_ERR_MODIFY_LOCALE = "ERR-modify-locale";
+	public const string RMT_ERR_CODE_ERR_MODIFY_ROLE = "ERR-modify-role";
+	public const string RMT_ERR_CODE_ERR_MODIFY_USER = "ERR-modify-user";
+	public const string RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE = "ERR-modify-user-locale";
+	public const string RMT_ERR_CODE_ERR_MODIFY_USER_ROLE = "ERR-modify-user-role";
+	public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR = "ERR-provider-group-modify-error";
+	public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR = "ERR-provider-group-set-error";
+	public const string RMT_ERR_CODE_ERR_RADIUS_GET_ERROR = "ERR-radius-get-error";
+	public const string RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR = "ERR-radius-global-set-error";
+	public const string RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR = "ERR-radius-group-set-error";
+	public const string RMT_ERR_CODE_ERR_RADIUS_SET_ERROR = "ERR-radius-set-error";
+	public const string RMT_ERR_CODE_ERR_REQUEST_TIMEOUT = "ERR-request-timeout";
+	public const string RMT_ERR_CODE_ERR_RESET_ADAPTER = "ERR-reset-adapter";
+	public const string RMT_ERR_CODE_ERR_ROLE_SET_ERROR = "ERR-role-set-error";
+	public const string RMT_ERR_CODE_ERR_SECONDARY_NODE = "ERR-secondary-node";
+	public const string RMT_ERR_CODE_ERR_SERVICE_NOT_READY = "ERR-service-not-ready";
+	public const string RMT_ERR_CODE_ERR_SESSION_CACHE_FULL = "ERR-session-cache-full";
+	public const string RMT_ERR_CODE_ERR_SESSION_NOT_FOUND = "ERR-session-not-found";
+	public const string RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH = "ERR-set-min-passphrase-length";
+	public const string RMT_ERR_CODE_ERR_SET_NETWORK = "ERR-set-network";
+	public const string RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK = "ERR-set-password-strength-check";
+	public const string RMT_ERR_CODE_ERR_SET_PORT_CHANNEL = "ERR-set-port-channel";
+	public const string RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG = "ERR-store-pre-login-banner-msg";
+	public const string RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR = "ERR-tacacs-enable-error";
+	public const string RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR = "ERR-tacacs-global-set-error";
+	public const string RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR = "ERR-tacacs-group-set-error";
+	public const string RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR = "ERR-tacacs-plus-get-error";
+	public const string RMT_ERR_CODE_ERR_TACACS_SET_ERROR = "ERR-tacacs-set-error";
+	public const string RMT_ERR_CODE_ERR_TEST_ERROR_1 = "ERR-test-error-1";
+	public const string RMT_ERR_CODE_ERR_TEST_ERROR_2 = "ERR-test-error-2";
+	public const string RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR = "ERR-timezone-set-error";
+	public const string RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED = "ERR-user-account-expired";
+	public const string RMT_ERR_CODE_ERR_USER_SET_ERROR = "ERR-user-set-error";
+	public const string RMT_ERR_CODE_ERR_XML_PARSE_ERROR = "ERR-xml-parse-error";
+	public const string RMT_ERR_CODE_NONE = "none";
+	/// <summary>
+	/// This is the value MarkDirty assigns to dirtyMask0; 15 is binary 1111.
+	/// </summary>
+	private const uint FLD_MASK0 = 15u;
+	
+	/// <summary>
+	/// The pattern is digit groups of 4-2-2, a 'T', then 2:2:2, with an optional fraction of
+	/// exactly three digits after a dot. A one- or two-digit fraction does not fit the optional
+	/// group.
+	/// </summary>
+	public static readonly UcsPropertyMeta CompletionTimeMeta = new UcsPropertyMeta("CompletionTime", "completionTime", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"([0-9]){4}-([0-9]){2}-([0-9]){2}T([0-9]){2}:([0-9]){2}:([0-9]){2}((\.([0-9]){3})){0,1}", new string[] {""}, new string[] {"0-4294967295"});
+
+	public static readonly UcsPropertyMeta CurrentFsmMeta = new UcsPropertyMeta("CurrentFsm", "currentFsm", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {CURRENT_FSM_REMOVE, CURRENT_FSM_NOP}, new string[] {"0-4294967295"});
+
+	/// <summary>
+	/// descr allows 0 to 256 characters from the listed set: letters, digits, space and the
+	/// punctuation shown. Double quote, apostrophe, backslash, &lt;, &gt;, =, ^ and backtick are
+	/// not in it.
+	/// </summary>
+	public static readonly UcsPropertyMeta DescrMeta = new UcsPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\[\]_\{\|\}~a-zA-Z0-9]{0,256}", new string[] {}, new string[] {"0-4294967295"});
+
+	public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+
+	public static readonly UcsPropertyMeta InstanceIdMeta = new UcsPropertyMeta("InstanceId", "instanceId", typeof(uint), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+
+	/// <summary>
+	/// The range here is 0-100, where every other property lists 0-4294967295.
+	/// </summary>
+	public static readonly UcsPropertyMeta ProgressMeta = new UcsPropertyMeta("Progress", "progress", typeof(byte), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {"0-100"});
+
+	public static readonly UcsPropertyMeta RmtErrCodeMeta = new UcsPropertyMeta("RmtErrCode", "rmtErrCode", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {RMT_ERR_CODE_ERR_2FA_AUTH_RETRY, RMT_ERR_CODE_ERR_ACTIVATE_FAILED, RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS, RMT_ERR_CODE_ERR_ACTIVATE_RETRY, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA, RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND, RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE, RMT_ERR_CODE_ERR_DIAG_CANCELLED, RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED, RMT_ERR_CODE_ERR_DIAG_TEST_FAILED, RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE, RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH, RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE, RMT_ERR_CODE_ERR_DNLD_NO_FILE, RMT_ERR_CODE_ERR_DNLD_NO_SPACE, RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED, RMT_ERR_CODE_ERR_DNS_DELETE_ERROR, RMT_ERR_CODE_ERR_DNS_GET_ERROR, RMT_ERR_CODE_ERR_DNS_SET_ERROR, RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS, RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT, RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE, RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH, RMT_ERR_CODE_ERR_HTTP_SET_ERROR, RMT_ERR_CODE_ERR_HTTPS_SET_ERROR, RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS, RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR, RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG, RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY, RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR, RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED, RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS, RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY, RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE, RMT_ERR_CODE_ERR_MO_ACCESS_DENIED, RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION, RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE, RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION, RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND, RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION, RMT_ERR_CODE_ERR_NTP_DELETE_ERROR, RMT_ERR_CODE_ERR_NTP_GET_ERROR, RMT_ERR_CODE_ERR_NTP_SET_ERROR, RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED, RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS, RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT, RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG, RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED, RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS, RMT_ERR_CODE_ERR_UPDATE_FAILED, RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS, RMT_ERR_CODE_ERR_UPDATE_RETRY, RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR, RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR, RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET, RMT_ERR_CODE_ERR_AUTH_ISSUE, RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR, RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR, RMT_ERR_CODE_ERR_AUTHENTICATION, RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED, RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED, RMT_ERR_CODE_ERR_CREATE_KEYRING, RMT_ERR_CODE_ERR_CREATE_LOCALE, RMT_ERR_CODE_ERR_CREATE_ROLE, RMT_ERR_CODE_ERR_CREATE_TP, RMT_ERR_CODE_ERR_CREATE_USER, RMT_ERR_CODE_ERR_DELETE_LOCALE, RMT_ERR_CODE_ERR_DELETE_ROLE, RMT_ERR_CODE_ERR_DELETE_SESSION, RMT_ERR_CODE_ERR_DELETE_USER, RMT_ERR_CODE_ERR_DOWNGRADE_FAIL, RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN, RMT_ERR_CODE_ERR_EP_SET_ERROR, RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS, RMT_ERR_CODE_ERR_HTTP_INITIALIZING, RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED, RMT_ERR_CODE_ERR_INTERNAL_ERROR, RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR, RMT_ERR_CODE_ERR_LDAP_GET_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_LDAP_SET_ERROR, RMT_ERR_CODE_ERR_LOCALE_SET_ERROR, RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED, RMT_ERR_CODE_ERR_MISSING_METHOD, RMT_ERR_CODE_ERR_MODIFY_LOCALE, RMT_ERR_CODE_ERR_MODIFY_ROLE, RMT_ERR_CODE_ERR_MODIFY_USER, RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE, RMT_ERR_CODE_ERR_MODIFY_USER_ROLE, RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_SET_ERROR, RMT_ERR_CODE_ERR_REQUEST_TIMEOUT, RMT_ERR_CODE_ERR_RESET_ADAPTER, RMT_ERR_CODE_ERR_ROLE_SET_ERROR, RMT_ERR_CODE_ERR_SECONDARY_NODE, RMT_ERR_CODE_ERR_SERVICE_NOT_READY, RMT_ERR_CODE_ERR_SESSION_CACHE_FULL, RMT_ERR_CODE_ERR_SESSION_NOT_FOUND, RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH, RMT_ERR_CODE_ERR_SET_NETWORK, RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK, RMT_ERR_CODE_ERR_SET_PORT_CHANNEL, RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG, RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR, RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR, RMT_ERR_CODE_ERR_TACACS_SET_ERROR, RMT_ERR_CODE_ERR_TEST_ERROR_1, RMT_ERR_CODE_ERR_TEST_ERROR_2, RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR, RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED, RMT_ERR_CODE_ERR_USER_SET_ERROR, RMT_ERR_CODE_ERR_XML_PARSE_ERROR, RMT_ERR_CODE_NONE}, new string[] {"0-4294967295"});
+
+	public static readonly UcsPropertyMeta RmtErrDescrMeta = new UcsPropertyMeta("RmtErrDescr", "rmtErrDescr", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, 0, 510, null, new string[] {}, new string[] {"0-4294967295"});
+
+	/// <summary>
+	/// rmtRslt is a comma-separated list of up to 32 entries each followed by a comma, then at most
+	/// one more, so at most 33 values, e.g. "timeout,task-reset".
+	/// </summary>
+	public static readonly UcsPropertyMeta RmtRsltMeta = new UcsPropertyMeta("RmtRslt", "rmtRslt", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+	public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+
+	/// <summary>
+	/// sacl uses the same list form with up to five of none, del, mod, addchild and cascade, e.g.
+	/// "del,mod". Its version meta is Version302a, while every other property uses Version211a.
+	/// </summary>
+	public static readonly UcsPropertyMeta SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+	/// <summary>
+	/// status is the only property with AccessType.Implicit. Its value is a list of up to four of
+	/// removed, created, modified and deleted, e.g. "created,modified".
+	/// </summary>
+	public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.Implicit, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+	/// <summary>
+	/// The property list leaves out ChildAction and FsmStatus. "EpqosDefinitionDelTaskFsmStage" is
+	/// the only child class named.
+	/// </summary>
+	public static readonly UcsMoMeta Meta = new UcsMoMeta("EpqosDefinitionDelTaskFsm", "epqosDefinitionDelTaskFsm", "fsm", _VersionMeta.Version211a, UcsMoMeta.AccessType.InputOutput, new string[] {"EpqosDefinitionDelTaskFsmStage"}, new string[] {""}, new UcsPropertyMeta[] { CompletionTimeMeta, CurrentFsmMeta, DescrMeta, DnMeta, InstanceIdMeta, ProgressMeta, RmtErrCodeMeta, RmtErrDescrMeta, RmtRsltMeta, RnMeta, SaclMeta, StatusMeta }
+
+        );
+	
+    private string childAction;
+	private string completionTime;
+	private string currentFsm;
+	private string descr;
+	private string fsmStatus;
+	private uint instanceId;
+	private byte progress;
+	private string rmtErrCode;
+	private string rmtErrDescr;
+	private string rmtRslt;
+	private string sacl;
+
+	public static string[] AccessPrivilege = { "" };
+}
+}

@@ -1,0 +1,496 @@
+using System;
+using System.Xml;
+using Calranex.Ucs.Core;
+
+namespace Calranex.Fenvezo
+{
+	/// <summary>
+	/// Client-side record of one reset state machine. Every public value comes from LoadFromXml,
+	/// and there are no public setters, so the object reflects the last XML it read.
+	/// </summary>
+	public class EquipmentSystemIOControllerFsm : FenvezoManagedObject
+	{
+		public const string COMPLETION_TIME_ = "";
+		/// <summary>
+		/// Allowed currentFsm values, used in CurrentFsmMeta.
+		/// </summary>
+		public const string CURRENT_FSM_RESET_CMC = "ResetCmc";
+		public const string CURRENT_FSM_NOP = "nop";
+		public const string FSM_STATUS_FAIL = "fail";
+		public const string FSM_STATUS_IN_PROGRESS = "inProgress";
+		public const string FSM_STATUS_NOP = "nop";
+		public const string FSM_STATUS_PENDING = "pending";
+		public const string FSM_STATUS_SKIP = "skip";
+		public const string FSM_STATUS_SUCCESS = "success";
+		public const string FSM_STATUS_THROTTLED = "throttled";
+		/// <summary>
+		/// Each RMT_ERR_CODE_ constant is one allowed rmtErrCode value. The string text must match
+		/// the wire form exactly, including case and the double dash in the efi entry.
+		/// </summary>
+		public const string RMT_ERR_CODE_ERR_2FA_AUTH_RETRY = "ERR-2fa-auth-retry";
+		public const string RMT_ERR_CODE_ERR_ACTIVATE_FAILED = "ERR-ACTIVATE-failed";
+		public const string RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS = "ERR-ACTIVATE-in-progress";
+		public const string RMT_ERR_CODE_ERR_ACTIVATE_RETRY = "ERR-ACTIVATE-retry";
+		public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS = "ERR-BIOS-TOKENS-OLD-BIOS";
+		public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA = "ERR-BIOS-TOKENS-OLD-GARVILIA";
+		public const string RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND = "ERR-BIOS-network-boot-order-not-found";
+		public const string RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE = "ERR-BOARDCTRLUPDATE-ignore";
+		public const string RMT_ERR_CODE_ERR_DIAG_CANCELLED = "ERR-DIAG-cancelled";
+		public const string RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED = "ERR-DIAG-fsm-restarted";
+		public const string RMT_ERR_CODE_ERR_DIAG_TEST_FAILED = "ERR-DIAG-test-failed";
+		public const string RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE = "ERR-DNLD-authentication-failure";
+		public const string RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH = "ERR-DNLD-hostkey-mismatch";
+		public const string RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE = "ERR-DNLD-invalid-image";
+		public const string RMT_ERR_CODE_ERR_DNLD_NO_FILE = "ERR-DNLD-no-file";
+		public const string RMT_ERR_CODE_ERR_DNLD_NO_SPACE = "ERR-DNLD-no-space";
+		public const string RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED = "ERR-DNLD-usb-unmounted";
+		public const string RMT_ERR_CODE_ERR_DNS_DELETE_ERROR = "ERR-DNS-delete-error";
+		public const string RMT_ERR_CODE_ERR_DNS_GET_ERROR = "ERR-DNS-get-error";
+		public const string RMT_ERR_CODE_ERR_DNS_SET_ERROR = "ERR-DNS-set-error";
+		public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS = "ERR-Diagnostics-in-progress";
+		public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS = "ERR-Diagnostics-memtest-in-progress";
+		public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS = "ERR-Diagnostics-network-in-progress";
+		public const string RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT = "ERR-FILTER-illegal-format";
+		public const string RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE = "ERR-FSM-no-such-state";
+		public const string RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH = "ERR-HOST-fru-identity-mismatch";
+		public const string RMT_ERR_CODE_ERR_HTTP_SET_ERROR = "ERR-HTTP-set-error";
+		public const string RMT_ERR_CODE_ERR_HTTPS_SET_ERROR = "ERR-HTTPS-set-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS = "ERR-IBMC-analyze-results";
+		public const string RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR = "ERR-IBMC-connect-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR = "ERR-IBMC-connector-info-retrieval-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR = "ERR-IBMC-fru-retrieval-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG = "ERR-IBMC-invalid-end-point-config";
+		public const string RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY = "ERR-IBMC-results-not-ready";
+		public const string RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR = "ERR-MAX-subscriptions-allowed-error";
+		public const string RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED = "ERR-MO-CONFIG-child-object-cant-be-configured";
+		public const string RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS = "ERR-MO-META-no-such-object-class";
+		public const string RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY = "ERR-MO-PROPERTY-no-such-property";
+		public const string RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE = "ERR-MO-PROPERTY-value-out-of-range";
+		public const string RMT_ERR_CODE_ERR_MO_ACCESS_DENIED = "ERR-MO-access-denied";
+		public const string RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION = "ERR-MO-deletion-rule-violation";
+		public const string RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT = "ERR-MO-duplicate-object";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT = "ERR-MO-illegal-containment";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION = "ERR-MO-illegal-creation";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE = "ERR-MO-illegal-iterator-state";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION = "ERR-MO-illegal-object-lifecycle-transition";
+		public const string RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION = "ERR-MO-naming-rule-violation";
+		public const string RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND = "ERR-MO-object-not-found";
+		public const string RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION = "ERR-MO-resource-allocation";
+		public const string RMT_ERR_CODE_ERR_NTP_DELETE_ERROR = "ERR-NTP-delete-error";
+		public const string RMT_ERR_CODE_ERR_NTP_GET_ERROR = "ERR-NTP-get-error";
+		public const string RMT_ERR_CODE_ERR_NTP_SET_ERROR = "ERR-NTP-set-error";
+		public const string RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED = "ERR-POWER-CAP-UNSUPPORTED";
+		public const string RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS = "ERR-POWER-PROFILE-IN-PROGRESS";
+		public const string RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT = "ERR-SERVER-mis-connect";
+		public const string RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG = "ERR-SWITCH-invalid-if-config";
+		public const string RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED = "ERR-TOKEN-request-denied";
+		public const string RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS = "ERR-UNABLE-TO-FETCH-BIOS-SETTINGS";
+		public const string RMT_ERR_CODE_ERR_UPDATE_FAILED = "ERR-UPDATE-failed";
+		public const string RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS = "ERR-UPDATE-in-progress";
+		public const string RMT_ERR_CODE_ERR_UPDATE_RETRY = "ERR-UPDATE-retry";
+		public const string RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR = "ERR-aaa-config-modify-error";
+		public const string RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR = "ERR-acct-realm-set-error";
+		public const string RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET = "ERR-admin-passwd-set";
+		public const string RMT_ERR_CODE_ERR_AUTH_ISSUE = "ERR-auth-issue";
+		public const string RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR = "ERR-auth-realm-get-error";
+		public const string RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR = "ERR-auth-realm-set-error";
+		public const string RMT_ERR_CODE_ERR_AUTHENTICATION = "ERR-authentication";
+		public const string RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED = "ERR-authorization-required";
+		public const string RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED = "ERR-cli-session-limit-reached";
+		public const string RMT_ERR_CODE_ERR_CREATE_KEYRING = "ERR-create-keyring";
+		public const string RMT_ERR_CODE_ERR_CREATE_LOCALE = "ERR-create-locale";
+		public const string RMT_ERR_CODE_ERR_CREATE_ROLE = "ERR-create-role";
+		public const string RMT_ERR_CODE_ERR_CREATE_TP = "ERR-create-tp";
+		public const string RMT_ERR_CODE_ERR_CREATE_USER = "ERR-create-user";
+		public const string RMT_ERR_CODE_ERR_DELETE_LOCALE = "ERR-delete-locale";
+		public const string RMT_ERR_CODE_ERR_DELETE_ROLE = "ERR-delete-role";
+		public const string RMT_ERR_CODE_ERR_DELETE_SESSION = "ERR-delete-session";
+		public const string RMT_ERR_CODE_ERR_DELETE_USER = "ERR-delete-user";
+		public const string RMT_ERR_CODE_ERR_DOWNGRADE_FAIL = "ERR-downgrade-fail";
+		public const string RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS = "ERR-efi-Diagnostics--in-progress";
+		public const string RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN = "ERR-enable-mgmt-conn";
+		public const string RMT_ERR_CODE_ERR_EP_SET_ERROR = "ERR-ep-set-error";
+		public const string RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS = "ERR-get-max-http-user-sessions";
+		public const string RMT_ERR_CODE_ERR_HTTP_INITIALIZING = "ERR-http-initializing";
+		public const string RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED = "ERR-insufficiently-equipped";
+		public const string RMT_ERR_CODE_ERR_INTERNAL_ERROR = "ERR-internal-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR = "ERR-ldap-delete-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_GET_ERROR = "ERR-ldap-get-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR = "ERR-ldap-group-modify-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR = "ERR-ldap-group-set-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_SET_ERROR = "ERR-ldap-set-error";
+		public const string RMT_ERR_CODE_ERR_LOCALE_SET_ERROR = "ERR-locale-set-error";
+		public const string RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED = "ERR-max-userid-sessions-reached";
+		public const string RMT_ERR_CODE_ERR_MISSING_METHOD = "ERR-missing-method";
+		public const string RMT_ERR_CODE_ERR_MODIFY_LOCALE = "ERR-modify-locale";
+		public const string RMT_ERR_CODE_ERR_MODIFY_ROLE = "ERR-modify-role";
+		public const string RMT_ERR_CODE_ERR_MODIFY_USER = "ERR-modify-user";
+		public const string RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE = "ERR-modify-user-locale";
+		public const string RMT_ERR_CODE_ERR_MODIFY_USER_ROLE = "ERR-modify-user-role";
+		public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR = "ERR-provider-group-modify-error";
+		public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR = "ERR-provider-group-set-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_GET_ERROR = "ERR-radius-get-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR = "ERR-radius-global-set-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR = "ERR-radius-group-set-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_SET_ERROR = "ERR-radius-set-error";
+		public const string RMT_ERR_CODE_ERR_REQUEST_TIMEOUT = "ERR-request-timeout";
+		public const string RMT_ERR_CODE_ERR_RESET_ADAPTER = "ERR-reset-adapter";
+		public const string RMT_ERR_CODE_ERR_ROLE_SET_ERROR = "ERR-role-set-error";
+		public const string RMT_ERR_CODE_ERR_SECONDARY_NODE = "ERR-secondary-node";
+		public const string RMT_ERR_CODE_ERR_SERVICE_NOT_READY = "ERR-service-not-ready";
+		public const string RMT_ERR_CODE_ERR_SESSION_CACHE_FULL = "ERR-session-cache-full";
+		public const string RMT_ERR_CODE_ERR_SESSION_NOT_FOUND = "ERR-session-not-found";
+		public const string RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH = "ERR-set-min-passphrase-length";
+		public const string RMT_ERR_CODE_ERR_SET_NETWORK = "ERR-set-network";
+		public const string RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK = "ERR-set-password-strength-check";
+		public const string RMT_ERR_CODE_ERR_SET_PORT_CHANNEL = "ERR-set-port-channel";
+		public const string RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG = "ERR-store-pre-login-banner-msg";
+		public const string RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR = "ERR-tacacs-enable-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR = "ERR-tacacs-global-set-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR = "ERR-tacacs-group-set-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR = "ERR-tacacs-plus-get-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_SET_ERROR = "ERR-tacacs-set-error";
+		public const string RMT_ERR_CODE_ERR_TEST_ERROR_1 = "ERR-test-error-1";
+		public const string RMT_ERR_CODE_ERR_TEST_ERROR_2 = "ERR-test-error-2";
+		public const string RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR = "ERR-timezone-set-error";
+		public const string RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED = "ERR-user-account-expired";
+		public const string RMT_ERR_CODE_ERR_USER_SET_ERROR = "ERR-user-set-error";
+		public const string RMT_ERR_CODE_ERR_XML_PARSE_ERROR = "ERR-xml-parse-error";
+		public const string RMT_ERR_CODE_NONE = "none";
+		#region ManagedObject Members
+
+		public override void MarkDirty()
+		{
+			// Sets all four dirty bits, the same value as FLD_MASK0, so a Dirty-mode write treats
+			// every tracked field as changed. If a tracked field is added, both this value and
+			// FLD_MASK0 must grow together.
+			dirtyMask0 = 0xF;
+		}
+
+		#endregion
+
+		#region Managed Object Meta
+		/// <summary>
+		/// Mask of the four dirty bits this class uses in dirtyMask0.
+		/// </summary>
+		private const uint FLD_MASK0 = 0xF;
+
+		#region Managed Object Constructor
+		/// <summary>
+		/// Builds the metadata once per type, before first use. The property metas must exist
+		/// before Meta, because Meta takes them in its property array.
+		/// </summary>
+		static EquipmentSystemIOControllerFsm()
+		{
+			string completionTimeVersion312b = "";
+			// Accepts a timestamp of four-digit year, two-digit month, day, hour, minute and
+			// second, with an optional three-digit fraction after a dot. The allowed-values list
+			// here holds a single entry.
+			CompletionTimeMeta = new UcsPropertyMeta("CompletionTime", "completionTime", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"([0-9]){4}-([0-9]){2}-([0-9]){2}T([0-9]){2}:([0-9]){2}:([0-9]){2}((\.([0-9]){3})){0,1}", new string[] { completionTimeVersion312b, }, new string[] { "0-4294967295", });
+			// currentFsm is limited to the two CURRENT_FSM_ constants. A new state name needs a
+			// constant and an entry in this array.
+			CurrentFsmMeta = new UcsPropertyMeta("CurrentFsm", "currentFsm", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { CURRENT_FSM_RESET_CMC, CURRENT_FSM_NOP, }, new string[] { "0-4294967295", });
+			// descr allows up to 256 characters from the listed printable set. Quotes,
+			// apostrophes, angle brackets and backslash are not in the set.
+			DescrMeta = new UcsPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\[\]_\{\|\}~a-zA-Z0-9]{0,256}", new string[] { }, new string[] { "0-4294967295", });
+			// The 0x0 and 0x100 bounds give a length of 0 to 256 characters for dn. rn uses the
+			// same bounds.
+			DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, 0x0, 0x100, null, new string[] { }, new string[] { "0-4294967295", });
+			InstanceIdMeta = new UcsPropertyMeta("InstanceId", "instanceId", typeof(uint), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { }, new string[] { "0-4294967295", });
+			// The type is byte, which can hold 0-255, but the metadata range narrows progress to
+			// 0-100.
+			ProgressMeta = new UcsPropertyMeta("Progress", "progress", typeof(byte), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { }, new string[] { "0-100", });
+			// The order follows the RMT_ERR_CODE_ constants above. A code added as a constant is
+			// not an allowed value until it is also listed here.
+			RmtErrCodeMeta = new UcsPropertyMeta("RmtErrCode", "rmtErrCode", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { RMT_ERR_CODE_ERR_2FA_AUTH_RETRY, RMT_ERR_CODE_ERR_ACTIVATE_FAILED, RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS, RMT_ERR_CODE_ERR_ACTIVATE_RETRY, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA, RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND, RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE, RMT_ERR_CODE_ERR_DIAG_CANCELLED, RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED, RMT_ERR_CODE_ERR_DIAG_TEST_FAILED, RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE, RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH, RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE, RMT_ERR_CODE_ERR_DNLD_NO_FILE, RMT_ERR_CODE_ERR_DNLD_NO_SPACE, RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED, RMT_ERR_CODE_ERR_DNS_DELETE_ERROR, RMT_ERR_CODE_ERR_DNS_GET_ERROR, RMT_ERR_CODE_ERR_DNS_SET_ERROR, RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS, RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT, RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE, RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH, RMT_ERR_CODE_ERR_HTTP_SET_ERROR, RMT_ERR_CODE_ERR_HTTPS_SET_ERROR, RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS, RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR, RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG, RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY, RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR, RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED, RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS, RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY, RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE, RMT_ERR_CODE_ERR_MO_ACCESS_DENIED, RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION, RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE, RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION, RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND, RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION, RMT_ERR_CODE_ERR_NTP_DELETE_ERROR, RMT_ERR_CODE_ERR_NTP_GET_ERROR, RMT_ERR_CODE_ERR_NTP_SET_ERROR, RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED, RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS, RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT, RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG, RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED, RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS, RMT_ERR_CODE_ERR_UPDATE_FAILED, RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS, RMT_ERR_CODE_ERR_UPDATE_RETRY, RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR, RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR, RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET, RMT_ERR_CODE_ERR_AUTH_ISSUE, RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR, RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR, RMT_ERR_CODE_ERR_AUTHENTICATION, RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED, RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED, RMT_ERR_CODE_ERR_CREATE_KEYRING, RMT_ERR_CODE_ERR_CREATE_LOCALE, RMT_ERR_CODE_ERR_CREATE_ROLE, RMT_ERR_CODE_ERR_CREATE_TP, RMT_ERR_CODE_ERR_CREATE_USER, RMT_ERR_CODE_ERR_DELETE_LOCALE, RMT_ERR_CODE_ERR_DELETE_ROLE, RMT_ERR_CODE_ERR_DELETE_SESSION, RMT_ERR_CODE_ERR_DELETE_USER, RMT_ERR_CODE_ERR_DOWNGRADE_FAIL, RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN, RMT_ERR_CODE_ERR_EP_SET_ERROR, RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS, RMT_ERR_CODE_ERR_HTTP_INITIALIZING, RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED, RMT_ERR_CODE_ERR_INTERNAL_ERROR, RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR, RMT_ERR_CODE_ERR_LDAP_GET_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_LDAP_SET_ERROR, RMT_ERR_CODE_ERR_LOCALE_SET_ERROR, RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED, RMT_ERR_CODE_ERR_MISSING_METHOD, RMT_ERR_CODE_ERR_MODIFY_LOCALE, RMT_ERR_CODE_ERR_MODIFY_ROLE, RMT_ERR_CODE_ERR_MODIFY_USER, RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE, RMT_ERR_CODE_ERR_MODIFY_USER_ROLE, RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_SET_ERROR, RMT_ERR_CODE_ERR_REQUEST_TIMEOUT, RMT_ERR_CODE_ERR_RESET_ADAPTER, RMT_ERR_CODE_ERR_ROLE_SET_ERROR, RMT_ERR_CODE_ERR_SECONDARY_NODE, RMT_ERR_CODE_ERR_SERVICE_NOT_READY, RMT_ERR_CODE_ERR_SESSION_CACHE_FULL, RMT_ERR_CODE_ERR_SESSION_NOT_FOUND, RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH, RMT_ERR_CODE_ERR_SET_NETWORK, RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK, RMT_ERR_CODE_ERR_SET_PORT_CHANNEL, RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG, RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR, RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR, RMT_ERR_CODE_ERR_TACACS_SET_ERROR, RMT_ERR_CODE_ERR_TEST_ERROR_1, RMT_ERR_CODE_ERR_TEST_ERROR_2, RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR, RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED, RMT_ERR_CODE_ERR_USER_SET_ERROR, RMT_ERR_CODE_ERR_XML_PARSE_ERROR, RMT_ERR_CODE_NONE, }, new string[] { "0-4294967295", });
+			// The bounds 0x0 and 0x1FE give rmtErrDescr a length of 0 to 510 characters.
+			RmtErrDescrMeta = new UcsPropertyMeta("RmtErrDescr", "rmtErrDescr", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, 0x0, 0x1FE, null, new string[] { }, new string[] { "0-4294967295", });
+			// A comma-separated list of result words. Up to 32 words may each be followed by a
+			// comma, with one optional final word, so at most 33 words are allowed. For example,
+			// "timeout,failure" matches, and so does an empty value.
+			RmtRsltMeta = new UcsPropertyMeta("RmtRslt", "rmtRslt", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}", new string[] { }, new string[] { "0-4294967295", });
+			RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, 0x0, 0x100, null, new string[] { }, new string[] { "0-4294967295", });
+			// At most five comma-separated entries from none, del, mod, addchild and cascade, for
+			// example "del,mod".
+			SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] { }, new string[] { "0-4294967295", });
+			// Status is the only Implicit property and allows up to four entries, for example
+			// "created,modified".
+			StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version312b, UcsPropertyMeta.AccessType.Implicit, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] { }, new string[] { "0-4294967295", });
+
+			// The relative name "fsm" matches MakeRn. The only child class listed is
+			// EquipmentSystemIOControllerFsmStage, which is what LoadFromXml expects as child
+			// elements.
+			Meta = new UcsMoMeta("EquipmentSystemIOControllerFsm", "equipmentSystemIOControllerFsm", "fsm", _VersionMeta.Version312b, UcsMoMeta.AccessType.Implicit, new string[] { "EquipmentSystemIOControllerFsmStage", }
+				, new string[] { "", }, new UcsPropertyMeta[] { CompletionTimeMeta, CurrentFsmMeta, DescrMeta, DnMeta, InstanceIdMeta, ProgressMeta, RmtErrCodeMeta, RmtErrDescrMeta, RmtRsltMeta, RnMeta, SaclMeta, StatusMeta, });
+
+			AccessPrivilege = new string[] { "", };
+		}
+		#endregion
+
+		#region Property Meta
+		public static readonly UcsPropertyMeta CompletionTimeMeta;
+
+		public static readonly UcsPropertyMeta CurrentFsmMeta;
+
+		public static readonly UcsPropertyMeta DescrMeta;
+
+		public static readonly UcsPropertyMeta DnMeta;
+
+		public static readonly UcsPropertyMeta InstanceIdMeta;
+
+		public static readonly UcsPropertyMeta ProgressMeta;
+
+		public static readonly UcsPropertyMeta RmtErrCodeMeta;
+
+		public static readonly UcsPropertyMeta RmtErrDescrMeta;
+
+		public static readonly UcsPropertyMeta RmtRsltMeta;
+
+		public static readonly UcsPropertyMeta RnMeta;
+
+		public static readonly UcsPropertyMeta SaclMeta;
+
+		public static readonly UcsPropertyMeta StatusMeta;
+
+		#endregion
+
+		#region Meta
+		public static readonly UcsMoMeta Meta;
+		#endregion
+		#endregion
+
+		#region Fields
+		private string childAction;
+		private string completionTime;
+		private string currentFsm;
+		private string descr;
+		private string fsmStatus;
+		private uint instanceId;
+		private byte progress;
+		private string rmtErrCode;
+		private string rmtErrDescr;
+		private string rmtRslt;
+		private string sacl;
+
+		public static string[] AccessPrivilege;
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// childAction and fsmStatus are read and written in XML like the other fields, but they
+		/// have no property metadata and are not public.
+		/// </summary>
+		protected internal string ChildAction { get { return childAction; } }
+		protected internal string FsmStatus { get { return fsmStatus; } }
+		public string CompletionTime { get { return completionTime; } }
+		public string CurrentFsm { get { return currentFsm; } }
+		public string Descr { get { return descr; } }
+		public uint InstanceId { get { return instanceId; } }
+		public byte Progress { get { return progress; } }
+		public string RmtErrCode { get { return rmtErrCode; } }
+		public string RmtErrDescr { get { return rmtErrDescr; } }
+		public string RmtRslt { get { return rmtRslt; } }
+		public string Sacl { get { return sacl; } }
+		#endregion
+
+		#region Constructors
+		public EquipmentSystemIOControllerFsm()
+		{
+		}
+		#endregion
+
+		#region Child Management
+
+		public void AddChild(ManagedObject mo)
+		{
+			// The cast makes this method accept only UcsBase objects. Any other ManagedObject
+			// throws InvalidCastException, and the child list is left unchanged.
+			child.Add((UcsBase)mo);
+		}
+
+		#endregion
+
+		#region Write XML
+
+		/// <summary>
+		/// Writes under the class's own element name. The overload below lets a caller choose the
+		/// element name.
+		/// </summary>
+		public override void WriteXml(XmlWriter w, 
+WriteXmlOption option=WriteXmlOption.All)
+		{
+			WriteXml(w, "equipmentSystemIOControllerFsm", option);
+		}
+
+		public override void WriteXml(XmlWriter w, 
+string localName, WriteXmlOption option=WriteXmlOption.All)
+		{
+			// In Dirty mode, an object with no dirty bits writes nothing at all, not even its
+			// start tag.
+			if (option == WriteXmlOption.Dirty && !IsDirty())
+				return;
+
+			w.WriteStartElement(localName);
+
+			// Every attribute is gated on All, so any other option writes the element with no
+			// attributes. Only its children are written, through childWriteXml.
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("childAction", childAction);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("completionTime", completionTime);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("currentFsm", currentFsm);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("descr", descr);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("dn", dn);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("fsmStatus", fsmStatus);
+			// XmlConvert gives culture-independent text. This keeps the value parseable by
+			// XmlConvert.ToUInt32 in LoadFromXml whatever the current locale is.
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("instanceId", XmlConvert.ToString((UInt32)instanceId));
+			// Written as a plain byte. The 0-100 range in ProgressMeta is not checked here, so any
+			// value 0-255 held in the field is written as it is.
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("progress", XmlConvert.ToString((byte)progress));
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("rmtErrCode", rmtErrCode);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("rmtErrDescr", rmtErrDescr);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("rmtRslt", rmtRslt);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("rn", rn);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("sacl", sacl);
+			if (option == WriteXmlOption.All)
+				w.WriteAttributeString("status", status);
+
+			// Children are written after all attributes. XmlWriter cannot add attributes once
+			// child content has started.
+			childWriteXml(w, option);
+			w.WriteEndElement();
+		}
+		#endregion
+
+		#region Read XML
+
+		public override void LoadFromXml(XmlReader r, 
+BaseHandle handle = null)
+		{
+			// IsEmptyElement must be read before the attribute loop. Once MoveToNextAttribute has
+			// moved the reader onto an attribute, IsEmptyElement reports false. A self-closing
+			// element would then fall into the child loop and read past its own end.
+			bool empty = r.IsEmptyElement;
+			SetHandle(handle);
+
+			while (r.MoveToNextAttribute())
+			{
+				// A value that fails to convert does not abort the load. The field keeps its
+				// previous value, and the raw text goes to xtraProperty. For example,
+				// progress="300" overflows a byte in XmlConvert.ToByte, so progress stays
+				// unchanged and "Progress" -> "300" is stored.
+				try
+				{
+					switch (r.Name)
+					{
+						case "childAction":
+							childAction = r.Value;
+							break;
+						case "completionTime":
+							completionTime = r.Value;
+							break;
+						case "currentFsm":
+							currentFsm = r.Value;
+							break;
+						case "descr":
+							descr = r.Value;
+							break;
+						case "dn":
+							dn = r.Value;
+							break;
+						case "fsmStatus":
+							fsmStatus = r.Value;
+							break;
+						case "instanceId":
+							instanceId = XmlConvert.ToUInt32(r.Value);
+							break;
+						case "progress":
+							progress = XmlConvert.ToByte(r.Value);
+							break;
+						case "rmtErrCode":
+							rmtErrCode = r.Value;
+							break;
+						case "rmtErrDescr":
+							rmtErrDescr = r.Value;
+							break;
+						case "rmtRslt":
+							rmtRslt = r.Value;
+							break;
+						case "rn":
+							rn = r.Value;
+							break;
+						case "sacl":
+							sacl = r.Value;
+							break;
+						case "status":
+							status = r.Value;
+							break;
+
+						default:
+							// Attributes this class does not know are kept rather than dropped.
+							// Their key is the attribute name with its first letter upper-cased,
+							// so "fooBar" is stored as "FooBar".
+							xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value);
+							break;
+					}
+				}
+				catch
+				{
+					// Uses the same key form as the default case, so converted-failure values and
+					// unknown attributes look alike to readers of xtraProperty.
+					xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value);
+				}
+			}
+
+			// An empty element has no children to read.
+			if (empty)
+				return;
+
+			// Returns on the first EndElement this loop sees. That only works because each child's
+			// LoadFromXml reads through its own end tag, so the end tag reached here belongs to
+			// this element. A child loader that stopped early would end this element too soon.
+			while (r.Read())
+			{
+				switch (r.NodeType)
+				{
+					case XmlNodeType.EndElement:
+						return;
+					case XmlNodeType.Element:
+						// The child type comes from the element name. A stage element is created
+						// by ClassFactory, added to the child list first, and then filled from the
+						// same reader with the same handle.
+						var obj = ClassFactory.CreateObject(r.Name);
+						child.Add(obj);
+						obj.LoadFromXml(r, handle);
+						break;
+				}
+			}
+		}
+		#endregion
+
+		#region Mo's Rn methods
+
+		/// <summary>
+		/// Always "fsm", so a parent holds at most one such record under this name.
+		/// </summary>
+		public static string MakeRn()
+		{
+			return "fsm";
+
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,598 @@
+using System;
+using System.Web;
+using System.Xml;
+using Calranex.Ucs.Core;
+using Calranex.Ucs.Core.MethodMeta;
+using Calranex.Ucs.Core.mgmt;
+using Calranex.Ucs.Core.mo;
+using Calranex.Ucs.Core.sp;
+using Calranex.Ucs.Core.util;
+using Calranex.Fenvezo;
+
+
+	
+namespace Calranex.Fenvezo
+{
+	/// <summary>
+	/// Properties have only getters. Values come from LoadFromXml and are written back by WriteXml.
+	/// dn, rn and status are inherited fields.
+	/// </summary>
+	public class GmetaHolderFsm : FenvezoManagedObject
+	{
+        
+        /// <summary>
+        /// Allowed values of CurrentFsm, as listed in CurrentFsmMeta. Case matters: "Inventory"
+        /// starts with a capital, "nop" does not.
+        /// </summary>
+        public const string CURRENT_FSM_INVENTORY = "Inventory";
+        public const string CURRENT_FSM_NOP = "nop";
+        /// <summary>
+        /// Each value is exact text and is compared as is, so case and spelling must not change.
+        /// This includes the double hyphen in the value at 105.
+        /// </summary>
+        public const string RMT_ERR_CODE_ERR_2FA_AUTH_RETRY = "ERR-2fa-auth-retry";
+        public const string RMT_ERR_CODE_ERR_ACTIVATE_FAILED = "ERR-ACTIVATE-failed";
+        public const string RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS = "ERR-ACTIVATE-in-progress";
+        public const string RMT_ERR_CODE_ERR_ACTIVATE_RETRY = "ERR-ACTIVATE-retry";
+        public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS = "ERR-BIOS-TOKENS-OLD-BIOS";
+        public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA = "ERR-BIOS-TOKENS-OLD-GARVILIA";
+        public const string RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND = "ERR-BIOS-network-boot-order-not-found";
+        public const string RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE = "ERR-BOARDCTRLUPDATE-ignore";
+        public const string RMT_ERR_CODE_ERR_DIAG_CANCELLED = "ERR-DIAG-cancelled";
+        public const string RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED = "ERR-DIAG-fsm-restarted";
+        public const string RMT_ERR_CODE_ERR_DIAG_TEST_FAILED = "ERR-DIAG-test-failed";
+        public const string RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE = "ERR-DNLD-authentication-failure";
+        public const string RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH = "ERR-DNLD-hostkey-mismatch";
+        public const string RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE = "ERR-DNLD-invalid-image";
+        public const string RMT_ERR_CODE_ERR_DNLD_NO_FILE = "ERR-DNLD-no-file";
+        public const string RMT_ERR_CODE_ERR_DNLD_NO_SPACE = "ERR-DNLD-no-space";
+        public const string RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED = "ERR-DNLD-usb-unmounted";
+        public const string RMT_ERR_CODE_ERR_DNS_DELETE_ERROR = "ERR-DNS-delete-error";
+        public const string RMT_ERR_CODE_ERR_DNS_GET_ERROR = "ERR-DNS-get-error";
+        public const string RMT_ERR_CODE_ERR_DNS_SET_ERROR = "ERR-DNS-set-error";
+        public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS = "ERR-Diagnostics-in-progress";
+        public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS = "ERR-Diagnostics-memtest-in-progress";
+        public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS = "ERR-Diagnostics-network-in-progress";
+        public const string RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT = "ERR-FILTER-illegal-format";
+        public const string RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE = "ERR-FSM-no-such-state";
+        public const string RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH = "ERR-HOST-fru-identity-mismatch";
+        public const string RMT_ERR_CODE_ERR_HTTP_SET_ERROR = "ERR-HTTP-set-error";
+        public const string RMT_ERR_CODE_ERR_HTTPS_SET_ERROR = "ERR-HTTPS-set-error";
+        public const string RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS = "ERR-IBMC-analyze-results";
+        public const string RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR = "ERR-IBMC-connect-error";
+        public const string RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR = "ERR-IBMC-connector-info-retrieval-error";
+        public const string RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR = "ERR-IBMC-fru-retrieval-error";
+        public const string RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG = "ERR-IBMC-invalid-end-point-config";
+        public const string RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY = "ERR-IBMC-results-not-ready";
+        public const string RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR = "ERR-MAX-subscriptions-allowed-error";
+        public const string RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED = "ERR-MO-CONFIG-child-object-cant-be-configured";
+        public const string RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS = "ERR-MO-META-no-such-object-class";
+        public const string RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY = "ERR-MO-PROPERTY-no-such-property";
+        public const string RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE = "ERR-MO-PROPERTY-value-out-of-range";
+        public const string RMT_ERR_CODE_ERR_MO_ACCESS_DENIED = "ERR-MO-access-denied";
+        public const string RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION = "ERR-MO-deletion-rule-violation";
+        public const string RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT = "ERR-MO-duplicate-object";
+        public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT = "ERR-MO-illegal-containment";
+        public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION = "ERR-MO-illegal-creation";
+        public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE = "ERR-MO-illegal-iterator-state";
+        public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION = "ERR-MO-illegal-object-lifecycle-transition";
+        public const string RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION = "ERR-MO-naming-rule-violation";
+        public const string RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND = "ERR-MO-object-not-found";
+        public const string RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION = "ERR-MO-resource-allocation";
+        public const string RMT_ERR_CODE_ERR_NTP_DELETE_ERROR = "ERR-NTP-delete-error";
+        public const string RMT_ERR_CODE_ERR_NTP_GET_ERROR = "ERR-NTP-get-error";
+        public const string RMT_ERR_CODE_ERR_NTP_SET_ERROR = "ERR-NTP-set-error";
+        public const string RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED = "ERR-POWER-CAP-UNSUPPORTED";
+        public const string RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS = "ERR-POWER-PROFILE-IN-PROGRESS";
+        public const string RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT = "ERR-SERVER-mis-connect";
+        public const string RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG = "ERR-SWITCH-invalid-if-config";
+        public const string RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED = "ERR-TOKEN-request-denied";
+        public const string RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS = "ERR-UNABLE-TO-FETCH-BIOS-SETTINGS";
+        public const string RMT_ERR_CODE_ERR_UPDATE_FAILED = "ERR-UPDATE-failed";
+        public const string RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS = "ERR-UPDATE-in-progress";
+        public const string RMT_ERR_CODE_ERR_UPDATE_RETRY = "ERR-UPDATE-retry";
+        public const string RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR = "ERR-aaa-config-modify-error";
+        public const string RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR = "ERR-acct-realm-set-error";
+        public const string RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET = "ERR-admin-passwd-set";
+        public const string RMT_ERR_CODE_ERR_AUTH_ISSUE = "ERR-auth-issue";
+        public const string RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR = "ERR-auth-realm-get-error";
+        public const string RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR = "ERR-auth-realm-set-error";
+        public const string RMT_ERR_CODE_ERR_AUTHENTICATION = "ERR-authentication";
+        public const string RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED = "ERR-authorization-required";
+        public const string RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED = "ERR-cli-session-limit-reached";
+        public const string RMT_ERR_CODE_ERR_CREATE_KEYRING = "ERR-create-keyring";
+        public const string RMT_ERR_CODE_ERR_CREATE_LOCALE = "ERR-create-locale";
+        public const string RMT_ERR_CODE_ERR_CREATE_ROLE = "ERR-create-role";
+        public const string RMT_ERR_CODE_ERR_CREATE_TP = "ERR-create-tp";
+        public const string RMT_ERR_CODE_ERR_CREATE_USER = "ERR-create-user";
+        public const string RMT_ERR_CODE_ERR_DELETE_LOCALE = "ERR-delete-locale";
+        public const string RMT_ERR_CODE_ERR_DELETE_ROLE = "ERR-delete-role";
+        public const string RMT_ERR_CODE_ERR_DELETE_SESSION = "ERR-delete-session";
+        public const string RMT_ERR_CODE_ERR_DELETE_USER = "ERR-delete-user";
+        public const string RMT_ERR_CODE_ERR_DOWNGRADE_FAIL = "ERR-downgrade-fail";
+        public const string RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS = "ERR-efi-Diagnostics--in-progress";
+        public const string RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN = "ERR-enable-mgmt-conn";
+        public const string RMT_ERR_CODE_ERR_EP_SET_ERROR = "ERR-ep-set-error";
+        public const string RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS = "ERR-get-max-http-user-sessions";
+        public const string RMT_ERR_CODE_ERR_HTTP_INITIALIZING = "ERR-http-initializing";
+        public const string RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED = "ERR-insufficiently-equipped";
+        public const string RMT_ERR_CODE_ERR_INTERNAL_ERROR = "ERR-internal-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR = "ERR-ldap-delete-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_GET_ERROR = "ERR-ldap-get-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR = "ERR-ldap-group-modify-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR = "ERR-ldap-group-set-error";
+        public const string RMT_ERR_CODE_ERR_LDAP_SET_ERROR = "ERR-ldap-set-error";
+        public const string RMT_ERR_CODE_ERR_LOCALE_SET_ERROR = "ERR-locale-set-error";
+        public const string RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED = "ERR-max-userid-sessions-reached";
+        public const string RMT_ERR_CODE_ERR_MISSING_METHOD = "ERR-missing-method";
+        public const string RMT_ERR_CODE_ERR_MODIFY_LOCALE = "ERR-modify-locale";
+        public const string RMT_ERR_CODE_ERR_MODIFY_ROLE = "ERR-modify-role";
+        public const string RMT_ERR_CODE_ERR_MODIFY_USER = "ERR-modify-user";
+        public const string RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE = "ERR-modify-user-locale";
+        public const string RMT_ERR_CODE_ERR_MODIFY_USER_ROLE = "ERR-modify-user-role";
+        public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR = "ERR-provider-group-modify-error";
+        public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR = "ERR-provider-group-set-error";
+        public const string RMT_ERR_CODE_ERR_RADIUS_GET_ERROR = "ERR-radius-get-error";
+        public const string RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR = "ERR-radius-global-set-error";
+        public const string RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR = "ERR-radius-group-set-error";
+        public const string RMT_ERR_CODE_ERR_RADIUS_SET_ERROR = "ERR-radius-set-error";
+        public const string RMT_ERR_CODE_ERR_REQUEST_TIMEOUT = "ERR-request-timeout";
+        public const string RMT_ERR_CODE_ERR_RESET_ADAPTER = "ERR-reset-adapter";
+        public const string RMT_ERR_CODE_ERR_ROLE_SET_ERROR = "ERR-role-set-error";
+        public const string RMT_ERR_CODE_ERR_SECONDARY_NODE = "ERR-secondary-node";
+        public const string RMT_ERR_CODE_ERR_SERVICE_NOT_READY = "ERR-service-not-ready";
+        public const string RMT_ERR_CODE_ERR_SESSION_CACHE_FULL = "ERR-session-cache-full";
+        public const string RMT_ERR_CODE_ERR_SESSION_NOT_FOUND = "ERR-session-not-found";
+        public const string RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH = "ERR-set-min-passphrase-length";
+        public const string RMT_ERR_CODE_ERR_SET_NETWORK = "ERR-set-network";
+        public const string RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK = "ERR-set-password-strength-check";
+        public const string RMT_ERR_CODE_ERR_SET_PORT_CHANNEL = "ERR-set-port-channel";
+        public const string RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG = "ERR-store-pre-login-banner-msg";
+        public const string RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR = "ERR-tacacs-enable-error";
+        public const string RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR = "ERR-tacacs-global-set-error";
+        public const string RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR = "ERR-tacacs-group-set-error";
+        public const string RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR = "ERR-tacacs-plus-get-error";
+        public const string RMT_ERR_CODE_ERR_TACACS_SET_ERROR = "ERR-tacacs-set-error";
+        public const string RMT_ERR_CODE_ERR_TEST_ERROR_1 = "ERR-test-error-1";
+        public const string RMT_ERR_CODE_ERR_TEST_ERROR_2 = "ERR-test-error-2";
+        public const string RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR = "ERR-timezone-set-error";
+        public const string RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED = "ERR-user-account-expired";
+        public const string RMT_ERR_CODE_ERR_USER_SET_ERROR = "ERR-user-set-error";
+        public const string RMT_ERR_CODE_ERR_XML_PARSE_ERROR = "ERR-xml-parse-error";
+        public const string RMT_ERR_CODE_NONE = "none";
+        public const string COMPLETION_TIME_ = "";
+        /// <summary>
+        /// Values stored in fsmStatus. No meta in this class lists them, so nothing here checks
+        /// fsmStatus against them.
+        /// </summary>
+        public const string FSM_STATUS_FAIL = "fail";
+        public const string FSM_STATUS_IN_PROGRESS = "inProgress";
+        public const string FSM_STATUS_NOP = "nop";
+        public const string FSM_STATUS_PENDING = "pending";
+        public const string FSM_STATUS_SKIP = "skip";
+        public const string FSM_STATUS_SUCCESS = "success";
+        public const string FSM_STATUS_THROTTLED = "throttled";
+
+        private const uint FLD_MASK0 = 0x0FU;
+
+        /// <summary>
+		/// Property meta for managed property CompletionTime.
+        /// </summary>
+		public static readonly UcsPropertyMeta CompletionTimeMeta;
+		
+        /// <summary>
+		/// Property meta for managed property CurrentFsm.
+        /// </summary>
+		public static readonly UcsPropertyMeta CurrentFsmMeta;
+		
+        /// <summary>
+		/// Property meta for managed property Descr.
+        /// </summary>
+		public static readonly UcsPropertyMeta DescrMeta;
+		
+        /// <summary>
+		/// Property meta for managed property Dn.
+        /// </summary>
+		public static readonly UcsPropertyMeta DnMeta;
+		
+        /// <summary>
+		/// Property meta for managed property InstanceId.
+        /// </summary>
+		public static readonly UcsPropertyMeta InstanceIdMeta;
+		
+        /// <summary>
+		/// Property meta for managed property Progress.
+        /// </summary>
+		public static readonly UcsPropertyMeta ProgressMeta;
+		
+        /// <summary>
+		/// Property meta for managed property RmtErrCode.
+        /// </summary>
+		public static readonly UcsPropertyMeta RmtErrCodeMeta;
+		
+        /// <summary>
+		/// Property meta for managed property RmtErrDescr.
+        /// </summary>
+		public static readonly UcsPropertyMeta RmtErrDescrMeta;
+		
+        /// <summary>
+		/// Property meta for managed property RmtRslt.
+        /// </summary>
+		public static readonly UcsPropertyMeta RmtRsltMeta;
+		
+        /// <summary>
+		/// Property meta for managed property Rn.
+        /// </summary>
+		public static readonly UcsPropertyMeta RnMeta;
+		
+        /// <summary>
+		/// Property meta for managed property Sacl.
+        /// </summary>
+		public static readonly UcsPropertyMeta SaclMeta;
+		
+        /// <summary>
+		/// Property meta for managed property Status.
+        /// </summary>
+		public static readonly UcsPropertyMeta StatusMeta;
+		
+        /// <summary>
+		/// MO Meta.
+        /// </summary>
+		public static readonly UcsMoMeta Meta;
+		
+        private string childAction;
+        private string completionTime;
+        private string currentFsm;
+        private string descr;
+        private string fsmStatus;
+        /// <summary>
+        /// The field types bound what loads: instanceId takes 0 to 4294967295, progress 0 to 255.
+        /// Anything else ends up as an extra property.
+        /// </summary>
+        private uint instanceId;
+        private byte progress;
+        private string rmtErrCode;
+        private string rmtErrDescr;
+        private string rmtRslt;
+        private string sacl;
+
+        /// <summary>
+        /// Not public, unlike the other getters, and has no property meta, yet WriteXml still
+        /// writes it.
+        /// </summary>
+        protected internal string ChildAction
+        {
+            get
+            {
+                return childAction;
+            }
+            
+        }
+		
+        public string CompletionTime
+        {
+            get
+            {
+                return completionTime;
+            }
+            
+        }
+		
+        public string CurrentFsm
+        {
+            get
+            {
+                return currentFsm;
+            }
+            
+        }
+		
+        public string Descr
+        {
+            get
+            {
+                return descr;
+            }
+            
+        }
+		
+        protected internal string FsmStatus
+        {
+            get
+            {
+                return fsmStatus;
+            }
+            
+        }
+		
+        public uint InstanceId
+        {
+            get
+            {
+                return instanceId;
+            }
+            
+        }
+		
+        public byte Progress
+        {
+            get
+            {
+                return progress;
+            }
+            
+        }
+		
+        public string RmtErrCode
+        {
+            get
+            {
+                return rmtErrCode;
+            }
+            
+        }
+		
+        public string RmtErrDescr
+        {
+            get
+            {
+                return rmtErrDescr;
+            }
+            
+        }
+		
+        public string RmtRslt
+        {
+            get
+            {
+                return rmtRslt;
+            }
+            
+        }
+		
+        public string Sacl
+        {
+            get
+            {
+                return sacl;
+            }
+            
+        }
+		
+
+        public override void MarkDirty() {
+            // 0x0F is the same value as FLD_MASK0, the four low bits.
+            dirtyMask0 = 0x0FU;
+        }
+        
+		public void AddChild(ManagedObject mo) {
+			// The cast throws InvalidCastException for a ManagedObject that is not a UcsBase,
+			// before anything is added.
+			this.child.Add((UcsBase)mo);
+		}
+		
+		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+		{
+			// Element name, the same as the XML name given to Meta.
+			WriteXml(w, "gmetaHolderFsm", option);
+		}
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // With the Dirty option, an object that is not dirty writes nothing, and its children
+            // are skipped with it. Every attribute below is written only for All. So a dirty
+            // object under any other option writes a bare element holding only its children.
+            if (option == WriteXmlOption.Dirty && !this.IsDirty())
+                return;
+
+        w.WriteStartElement(localName);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("childAction", childAction);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("completionTime", completionTime);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("currentFsm", currentFsm);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("descr", descr);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("dn", dn);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("fsmStatus", fsmStatus);
+            
+            // XmlConvert writes culture-independent digits. This matches the XmlConvert.ToUInt32
+            // and ToByte calls in LoadFromXml, so a written value reads back unchanged.
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("instanceId", XmlConvert.ToString(instanceId));
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("progress", XmlConvert.ToString(progress));
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("rmtErrCode", rmtErrCode);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("rmtErrDescr", rmtErrDescr);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("rmtRslt", rmtRslt);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("rn", rn);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("sacl", sacl);
+            
+            if (option == WriteXmlOption.All)
+                w.WriteAttributeString("status", status);
+            
+		    // Children must come after all attributes, because XmlWriter rejects an attribute once
+		    // element content has started.
+		    childWriteXml(w, option);
+            
+		   	w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, BaseHandle handle = null)
+        {
+            // Capture IsEmptyElement while the reader is still on the element itself. Once
+            // MoveToNextAttribute moves it onto an attribute node, IsEmptyElement reports false. A
+            // self-closed element would then send the child loop below reading into whatever
+            // follows it.
+            bool empty = r.IsEmptyElement;
+            // The same handle is passed on to every child loaded below.
+            this.SetHandle(handle);
+
+
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    // Matching is exact and case-sensitive, so an attribute spelled with other
+                    // case falls to the default branch.
+                    switch (r.Name)
+                    {
+                        case "childAction":
+                            this.childAction = r.Value;
+                            break;
+						case "completionTime":
+                            this.completionTime = r.Value;
+                            break;
+						case "currentFsm":
+                            this.currentFsm = r.Value;
+                            break;
+						case "descr":
+                            this.descr = r.Value;
+                            break;
+						case "dn":
+                            this.dn = r.Value;
+                            break;
+						case "fsmStatus":
+                            this.fsmStatus = r.Value;
+                            break;
+						case "instanceId":
+                            this.instanceId = XmlConvert.ToUInt32(r.Value);
+                            break;
+						case "progress":
+                            this.progress = XmlConvert.ToByte(r.Value);
+                            break;
+						case "rmtErrCode":
+                            this.rmtErrCode = r.Value;
+                            break;
+						case "rmtErrDescr":
+                            this.rmtErrDescr = r.Value;
+                            break;
+						case "rmtRslt":
+                            this.rmtRslt = r.Value;
+                            break;
+						case "rn":
+                            this.rn = r.Value;
+                            break;
+						case "sacl":
+                            this.sacl = r.Value;
+                            break;
+						case "status":
+                            this.status = r.Value;
+                            break;
+                        default:
+                            // Unrecognised attribute names are kept rather than dropped, under the
+                            // name returned by CoreUtils.FirstCharUpper.
+                            xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch (Exception)
+                {
+                    xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closed element has no content and no end tag to consume. Returning here
+            // leaves the reader on the last attribute, or on the element when there are none.
+            if (empty)
+                return;
+
+            // Reads child elements until the first end tag. This relies on each child's
+            // LoadFromXml leaving the reader on that child's own end tag, or on its self-closed
+            // start, so the end tag seen here is this element's. On return the reader sits on that
+            // end tag. Text, comments and whitespace between children are passed over.
+            while (r.Read())
+            {
+                if (r.NodeType == XmlNodeType.EndElement)
+                    return;
+
+                if (r.NodeType == XmlNodeType.Element)
+                {
+                    // The element name picks the class to build. The child is added to the list
+                    // before it loads, so it stays in the list even if its own load throws.
+                    UcsBase o = ClassFactory.CreateObject(r.Name);
+                    this.child.Add(o);
+                    o.LoadFromXml(r, handle);
+                }
+            }
+        }
+		
+        /// <summary>
+        /// Fixed relative name, the same as the rn in Meta, so every instance under a parent gets
+        /// this name.
+        /// </summary>
+        public static string MakeRn() {
+				
+            return "fsm";
+			
+        }
+		
+		
+        /// <summary>
+        /// Every property meta must be assigned before Meta, because Meta's array takes the field
+        /// values at that moment. A static readonly field not yet assigned is still null.
+        /// AccessPrivilege is set by its field initializer, which runs before this body.
+        /// </summary>
+        static GmetaHolderFsm()
+        {
+            // Four-digit year, two-digit month and day, T, then two-digit hour, minute and second.
+            // An optional dot with exactly three fraction digits may follow. The pattern checks
+            // digit counts only.
+            CompletionTimeMeta = new UcsPropertyMeta("CompletionTime", "completionTime", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]){4}-([0-9]){2}-([0-9]){2}T([0-9]){2}:([0-9]){2}:([0-9]){2}((\.([0-9]){3})){0,1}", new string[] {"",}, new string[] { "0-4294967295",  });
+			CurrentFsmMeta = new UcsPropertyMeta("CurrentFsm", "currentFsm", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {CURRENT_FSM_INVENTORY, CURRENT_FSM_NOP, }, new string[] { "0-4294967295",  });
+			// Up to 256 characters from the listed set: space, letters, digits and the listed
+			// punctuation. Double quote, apostrophe, less-than, equals, greater-than, backslash,
+			// caret and backtick are not in it.
+			DescrMeta = new UcsPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\[\]_\{\|\}~a-zA-Z0-9]{0,256}", new string[] {}, new string[] { "0-4294967295",  });
+			DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] { "0-4294967295",  });
+			InstanceIdMeta = new UcsPropertyMeta("InstanceId", "instanceId", typeof(uint), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295",  });
+			// Range is 0-100, although the field is a byte that can hold 0-255.
+			ProgressMeta = new UcsPropertyMeta("Progress", "progress", typeof(byte), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-100",  });
+			// Every allowed value must appear in this list. A constant added above without being
+			// added here is not an allowed value.
+			RmtErrCodeMeta = new UcsPropertyMeta("RmtErrCode", "rmtErrCode", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {RMT_ERR_CODE_ERR_2FA_AUTH_RETRY, RMT_ERR_CODE_ERR_ACTIVATE_FAILED, RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS, RMT_ERR_CODE_ERR_ACTIVATE_RETRY, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA, RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND, RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE, RMT_ERR_CODE_ERR_DIAG_CANCELLED, RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED, RMT_ERR_CODE_ERR_DIAG_TEST_FAILED, RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE, RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH, RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE, RMT_ERR_CODE_ERR_DNLD_NO_FILE, RMT_ERR_CODE_ERR_DNLD_NO_SPACE, RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED, RMT_ERR_CODE_ERR_DNS_DELETE_ERROR, RMT_ERR_CODE_ERR_DNS_GET_ERROR, RMT_ERR_CODE_ERR_DNS_SET_ERROR, RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS, RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT, RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE, RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH, RMT_ERR_CODE_ERR_HTTP_SET_ERROR, RMT_ERR_CODE_ERR_HTTPS_SET_ERROR, RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS, RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR, RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG, RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY, RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR, RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED, RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS, RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY, RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE, RMT_ERR_CODE_ERR_MO_ACCESS_DENIED, RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION, RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE, RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION, RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND, RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION, RMT_ERR_CODE_ERR_NTP_DELETE_ERROR, RMT_ERR_CODE_ERR_NTP_GET_ERROR, RMT_ERR_CODE_ERR_NTP_SET_ERROR, RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED, RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS, RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT, RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG, RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED, RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS, RMT_ERR_CODE_ERR_UPDATE_FAILED, RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS, RMT_ERR_CODE_ERR_UPDATE_RETRY, RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR, RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR, RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET, RMT_ERR_CODE_ERR_AUTH_ISSUE, RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR, RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR, RMT_ERR_CODE_ERR_AUTHENTICATION, RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED, RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED, RMT_ERR_CODE_ERR_CREATE_KEYRING, RMT_ERR_CODE_ERR_CREATE_LOCALE, RMT_ERR_CODE_ERR_CREATE_ROLE, RMT_ERR_CODE_ERR_CREATE_TP, RMT_ERR_CODE_ERR_CREATE_USER, RMT_ERR_CODE_ERR_DELETE_LOCALE, RMT_ERR_CODE_ERR_DELETE_ROLE, RMT_ERR_CODE_ERR_DELETE_SESSION, RMT_ERR_CODE_ERR_DELETE_USER, RMT_ERR_CODE_ERR_DOWNGRADE_FAIL, RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN, RMT_ERR_CODE_ERR_EP_SET_ERROR, RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS, RMT_ERR_CODE_ERR_HTTP_INITIALIZING, RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED, RMT_ERR_CODE_ERR_INTERNAL_ERROR, RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR, RMT_ERR_CODE_ERR_LDAP_GET_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_LDAP_SET_ERROR, RMT_ERR_CODE_ERR_LOCALE_SET_ERROR, RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED, RMT_ERR_CODE_ERR_MISSING_METHOD, RMT_ERR_CODE_ERR_MODIFY_LOCALE, RMT_ERR_CODE_ERR_MODIFY_ROLE, RMT_ERR_CODE_ERR_MODIFY_USER, RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE, RMT_ERR_CODE_ERR_MODIFY_USER_ROLE, RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_SET_ERROR, RMT_ERR_CODE_ERR_REQUEST_TIMEOUT, RMT_ERR_CODE_ERR_RESET_ADAPTER, RMT_ERR_CODE_ERR_ROLE_SET_ERROR, RMT_ERR_CODE_ERR_SECONDARY_NODE, RMT_ERR_CODE_ERR_SERVICE_NOT_READY, RMT_ERR_CODE_ERR_SESSION_CACHE_FULL, RMT_ERR_CODE_ERR_SESSION_NOT_FOUND, RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH, RMT_ERR_CODE_ERR_SET_NETWORK, RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK, RMT_ERR_CODE_ERR_SET_PORT_CHANNEL, RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG, RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR, RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR, RMT_ERR_CODE_ERR_TACACS_SET_ERROR, RMT_ERR_CODE_ERR_TEST_ERROR_1, RMT_ERR_CODE_ERR_TEST_ERROR_2, RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR, RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED, RMT_ERR_CODE_ERR_USER_SET_ERROR, RMT_ERR_CODE_ERR_XML_PARSE_ERROR, RMT_ERR_CODE_NONE, }, new string[] { "0-4294967295",  });
+			RmtErrDescrMeta = new UcsPropertyMeta("RmtErrDescr", "rmtErrDescr", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, 0, 510, null, new string[] {}, new string[] { "0-4294967295",  });
+			// Comma-separated list: up to 32 values each followed by a comma, then one optional
+			// value without a comma, so at most 33 values fit. For example "timeout,task-reset"
+			// matches as "timeout," plus "task-reset". An empty string and a list ending in a
+			// comma also match.
+			RmtRsltMeta = new UcsPropertyMeta("RmtRslt", "rmtRslt", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}", new string[] {}, new string[] { "0-4294967295",  });
+			RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] { "0-4294967295",  });
+			// Same list form as RmtRslt, with at most five entries: four with a trailing comma and
+			// one without. Unlike the other properties, this one is tied to Version302a.
+			SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] { "0-4294967295",  });
+			// The only property marked ReadWrite here; it allows at most four comma-separated
+			// entries.
+			StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] { "0-4294967295",  });
+			// Children may only be of class GmetaHolderFsmStage, and "fsm" is the same rn that
+			// MakeRn returns. ChildAction and FsmStatus have no meta in this array, even though
+			// both are read and written as XML attributes.
+			Meta = new UcsMoMeta("GmetaHolderFsm", "gmetaHolderFsm", "fsm", _VersionMeta.Version212a, UcsMoMeta.AccessType.Read, new string[] {"GmetaHolderFsmStage",}, new string[] {""}, new UcsPropertyMeta[] { CompletionTimeMeta, CurrentFsmMeta, DescrMeta, DnMeta, InstanceIdMeta, ProgressMeta, RmtErrCodeMeta, RmtErrDescrMeta, RmtRsltMeta, RnMeta, SaclMeta, StatusMeta,});
+			
+		}
+
+
+		public static string[] AccessPrivilege = new string[] {""};
+		
+    }
+	
+}

@@ -1,0 +1,513 @@
+using System;
+using System.Xml;
+using Calranex.Ucs.Core;
+using Calranex.Ucs.Core.Meta;
+using Calranex.Ucs;
+using Calranex.Fenvezo.Core.Meta;
+namespace Calranex.Fenvezo
+{
+	/// <summary>
+	/// Read-only status of a policy state machine. Every public accessor is a getter, so in the
+	/// shown code the fields change only through LoadFromXml.
+	/// </summary>
+	public class PolicyControlledTypeFsm : FenvezoManagedObject
+	{
+		#region Constants
+
+		
+		public const string COMPLETION_TIME_ = "";
+		public const string CURRENT_FSM_OPERATE = "Operate";
+		/// <summary>
+		/// CURRENT_FSM_NOP and FSM_STATUS_NOP share the text "nop" but belong to different
+		/// attributes, currentFsm and fsmStatus.
+		/// </summary>
+		public const string CURRENT_FSM_NOP = "nop";
+		public const string FSM_STATUS_FAIL = "fail";
+		public const string FSM_STATUS_IN_PROGRESS = "inProgress";
+		public const string FSM_STATUS_NOP = "nop";
+		public const string FSM_STATUS_PENDING = "pending";
+		public const string FSM_STATUS_SKIP = "skip";
+		public const string FSM_STATUS_SUCCESS = "success";
+		public const string FSM_STATUS_THROTTLED = "throttled";
+		/// <summary>
+		/// These are compared against the raw attribute text that LoadFromXml stores unchanged.
+		/// Mixed case and punctuation are part of each value, so editing one breaks equality with
+		/// what is loaded.
+		/// </summary>
+		public const string RMT_ERR_CODE_ERR_2FA_AUTH_RETRY = "ERR-2fa-auth-retry";
+		public const string RMT_ERR_CODE_ERR_ACTIVATE_FAILED = "ERR-ACTIVATE-failed";
+		public const string RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS = "ERR-ACTIVATE-in-progress";
+		public const string RMT_ERR_CODE_ERR_ACTIVATE_RETRY = "ERR-ACTIVATE-retry";
+		public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS = "ERR-BIOS-TOKENS-OLD-BIOS";
+		public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA = "ERR-BIOS-TOKENS-OLD-GARVILIA";
+		public const string RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND = "ERR-BIOS-network-boot-order-not-found";
+		public const string RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE = "ERR-BOARDCTRLUPDATE-ignore";
+		public const string RMT_ERR_CODE_ERR_DIAG_CANCELLED = "ERR-DIAG-cancelled";
+		public const string RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED = "ERR-DIAG-fsm-restarted";
+		public const string RMT_ERR_CODE_ERR_DIAG_TEST_FAILED = "ERR-DIAG-test-failed";
+		public const string RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE = "ERR-DNLD-authentication-failure";
+		public const string RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH = "ERR-DNLD-hostkey-mismatch";
+		public const string RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE = "ERR-DNLD-invalid-image";
+		public const string RMT_ERR_CODE_ERR_DNLD_NO_FILE = "ERR-DNLD-no-file";
+		public const string RMT_ERR_CODE_ERR_DNLD_NO_SPACE = "ERR-DNLD-no-space";
+		public const string RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED = "ERR-DNLD-usb-unmounted";
+		public const string RMT_ERR_CODE_ERR_DNS_DELETE_ERROR = "ERR-DNS-delete-error";
+		public const string RMT_ERR_CODE_ERR_DNS_GET_ERROR = "ERR-DNS-get-error";
+		public const string RMT_ERR_CODE_ERR_DNS_SET_ERROR = "ERR-DNS-set-error";
+		public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS = "ERR-Diagnostics-in-progress";
+		public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS = "ERR-Diagnostics-memtest-in-progress";
+		public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS = "ERR-Diagnostics-network-in-progress";
+		public const string RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT = "ERR-FILTER-illegal-format";
+		public const string RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE = "ERR-FSM-no-such-state";
+		public const string RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH = "ERR-HOST-fru-identity-mismatch";
+		public const string RMT_ERR_CODE_ERR_HTTP_SET_ERROR = "ERR-HTTP-set-error";
+		public const string RMT_ERR_CODE_ERR_HTTPS_SET_ERROR = "ERR-HTTPS-set-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS = "ERR-IBMC-analyze-results";
+		public const string RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR = "ERR-IBMC-connect-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR = "ERR-IBMC-connector-info-retrieval-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR = "ERR-IBMC-fru-retrieval-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG = "ERR-IBMC-invalid-end-point-config";
+		public const string RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY = "ERR-IBMC-results-not-ready";
+		public const string RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR = "ERR-MAX-subscriptions-allowed-error";
+		public const string RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED = "ERR-MO-CONFIG-child-object-cant-be-configured";
+		public const string RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS = "ERR-MO-META-no-such-object-class";
+		public const string RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY = "ERR-MO-PROPERTY-no-such-property";
+		public const string RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE = "ERR-MO-PROPERTY-value-out-of-range";
+		public const string RMT_ERR_CODE_ERR_MO_ACCESS_DENIED = "ERR-MO-access-denied";
+		public const string RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION = "ERR-MO-deletion-rule-violation";
+		public const string RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT = "ERR-MO-duplicate-object";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT = "ERR-MO-illegal-containment";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION = "ERR-MO-illegal-creation";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE = "ERR-MO-illegal-iterator-state";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION = "ERR-MO-illegal-object-lifecycle-transition";
+		public const string RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION = "ERR-MO-naming-rule-violation";
+		public const string RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND = "ERR-MO-object-not-found";
+		public const string RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION = "ERR-MO-resource-allocation";
+		public const string RMT_ERR_CODE_ERR_NTP_DELETE_ERROR = "ERR-NTP-delete-error";
+		public const string RMT_ERR_CODE_ERR_NTP_GET_ERROR = "ERR-NTP-get-error";
+		public const string RMT_ERR_CODE_ERR_NTP_SET_ERROR = "ERR-NTP-set-error";
+		public const string RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED = "ERR-POWER-CAP-UNSUPPORTED";
+		public const string RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS = "ERR-POWER-PROFILE-IN-PROGRESS";
+		public const string RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT = "ERR-SERVER-mis-connect";
+		public const string RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG = "ERR-SWITCH-invalid-if-config";
+		public const string RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED = "ERR-TOKEN-request-denied";
+		public const string RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS = "ERR-UNABLE-TO-FETCH-BIOS-SETTINGS";
+		public const string RMT_ERR_CODE_ERR_UPDATE_FAILED = "ERR-UPDATE-failed";
+		public const string RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS = "ERR-UPDATE-in-progress";
+		public const string RMT_ERR_CODE_ERR_UPDATE_RETRY = "ERR-UPDATE-retry";
+		public const string RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR = "ERR-aaa-config-modify-error";
+		public const string RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR = "ERR-acct-realm-set-error";
+		public const string RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET = "ERR-admin-passwd-set";
+		public const string RMT_ERR_CODE_ERR_AUTH_ISSUE = "ERR-auth-issue";
+		public const string RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR = "ERR-auth-realm-get-error";
+		public const string RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR = "ERR-auth-realm-set-error";
+		public const string RMT_ERR_CODE_ERR_AUTHENTICATION = "ERR-authentication";
+		public const string RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED = "ERR-authorization-required";
+		public const string RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED = "ERR-cli-session-limit-reached";
+		public const string RMT_ERR_CODE_ERR_CREATE_KEYRING = "ERR-create-keyring";
+		public const string RMT_ERR_CODE_ERR_CREATE_LOCALE = "ERR-create-locale";
+		public const string RMT_ERR_CODE_ERR_CREATE_ROLE = "ERR-create-role";
+		public const string RMT_ERR_CODE_ERR_CREATE_TP = "ERR-create-tp";
+		public const string RMT_ERR_CODE_ERR_CREATE_USER = "ERR-create-user";
+		public const string RMT_ERR_CODE_ERR_DELETE_LOCALE = "ERR-delete-locale";
+		public const string RMT_ERR_CODE_ERR_DELETE_ROLE = "ERR-delete-role";
+		public const string RMT_ERR_CODE_ERR_DELETE_SESSION = "ERR-delete-session";
+		public const string RMT_ERR_CODE_ERR_DELETE_USER = "ERR-delete-user";
+		public const string RMT_ERR_CODE_ERR_DOWNGRADE_FAIL = "ERR-downgrade-fail";
+		public const string RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS = "ERR-efi-Diagnostics--in-progress";
+		public const string RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN = "ERR-enable-mgmt-conn";
+		public const string RMT_ERR_CODE_ERR_EP_SET_ERROR = "ERR-ep-set-error";
+		public const string RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS = "ERR-get-max-http-user-sessions";
+		public const string RMT_ERR_CODE_ERR_HTTP_INITIALIZING = "ERR-http-initializing";
+		public const string RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED = "ERR-insufficiently-equipped";
+		public const string RMT_ERR_CODE_ERR_INTERNAL_ERROR = "ERR-internal-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR = "ERR-ldap-delete-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_GET_ERROR = "ERR-ldap-get-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR = "ERR-ldap-group-modify-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR = "ERR-ldap-group-set-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_SET_ERROR = "ERR-ldap-set-error";
+		public const string RMT_ERR_CODE_ERR_LOCALE_SET_ERROR = "ERR-locale-set-error";
+		public const string RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED = "ERR-max-userid-sessions-reached";
+		public const string RMT_ERR_CODE_ERR_MISSING_METHOD = "ERR-missing-method";
+		public const string RMT_ERR_CODE_ERR_MODIFY_LOCALE = "ERR-modify-locale";
+		public const string RMT_ERR_CODE_ERR_MODIFY_ROLE = "ERR-modify-role";
+		public const string RMT_ERR_CODE_ERR_MODIFY_USER = "ERR-modify-user";
+		public const string RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE = "ERR-modify-user-locale";
+		public const string RMT_ERR_CODE_ERR_MODIFY_USER_ROLE = "ERR-modify-user-role";
+		public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR = "ERR-provider-group-modify-error";
+		public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR = "ERR-provider-group-set-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_GET_ERROR = "ERR-radius-get-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR = "ERR-radius-global-set-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR = "ERR-radius-group-set-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_SET_ERROR = "ERR-radius-set-error";
+		public const string RMT_ERR_CODE_ERR_REQUEST_TIMEOUT = "ERR-request-timeout";
+		public const string RMT_ERR_CODE_ERR_RESET_ADAPTER = "ERR-reset-adapter";
+		public const string RMT_ERR_CODE_ERR_ROLE_SET_ERROR = "ERR-role-set-error";
+		public const string RMT_ERR_CODE_ERR_SECONDARY_NODE = "ERR-secondary-node";
+		public const string RMT_ERR_CODE_ERR_SERVICE_NOT_READY = "ERR-service-not-ready";
+		public const string RMT_ERR_CODE_ERR_SESSION_CACHE_FULL = "ERR-session-cache-full";
+		public const string RMT_ERR_CODE_ERR_SESSION_NOT_FOUND = "ERR-session-not-found";
+		public const string RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH = "ERR-set-min-passphrase-length";
+		public const string RMT_ERR_CODE_ERR_SET_NETWORK = "ERR-set-network";
+		public const string RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK = "ERR-set-password-strength-check";
+		public const string RMT_ERR_CODE_ERR_SET_PORT_CHANNEL = "ERR-set-port-channel";
+		public const string RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG = "ERR-store-pre-login-banner-msg";
+		public const string RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR = "ERR-tacacs-enable-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR = "ERR-tacacs-global-set-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR = "ERR-tacacs-group-set-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR = "ERR-tacacs-plus-get-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_SET_ERROR = "ERR-tacacs-set-error";
+		public const string RMT_ERR_CODE_ERR_TEST_ERROR_1 = "ERR-test-error-1";
+		public const string RMT_ERR_CODE_ERR_TEST_ERROR_2 = "ERR-test-error-2";
+		public const string RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR = "ERR-timezone-set-error";
+		public const string RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED = "ERR-user-account-expired";
+		public const string RMT_ERR_CODE_ERR_USER_SET_ERROR = "ERR-user-set-error";
+		public const string RMT_ERR_CODE_ERR_XML_PARSE_ERROR = "ERR-xml-parse-error";
+		public const string RMT_ERR_CODE_NONE = "none";
+		/// <summary>
+		/// 15 is binary 1111, the four low bits of dirtyMask0.
+		/// </summary>
+		private const uint FLD_MASK0 = 15u;
+
+		#endregion
+		
+		#region Properties
+
+		private string childAction;
+		private string completionTime;
+		private string currentFsm;
+		private string descr;
+		private string fsmStatus;
+		private uint instanceId;
+		private byte progress;
+		private string rmtErrCode;
+		private string rmtErrDescr;
+		private string rmtRslt;
+		private string sacl;
+
+		#endregion
+
+		#region Constructors
+
+		/// <summary>
+		/// The pattern is four digits, two, two, a literal T, then two-digit hours, minutes and
+		/// seconds, with an optional three-digit fraction. It has no time zone part.
+		/// </summary>
+		public static readonly UcsPropertyMeta CompletionTimeMeta = new UcsPropertyMeta("CompletionTime", "completionTime", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, null, null, "([0-9]){4}-([0-9]){2}-([0-9]){2}T([0-9]){2}:([0-9]){2}:([0-9]){2}((\\.([0-9]){3})){0,1}", new string[] {""}, new string[] {"0-4294967295"});
+		public static readonly UcsPropertyMeta CurrentFsmMeta = new UcsPropertyMeta("CurrentFsm", "currentFsm", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, null, null, null, new string[] {CURRENT_FSM_OPERATE, CURRENT_FSM_NOP}, new string[] {"0-4294967295"});
+		/// <summary>
+		/// The pattern allows up to 256 characters: letters, digits, space and the listed
+		/// punctuation. Double quote, apostrophe, angle brackets, equals, backslash, caret and
+		/// backtick are outside the set.
+		/// </summary>
+		public static readonly UcsPropertyMeta DescrMeta = new UcsPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, null, null, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\[\\]_\\{\\|\\}~a-zA-Z0-9]{0,256}", new string[] {}, new string[] {"0-4294967295"});
+		public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+		/// <summary>
+		/// 0-4294967295 is the full uint range, so any value ToUInt32 accepts is in range.
+		/// </summary>
+		public static readonly UcsPropertyMeta InstanceIdMeta = new UcsPropertyMeta("InstanceId", "instanceId", typeof(uint), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+		/// <summary>
+		/// 0-100 is narrower than byte's 0-255.
+		/// </summary>
+		public static readonly UcsPropertyMeta ProgressMeta = new UcsPropertyMeta("Progress", "progress", typeof(byte), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, null, null, null, new string[] {}, new string[] {"0-100"});
+		/// <summary>
+		/// The value list must be kept in step with the RMT_ERR_CODE constants above. A constant
+		/// added there is not part of this meta's value set until it is listed here too.
+		/// </summary>
+		public static readonly UcsPropertyMeta RmtErrCodeMeta = new UcsPropertyMeta("RmtErrCode", "rmtErrCode", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, null, null, null, new string[] {RMT_ERR_CODE_ERR_2FA_AUTH_RETRY, RMT_ERR_CODE_ERR_ACTIVATE_FAILED, RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS, RMT_ERR_CODE_ERR_ACTIVATE_RETRY, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS, RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA, RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND, RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE, RMT_ERR_CODE_ERR_DIAG_CANCELLED, RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED, RMT_ERR_CODE_ERR_DIAG_TEST_FAILED, RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE, RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH, RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE, RMT_ERR_CODE_ERR_DNLD_NO_FILE, RMT_ERR_CODE_ERR_DNLD_NO_SPACE, RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED, RMT_ERR_CODE_ERR_DNS_DELETE_ERROR, RMT_ERR_CODE_ERR_DNS_GET_ERROR, RMT_ERR_CODE_ERR_DNS_SET_ERROR, RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS, RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS, RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT, RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE, RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH, RMT_ERR_CODE_ERR_HTTP_SET_ERROR, RMT_ERR_CODE_ERR_HTTPS_SET_ERROR, RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS, RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR, RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR, RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG, RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY, RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR, RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED, RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS, RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY, RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE, RMT_ERR_CODE_ERR_MO_ACCESS_DENIED, RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT, RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION, RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE, RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION, RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION, RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND, RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION, RMT_ERR_CODE_ERR_NTP_DELETE_ERROR, RMT_ERR_CODE_ERR_NTP_GET_ERROR, RMT_ERR_CODE_ERR_NTP_SET_ERROR, RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED, RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS, RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT, RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG, RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED, RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS, RMT_ERR_CODE_ERR_UPDATE_FAILED, RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS, RMT_ERR_CODE_ERR_UPDATE_RETRY, RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR, RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR, RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET, RMT_ERR_CODE_ERR_AUTH_ISSUE, RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR, RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR, RMT_ERR_CODE_ERR_AUTHENTICATION, RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED, RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED, RMT_ERR_CODE_ERR_CREATE_KEYRING, RMT_ERR_CODE_ERR_CREATE_LOCALE, RMT_ERR_CODE_ERR_CREATE_ROLE, RMT_ERR_CODE_ERR_CREATE_TP, RMT_ERR_CODE_ERR_CREATE_USER, RMT_ERR_CODE_ERR_DELETE_LOCALE, RMT_ERR_CODE_ERR_DELETE_ROLE, RMT_ERR_CODE_ERR_DELETE_SESSION, RMT_ERR_CODE_ERR_DELETE_USER, RMT_ERR_CODE_ERR_DOWNGRADE_FAIL, RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS, RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN, RMT_ERR_CODE_ERR_EP_SET_ERROR, RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS, RMT_ERR_CODE_ERR_HTTP_INITIALIZING, RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED, RMT_ERR_CODE_ERR_INTERNAL_ERROR, RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR, RMT_ERR_CODE_ERR_LDAP_GET_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_LDAP_SET_ERROR, RMT_ERR_CODE_ERR_LOCALE_SET_ERROR, RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED, RMT_ERR_CODE_ERR_MISSING_METHOD, RMT_ERR_CODE_ERR_MODIFY_LOCALE, RMT_ERR_CODE_ERR_MODIFY_ROLE, RMT_ERR_CODE_ERR_MODIFY_USER, RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE, RMT_ERR_CODE_ERR_MODIFY_USER_ROLE, RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR, RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_RADIUS_SET_ERROR, RMT_ERR_CODE_ERR_REQUEST_TIMEOUT, RMT_ERR_CODE_ERR_RESET_ADAPTER, RMT_ERR_CODE_ERR_ROLE_SET_ERROR, RMT_ERR_CODE_ERR_SECONDARY_NODE, RMT_ERR_CODE_ERR_SERVICE_NOT_READY, RMT_ERR_CODE_ERR_SESSION_CACHE_FULL, RMT_ERR_CODE_ERR_SESSION_NOT_FOUND, RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH, RMT_ERR_CODE_ERR_SET_NETWORK, RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK, RMT_ERR_CODE_ERR_SET_PORT_CHANNEL, RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG, RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR, RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR, RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR, RMT_ERR_CODE_ERR_TACACS_SET_ERROR, RMT_ERR_CODE_ERR_TEST_ERROR_1, RMT_ERR_CODE_ERR_TEST_ERROR_2, RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR, RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED, RMT_ERR_CODE_ERR_USER_SET_ERROR, RMT_ERR_CODE_ERR_XML_PARSE_ERROR, RMT_ERR_CODE_NONE}, new string[] {"0-4294967295"});
+		public static readonly UcsPropertyMeta RmtErrDescrMeta = new UcsPropertyMeta("RmtErrDescr", "rmtErrDescr", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, 0, 510, null, new string[] {}, new string[] {"0-4294967295"});
+		/// <summary>
+		/// The pattern accepts up to 32 comma-terminated tokens followed by one optional final
+		/// token, so at most 33 tokens. "timeout,failure" matches as "timeout," plus "failure", a
+		/// trailing comma as in "timeout," also matches, and so does the empty string.
+		/// </summary>
+		public static readonly UcsPropertyMeta RmtRsltMeta = new UcsPropertyMeta("RmtRslt", "rmtRslt", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, null, null, "((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}", new string[] {}, new string[] {"0-4294967295"});
+		public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.READ_ONLY, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+		/// <summary>
+		/// The pattern allows at most five tokens, four comma-terminated and one final. This
+		/// property is declared from Version302a, while every other property here starts at
+		/// Version212a.
+		/// </summary>
+		public static readonly UcsPropertyMeta SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.READ_ONLY, null, null, "((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] {"0-4294967295"});
+		/// <summary>
+		/// The pattern allows at most four tokens. Status is the only property here marked
+		/// CREATE_NOT_ALLOWED rather than READ_ONLY.
+		/// </summary>
+		public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version212a, UcsPropertyMeta.AccessType.CREATE_NOT_ALLOWED, null, null, "((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+		/// <summary>
+		/// The third argument, "fsm", is the rn that MakeRn also returns, so the two must change
+		/// together. PolicyControlledTypeFsmStage is the only child class listed. The property list
+		/// has no entry for ChildAction or FsmStatus.
+		/// </summary>
+		public static readonly UcsMoMeta Meta = new UcsMoMeta("PolicyControlledTypeFsm", "policyControlledTypeFsm", "fsm", _VersionMeta.Version212a, UcsMoMeta.AccessType.NAMING, new string[] {"PolicyControlledTypeFsmStage"}, new string[] {""}, new UcsPropertyMeta[] {CompletionTimeMeta, CurrentFsmMeta, DescrMeta, DnMeta, InstanceIdMeta, ProgressMeta, RmtErrCodeMeta, RmtErrDescrMeta, RmtRsltMeta, RnMeta, SaclMeta, StatusMeta});
+
+		public static string[] AccessPrivilege = new string[] {""};
+
+		#endregion
+
+		#region Accessors
+
+		protected internal string ChildAction
+		{
+			get { return childAction; }
+		}
+		public string CompletionTime
+		{
+			get { return completionTime; }
+		}
+		public string CurrentFsm
+		{
+			get { return currentFsm; }
+		}
+		public string Descr
+		{
+			get { return descr; }
+		}
+		protected internal string FsmStatus
+		{
+			get { return fsmStatus; }
+		}
+		public uint InstanceId
+		{
+			get { return instanceId; }
+		}
+		public byte Progress
+		{
+			get { return progress; }
+		}
+		public string RmtErrCode
+		{
+			get { return rmtErrCode; }
+		}
+		public string RmtErrDescr
+		{
+			get { return rmtErrDescr; }
+		}
+		public string RmtRslt
+		{
+			get { return rmtRslt; }
+		}
+		public string Sacl
+		{
+			get { return sacl; }
+		}
+
+		#endregion
+
+		#region Methods
+
+
+		public override void MarkDirty()
+		{
+			// This assigns the whole mask instead of OR-ing into it, so every bit in FLD_MASK0 is
+			// set whatever was set before.
+			dirtyMask0 = PolicyControlledTypeFsm.FLD_MASK0;
+		}
+
+		public void AddChild(Calranex.Ucs.Core.ManagedObject mo)
+		{
+			this.child.Add(mo);
+		}
+		/// <summary>
+		/// Writes the Xml equivalent of MO properties in xmlwriter.
+		/// </summary>
+		public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.Default)
+		{
+			// The element name here must match Meta's XML name, "policyControlledTypeFsm", and the
+			// name ClassFactory is given when this object is read as a child.
+			WriteXml(w, "policyControlledTypeFsm", option);
+		}
+
+		/// <summary>
+		/// Writes the Xml equivalent of MO properties in xmlwriter.
+		/// </summary>
+		public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.Default)
+		{
+			// With Dirty on an object that is not dirty, nothing is written, not even an empty
+			// element. Every attribute below is guarded by Default, so any other option writes
+			// only the bare element and what childWriteXml adds.
+			if (option == WriteXmlOption.Dirty && !this.IsDirty())
+			{ 
+			    return; 
+			} 
+			w.WriteStartElement(localName);
+			if (option == WriteXmlOption.Default)
+			{
+				// childAction and fsmStatus have no UcsPropertyMeta in Meta, so their attribute
+				// names are literals. They must stay equal to the case labels in LoadFromXml for a
+				// written object to load back.
+				w.WriteAttributeString("childAction", childAction);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.CompletionTimeMeta.GetXmlName(), completionTime);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.CurrentFsmMeta.GetXmlName(), currentFsm);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.DescrMeta.GetXmlName(), descr);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.DnMeta.GetXmlName(), dn);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString("fsmStatus", fsmStatus);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				// XmlConvert writes digits without culture formatting, so 4294967295 goes out with
+				// no group separators and parses back with ToUInt32.
+				w.WriteAttributeString(PolicyControlledTypeFsm.InstanceIdMeta.GetXmlName(), XmlConvert.ToString(instanceId));
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.ProgressMeta.GetXmlName(), XmlConvert.ToString(progress));
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.RmtErrCodeMeta.GetXmlName(), rmtErrCode);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.RmtErrDescrMeta.GetXmlName(), rmtErrDescr);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.RmtRsltMeta.GetXmlName(), rmtRslt);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.RnMeta.GetXmlName(), rn);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.SaclMeta.GetXmlName(), sacl);
+			}
+			if (option == WriteXmlOption.Default)
+			{
+				w.WriteAttributeString(PolicyControlledTypeFsm.StatusMeta.GetXmlName(), status);
+			}
+			childWriteXml(w, option);
+			w.WriteEndElement();
+		}
+
+		/// <summary>
+		/// Create the equivalent MO from xml reader stream.
+		/// </summary>
+		public override void LoadFromXml(XmlReader r, Calranex.Ucs.Core.BaseHandle handle = null)
+		{
+			// IsEmptyElement has to be read here, before MoveToNextAttribute. Once the reader sits
+			// on an attribute node it reports false, so an empty element would look as if it had
+			// content. The child loop would then read past it into the parent's following nodes.
+			bool empty = r.IsEmptyElement;
+			// The handle is set first and then passed to each child below, so the whole loaded
+			// tree shares it.
+			SetHandle(handle);
+			//Reading Attributes.
+			while (r.MoveToNextAttribute())
+			{
+				try
+				{
+					switch (r.Name)
+					{
+						case "childAction":
+							childAction = r.Value;
+							break;
+						case "completionTime":
+							completionTime = r.Value;
+							break;
+						case "currentFsm":
+							currentFsm = r.Value;
+							break;
+						case "descr":
+							descr = r.Value;
+							break;
+						case "dn":
+							dn = r.Value;
+							break;
+						case "fsmStatus":
+							fsmStatus = r.Value;
+							break;
+						case "instanceId":
+							instanceId = XmlConvert.ToUInt32(r.Value);
+							break;
+						case "progress":
+							// XmlConvert.ToByte accepts 0 to 255. The 0-100 range is declared only
+							// in ProgressMeta and is not applied here.
+							progress = XmlConvert.ToByte(r.Value);
+							break;
+						case "rmtErrCode":
+							rmtErrCode = r.Value;
+							break;
+						case "rmtErrDescr":
+							rmtErrDescr = r.Value;
+							break;
+						case "rmtRslt":
+							rmtRslt = r.Value;
+							break;
+						case "rn":
+							rn = r.Value;
+							break;
+						case "sacl":
+							sacl = r.Value;
+							break;
+						case "status":
+							status = r.Value;
+							break;
+						default:
+							// Attributes this class has no case for are kept in xtraProperty
+							// rather than failing the load.
+							xtraProperty.Add(Calranex.Ucs.Core.CoreUtils.FirstCharUpper(r.Name), r.Value);
+							break;
+					}
+				}
+				catch
+				{
+					// The catch is reached when a conversion fails. XmlConvert.ToUInt32 and ToByte
+					// throw on non-numeric or out-of-range text, so a progress of "300", above
+					// byte's 255, lands here. The raw text is then kept in xtraProperty, and the
+					// field keeps whatever value it had before.
+					xtraProperty.Add(Calranex.Ucs.Core.CoreUtils.FirstCharUpper(r.Name), r.Value);
+				}
+			}
+			// An empty element has no end tag, so returning here leaves the reader inside this
+			// element's start tag for the caller. Falling through would let the loop below consume
+			// nodes that belong to the parent.
+			if (empty)
+				return;
+			//Reading Child Element.
+			while (r.Read())
+			{
+				// A child loaded below reads its own subtree and stops on its own end tag, so the
+				// first end element met at this level closes this element. Text, whitespace and
+				// comment nodes match neither test and are skipped.
+				if (r.NodeType == XmlNodeType.EndElement)
+					break; // Break when encountering the end of the current element.
+				if (r.NodeType == XmlNodeType.Element) // Check whether the encountered node has elements.
+				{
+					var c = ClassFactory.CreateObject(r.Name);
+					// The child is added before it loads, so if its load throws, a partly filled
+					// child stays in the list.
+					child.Add(c);
+					c.LoadFromXml(r, handle);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The rn is a fixed literal and takes no naming property.
+		/// </summary>
+		public static string MakeRn()
+		{
+			return "fsm";
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,586 @@
+using System.Xml;
+using System;
+using Calranex.Ucs.Core;
+
+namespace Calranex.Fenvezo
+{
+	/// <summary>
+	/// Read-only record of the deploy workflow for a vNIC profile set, filled only from XML by
+	/// LoadFromXml and written back by WriteXml. No property has a setter, so a field changes only
+	/// when a document is loaded.
+	/// </summary>
+	public class VnicProfileSetFsm : FenvezoManagedObject
+	{
+		public const string COMPLETION_TIME_ = "";
+		/// <summary>
+		/// The three CURRENT_FSM_ values must stay in step with the allowed list in CurrentFsmMeta,
+		/// which repeats them as literals.
+		/// </summary>
+		public const string CURRENT_FSM_DEPLOY = "Deploy";
+		public const string CURRENT_FSM_DEPLOY_ALIAS = "DeployAlias";
+		public const string CURRENT_FSM_NOP = "nop";
+
+		/// <summary>
+		/// These FSM_STATUS_ values have no property meta, so nothing in Meta validates fsmStatus
+		/// against them.
+		/// </summary>
+		public const string FSM_STATUS_FAIL = "fail";
+		public const string FSM_STATUS_IN_PROGRESS = "inProgress";
+		public const string FSM_STATUS_NOP = "nop";
+		public const string FSM_STATUS_PENDING = "pending";
+		public const string FSM_STATUS_SKIP = "skip";
+		public const string FSM_STATUS_SUCCESS = "success";
+		public const string FSM_STATUS_THROTTLED = "throttled";
+
+		/// <summary>
+		/// Every RMT_ERR_CODE_ value is repeated as a literal in RmtErrCodeMeta. Adding or renaming
+		/// a code here needs the same change there.
+		/// </summary>
+		public const string RMT_ERR_CODE_ERR_2FA_AUTH_RETRY = "ERR-2fa-auth-retry";
+		public const string RMT_ERR_CODE_ERR_ACTIVATE_FAILED = "ERR-ACTIVATE-failed";
+		public const string RMT_ERR_CODE_ERR_ACTIVATE_IN_PROGRESS = "ERR-ACTIVATE-in-progress";
+		public const string RMT_ERR_CODE_ERR_ACTIVATE_RETRY = "ERR-ACTIVATE-retry";
+		public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_BIOS = "ERR-BIOS-TOKENS-OLD-BIOS";
+		public const string RMT_ERR_CODE_ERR_BIOS_TOKENS_OLD_GARVILIA = "ERR-BIOS-TOKENS-OLD-GARVILIA";
+		public const string RMT_ERR_CODE_ERR_BIOS_NETWORK_BOOT_ORDER_NOT_FOUND = "ERR-BIOS-network-boot-order-not-found";
+		public const string RMT_ERR_CODE_ERR_BOARDCTRLUPDATE_IGNORE = "ERR-BOARDCTRLUPDATE-ignore";
+		public const string RMT_ERR_CODE_ERR_DIAG_CANCELLED = "ERR-DIAG-cancelled";
+		public const string RMT_ERR_CODE_ERR_DIAG_FSM_RESTARTED = "ERR-DIAG-fsm-restarted";
+		public const string RMT_ERR_CODE_ERR_DIAG_TEST_FAILED = "ERR-DIAG-test-failed";
+		public const string RMT_ERR_CODE_ERR_DNLD_AUTHENTICATION_FAILURE = "ERR-DNLD-authentication-failure";
+		public const string RMT_ERR_CODE_ERR_DNLD_HOSTKEY_MISMATCH = "ERR-DNLD-hostkey-mismatch";
+		public const string RMT_ERR_CODE_ERR_DNLD_INVALID_IMAGE = "ERR-DNLD-invalid-image";
+		public const string RMT_ERR_CODE_ERR_DNLD_NO_FILE = "ERR-DNLD-no-file";
+		public const string RMT_ERR_CODE_ERR_DNLD_NO_SPACE = "ERR-DNLD-no-space";
+		public const string RMT_ERR_CODE_ERR_DNLD_USB_UNMOUNTED = "ERR-DNLD-usb-unmounted";
+		public const string RMT_ERR_CODE_ERR_DNS_DELETE_ERROR = "ERR-DNS-delete-error";
+		public const string RMT_ERR_CODE_ERR_DNS_GET_ERROR = "ERR-DNS-get-error";
+		public const string RMT_ERR_CODE_ERR_DNS_SET_ERROR = "ERR-DNS-set-error";
+		public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_IN_PROGRESS = "ERR-Diagnostics-in-progress";
+		public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_MEMTEST_IN_PROGRESS = "ERR-Diagnostics-memtest-in-progress";
+		public const string RMT_ERR_CODE_ERR_DIAGNOSTICS_NETWORK_IN_PROGRESS = "ERR-Diagnostics-network-in-progress";
+		public const string RMT_ERR_CODE_ERR_FILTER_ILLEGAL_FORMAT = "ERR-FILTER-illegal-format";
+		public const string RMT_ERR_CODE_ERR_FSM_NO_SUCH_STATE = "ERR-FSM-no-such-state";
+		public const string RMT_ERR_CODE_ERR_HOST_FRU_IDENTITY_MISMATCH = "ERR-HOST-fru-identity-mismatch";
+		public const string RMT_ERR_CODE_ERR_HTTP_SET_ERROR = "ERR-HTTP-set-error";
+		public const string RMT_ERR_CODE_ERR_HTTPS_SET_ERROR = "ERR-HTTPS-set-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_ANALYZE_RESULTS = "ERR-IBMC-analyze-results";
+		public const string RMT_ERR_CODE_ERR_IBMC_CONNECT_ERROR = "ERR-IBMC-connect-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_CONNECTOR_INFO_RETRIEVAL_ERROR = "ERR-IBMC-connector-info-retrieval-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_FRU_RETRIEVAL_ERROR = "ERR-IBMC-fru-retrieval-error";
+		public const string RMT_ERR_CODE_ERR_IBMC_INVALID_END_POINT_CONFIG = "ERR-IBMC-invalid-end-point-config";
+		public const string RMT_ERR_CODE_ERR_IBMC_RESULTS_NOT_READY = "ERR-IBMC-results-not-ready";
+		public const string RMT_ERR_CODE_ERR_MAX_SUBSCRIPTIONS_ALLOWED_ERROR = "ERR-MAX-subscriptions-allowed-error";
+		public const string RMT_ERR_CODE_ERR_MO_CONFIG_CHILD_OBJECT_CANT_BE_CONFIGURED = "ERR-MO-CONFIG-child-object-cant-be-configured";
+		public const string RMT_ERR_CODE_ERR_MO_META_NO_SUCH_OBJECT_CLASS = "ERR-MO-META-no-such-object-class";
+		public const string RMT_ERR_CODE_ERR_MO_PROPERTY_NO_SUCH_PROPERTY = "ERR-MO-PROPERTY-no-such-property";
+		public const string RMT_ERR_CODE_ERR_MO_PROPERTY_VALUE_OUT_OF_RANGE = "ERR-MO-PROPERTY-value-out-of-range";
+		public const string RMT_ERR_CODE_ERR_MO_ACCESS_DENIED = "ERR-MO-access-denied";
+		public const string RMT_ERR_CODE_ERR_MO_DELETION_RULE_VIOLATION = "ERR-MO-deletion-rule-violation";
+		public const string RMT_ERR_CODE_ERR_MO_DUPLICATE_OBJECT = "ERR-MO-duplicate-object";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CONTAINMENT = "ERR-MO-illegal-containment";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_CREATION = "ERR-MO-illegal-creation";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_ITERATOR_STATE = "ERR-MO-illegal-iterator-state";
+		public const string RMT_ERR_CODE_ERR_MO_ILLEGAL_OBJECT_LIFECYCLE_TRANSITION = "ERR-MO-illegal-object-lifecycle-transition";
+		public const string RMT_ERR_CODE_ERR_MO_NAMING_RULE_VIOLATION = "ERR-MO-naming-rule-violation";
+		public const string RMT_ERR_CODE_ERR_MO_OBJECT_NOT_FOUND = "ERR-MO-object-not-found";
+		public const string RMT_ERR_CODE_ERR_MO_RESOURCE_ALLOCATION = "ERR-MO-resource-allocation";
+		public const string RMT_ERR_CODE_ERR_NTP_DELETE_ERROR = "ERR-NTP-delete-error";
+		public const string RMT_ERR_CODE_ERR_NTP_GET_ERROR = "ERR-NTP-get-error";
+		public const string RMT_ERR_CODE_ERR_NTP_SET_ERROR = "ERR-NTP-set-error";
+		public const string RMT_ERR_CODE_ERR_POWER_CAP_UNSUPPORTED = "ERR-POWER-CAP-UNSUPPORTED";
+		public const string RMT_ERR_CODE_ERR_POWER_PROFILE_IN_PROGRESS = "ERR-POWER-PROFILE-IN-PROGRESS";
+		public const string RMT_ERR_CODE_ERR_SERVER_MIS_CONNECT = "ERR-SERVER-mis-connect";
+		public const string RMT_ERR_CODE_ERR_SWITCH_INVALID_IF_CONFIG = "ERR-SWITCH-invalid-if-config";
+		public const string RMT_ERR_CODE_ERR_TOKEN_REQUEST_DENIED = "ERR-TOKEN-request-denied";
+		public const string RMT_ERR_CODE_ERR_UNABLE_TO_FETCH_BIOS_SETTINGS = "ERR-UNABLE-TO-FETCH-BIOS-SETTINGS";
+		public const string RMT_ERR_CODE_ERR_UPDATE_FAILED = "ERR-UPDATE-failed";
+		public const string RMT_ERR_CODE_ERR_UPDATE_IN_PROGRESS = "ERR-UPDATE-in-progress";
+		public const string RMT_ERR_CODE_ERR_UPDATE_RETRY = "ERR-UPDATE-retry";
+		public const string RMT_ERR_CODE_ERR_AAA_CONFIG_MODIFY_ERROR = "ERR-aaa-config-modify-error";
+		public const string RMT_ERR_CODE_ERR_ACCT_REALM_SET_ERROR = "ERR-acct-realm-set-error";
+		public const string RMT_ERR_CODE_ERR_ADMIN_PASSWD_SET = "ERR-admin-passwd-set";
+		public const string RMT_ERR_CODE_ERR_AUTH_ISSUE = "ERR-auth-issue";
+		public const string RMT_ERR_CODE_ERR_AUTH_REALM_GET_ERROR = "ERR-auth-realm-get-error";
+		public const string RMT_ERR_CODE_ERR_AUTH_REALM_SET_ERROR = "ERR-auth-realm-set-error";
+		public const string RMT_ERR_CODE_ERR_AUTHENTICATION = "ERR-authentication";
+		public const string RMT_ERR_CODE_ERR_AUTHORIZATION_REQUIRED = "ERR-authorization-required";
+		public const string RMT_ERR_CODE_ERR_CLI_SESSION_LIMIT_REACHED = "ERR-cli-session-limit-reached";
+		public const string RMT_ERR_CODE_ERR_CREATE_KEYRING = "ERR-create-keyring";
+		public const string RMT_ERR_CODE_ERR_CREATE_LOCALE = "ERR-create-locale";
+		public const string RMT_ERR_CODE_ERR_CREATE_ROLE = "ERR-create-role";
+		public const string RMT_ERR_CODE_ERR_CREATE_TP = "ERR-create-tp";
+		public const string RMT_ERR_CODE_ERR_CREATE_USER = "ERR-create-user";
+		public const string RMT_ERR_CODE_ERR_DELETE_LOCALE = "ERR-delete-locale";
+		public const string RMT_ERR_CODE_ERR_DELETE_ROLE = "ERR-delete-role";
+		public const string RMT_ERR_CODE_ERR_DELETE_SESSION = "ERR-delete-session";
+		public const string RMT_ERR_CODE_ERR_DELETE_USER = "ERR-delete-user";
+		public const string RMT_ERR_CODE_ERR_DOWNGRADE_FAIL = "ERR-downgrade-fail";
+		public const string RMT_ERR_CODE_ERR_EFI_DIAGNOSTICS_IN_PROGRESS = "ERR-efi-Diagnostics--in-progress";
+		public const string RMT_ERR_CODE_ERR_ENABLE_MGMT_CONN = "ERR-enable-mgmt-conn";
+		public const string RMT_ERR_CODE_ERR_EP_SET_ERROR = "ERR-ep-set-error";
+		public const string RMT_ERR_CODE_ERR_GET_MAX_HTTP_USER_SESSIONS = "ERR-get-max-http-user-sessions";
+		public const string RMT_ERR_CODE_ERR_HTTP_INITIALIZING = "ERR-http-initializing";
+		public const string RMT_ERR_CODE_ERR_INSUFFICIENTLY_EQUIPPED = "ERR-insufficiently-equipped";
+		public const string RMT_ERR_CODE_ERR_INTERNAL_ERROR = "ERR-internal-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_DELETE_ERROR = "ERR-ldap-delete-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_GET_ERROR = "ERR-ldap-get-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_GROUP_MODIFY_ERROR = "ERR-ldap-group-modify-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_GROUP_SET_ERROR = "ERR-ldap-group-set-error";
+		public const string RMT_ERR_CODE_ERR_LDAP_SET_ERROR = "ERR-ldap-set-error";
+		public const string RMT_ERR_CODE_ERR_LOCALE_SET_ERROR = "ERR-locale-set-error";
+		public const string RMT_ERR_CODE_ERR_MAX_USERID_SESSIONS_REACHED = "ERR-max-userid-sessions-reached";
+		public const string RMT_ERR_CODE_ERR_MISSING_METHOD = "ERR-missing-method";
+		public const string RMT_ERR_CODE_ERR_MODIFY_LOCALE = "ERR-modify-locale";
+		public const string RMT_ERR_CODE_ERR_MODIFY_ROLE = "ERR-modify-role";
+		public const string RMT_ERR_CODE_ERR_MODIFY_USER = "ERR-modify-user";
+		public const string RMT_ERR_CODE_ERR_MODIFY_USER_LOCALE = "ERR-modify-user-locale";
+		public const string RMT_ERR_CODE_ERR_MODIFY_USER_ROLE = "ERR-modify-user-role";
+		public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_MODIFY_ERROR = "ERR-provider-group-modify-error";
+		public const string RMT_ERR_CODE_ERR_PROVIDER_GROUP_SET_ERROR = "ERR-provider-group-set-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_GET_ERROR = "ERR-radius-get-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_GLOBAL_SET_ERROR = "ERR-radius-global-set-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_GROUP_SET_ERROR = "ERR-radius-group-set-error";
+		public const string RMT_ERR_CODE_ERR_RADIUS_SET_ERROR = "ERR-radius-set-error";
+		public const string RMT_ERR_CODE_ERR_REQUEST_TIMEOUT = "ERR-request-timeout";
+		public const string RMT_ERR_CODE_ERR_RESET_ADAPTER = "ERR-reset-adapter";
+		public const string RMT_ERR_CODE_ERR_ROLE_SET_ERROR = "ERR-role-set-error";
+		public const string RMT_ERR_CODE_ERR_SECONDARY_NODE = "ERR-secondary-node";
+		public const string RMT_ERR_CODE_ERR_SERVICE_NOT_READY = "ERR-service-not-ready";
+		public const string RMT_ERR_CODE_ERR_SESSION_CACHE_FULL = "ERR-session-cache-full";
+		public const string RMT_ERR_CODE_ERR_SESSION_NOT_FOUND = "ERR-session-not-found";
+		public const string RMT_ERR_CODE_ERR_SET_MIN_PASSPHRASE_LENGTH = "ERR-set-min-passphrase-length";
+		public const string RMT_ERR_CODE_ERR_SET_NETWORK = "ERR-set-network";
+		public const string RMT_ERR_CODE_ERR_SET_PASSWORD_STRENGTH_CHECK = "ERR-set-password-strength-check";
+		public const string RMT_ERR_CODE_ERR_SET_PORT_CHANNEL = "ERR-set-port-channel";
+		public const string RMT_ERR_CODE_ERR_STORE_PRE_LOGIN_BANNER_MSG = "ERR-store-pre-login-banner-msg";
+		public const string RMT_ERR_CODE_ERR_TACACS_ENABLE_ERROR = "ERR-tacacs-enable-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_GLOBAL_SET_ERROR = "ERR-tacacs-global-set-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_GROUP_SET_ERROR = "ERR-tacacs-group-set-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_PLUS_GET_ERROR = "ERR-tacacs-plus-get-error";
+		public const string RMT_ERR_CODE_ERR_TACACS_SET_ERROR = "ERR-tacacs-set-error";
+		public const string RMT_ERR_CODE_ERR_TEST_ERROR_1 = "ERR-test-error-1";
+		public const string RMT_ERR_CODE_ERR_TEST_ERROR_2 = "ERR-test-error-2";
+		public const string RMT_ERR_CODE_ERR_TIMEZONE_SET_ERROR = "ERR-timezone-set-error";
+		public const string RMT_ERR_CODE_ERR_USER_ACCOUNT_EXPIRED = "ERR-user-account-expired";
+		public const string RMT_ERR_CODE_ERR_USER_SET_ERROR = "ERR-user-set-error";
+		public const string RMT_ERR_CODE_ERR_XML_PARSE_ERROR = "ERR-xml-parse-error";
+		public const string RMT_ERR_CODE_NONE = "none";
+
+		private string childAction;
+		private string completionTime;
+		private string currentFsm;
+		private string descr;
+		private string fsmStatus;
+		/// <summary>
+		/// Stored as uint so any value from 0 to 4294967295 parses. A longer or negative number
+		/// goes to xtraProperty instead.
+		/// </summary>
+		private uint instanceId;
+		/// <summary>
+		/// The byte type allows 0 to 255, wider than the 0-100 range declared in ProgressMeta.
+		/// Nothing in this class checks that narrower range.
+		/// </summary>
+		private byte progress;
+		private string rmtErrCode;
+		private string rmtErrDescr;
+		private string rmtRslt;
+		private string sacl;
+		/// <summary>
+		/// Four low bits. MarkDirty assigns this mask rather than OR-ing it, so any other bit in
+		/// dirtyMask0 is cleared.
+		/// </summary>
+		private const uint FLD_MASK0 = 0xfU;
+
+		public override void MarkDirty()
+		{
+			// Marking dirty only decides whether WriteXml with DIRTY emits the element at all.
+			// That option still writes no attributes.
+			dirtyMask0 = FLD_MASK0;
+		}
+
+		protected internal string ChildAction
+		{
+			get { return childAction; }
+		}
+
+		public string CompletionTime
+		{
+			get { return completionTime; }
+		}
+
+		public string CurrentFsm
+		{
+			get { return currentFsm; }
+		}
+
+		public string Descr
+		{
+			get { return descr; }
+		}
+
+		protected internal string FsmStatus
+		{
+			get { return fsmStatus; }
+		}
+
+		public uint InstanceId
+		{
+			get { return instanceId; }
+		}
+
+		public byte Progress
+		{
+			get { return progress; }
+		}
+
+		public string RmtErrCode
+		{
+			get { return rmtErrCode; }
+		}
+
+		public string RmtErrDescr
+		{
+			get { return rmtErrDescr; }
+		}
+
+		public string RmtRslt
+		{
+			get { return rmtRslt; }
+		}
+
+		public string Sacl
+		{
+			get { return sacl; }
+		}
+
+		/// <summary>
+		/// A single empty entry, matching the empty access list passed to Meta.
+		/// </summary>
+		public static string[] AccessPrivilege = {
+			"", 
+		};
+
+		public static readonly UcsMoMeta Meta;
+
+		/// <summary>
+		/// Accepts four digits, dash, two, dash, two, 'T', then hh:mm:ss, with an optional dot and
+		/// exactly three fraction digits. No time-zone suffix is allowed.
+		/// </summary>
+		public static readonly UcsPropertyMeta CompletionTimeMeta = new UcsPropertyMeta("CompletionTime", "completionTime", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, null, null, @"([0-9]){4}-([0-9]){2}-([0-9]){2}T([0-9]){2}:([0-9]){2}:([0-9]){2}((\.([0-9]){3})){0,1}", new string[] {
+			"", 
+		}, new string[] { "0-4294967295" });
+
+		public static readonly UcsPropertyMeta CurrentFsmMeta = new UcsPropertyMeta("CurrentFsm", "currentFsm", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, null, null, null, new string[] { 
+			"Deploy", "DeployAlias", "nop", 
+		}, new string[] { "0-4294967295" });
+
+		/// <summary>
+		/// Up to 256 characters from the listed set. Quotes, apostrophes, angle brackets, '=',
+		/// backslash, caret and backtick are excluded.
+		/// </summary>
+		public static readonly UcsPropertyMeta DescrMeta = new UcsPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\[\]_\{\|\}~a-zA-Z0-9]{0,256}", new string[] {
+		}, new string[] { "0-4294967295" });
+
+		public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, 0, 256, null, new string[] {
+		}, new string[] { "0-4294967295" });
+
+		public static readonly UcsPropertyMeta InstanceIdMeta = new UcsPropertyMeta("InstanceId", "instanceId", typeof(uint), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, null, null, null, new string[] {
+		}, new string[] { "0-4294967295" });
+
+		/// <summary>
+		/// The declared range 0-100 is narrower than the byte field it describes.
+		/// </summary>
+		public static readonly UcsPropertyMeta ProgressMeta = new UcsPropertyMeta("Progress", "progress", typeof(byte), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, null, null, null, new string[] {
+		}, new string[] { "0-100" });
+
+		/// <summary>
+		/// This allowed list has to match the RMT_ERR_CODE_ constants above, including "none".
+		/// </summary>
+		public static readonly UcsPropertyMeta RmtErrCodeMeta = new UcsPropertyMeta("RmtErrCode", "rmtErrCode", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, null, null, null, new string[] {
+			"ERR-2fa-auth-retry", "ERR-ACTIVATE-failed", "ERR-ACTIVATE-in-progress", "ERR-ACTIVATE-retry", "ERR-BIOS-TOKENS-OLD-BIOS", 
+			"ERR-BIOS-TOKENS-OLD-GARVILIA", "ERR-BIOS-network-boot-order-not-found", "ERR-BOARDCTRLUPDATE-ignore", "ERR-DIAG-cancelled", "ERR-DIAG-fsm-restarted", 
+			"ERR-DIAG-test-failed", "ERR-DNLD-authentication-failure", "ERR-DNLD-hostkey-mismatch", "ERR-DNLD-invalid-image", "ERR-DNLD-no-file", 
+			"ERR-DNLD-no-space", "ERR-DNLD-usb-unmounted", "ERR-DNS-delete-error", "ERR-DNS-get-error", "ERR-DNS-set-error", 
+			"ERR-Diagnostics-in-progress", "ERR-Diagnostics-memtest-in-progress", "ERR-Diagnostics-network-in-progress", "ERR-FILTER-illegal-format", "ERR-FSM-no-such-state", 
+			"ERR-HOST-fru-identity-mismatch", "ERR-HTTP-set-error", "ERR-HTTPS-set-error", "ERR-IBMC-analyze-results", "ERR-IBMC-connect-error", 
+			"ERR-IBMC-connector-info-retrieval-error", "ERR-IBMC-fru-retrieval-error", "ERR-IBMC-invalid-end-point-config", "ERR-IBMC-results-not-ready", "ERR-MAX-subscriptions-allowed-error", 
+			"ERR-MO-CONFIG-child-object-cant-be-configured", "ERR-MO-META-no-such-object-class", "ERR-MO-PROPERTY-no-such-property", "ERR-MO-PROPERTY-value-out-of-range", "ERR-MO-access-denied", 
+			"ERR-MO-deletion-rule-violation", "ERR-MO-duplicate-object", "ERR-MO-illegal-containment", "ERR-MO-illegal-creation", "ERR-MO-illegal-iterator-state", 
+			"ERR-MO-illegal-object-lifecycle-transition", "ERR-MO-naming-rule-violation", "ERR-MO-object-not-found", "ERR-MO-resource-allocation", "ERR-NTP-delete-error", 
+			"ERR-NTP-get-error", "ERR-NTP-set-error", "ERR-POWER-CAP-UNSUPPORTED", "ERR-POWER-PROFILE-IN-PROGRESS", "ERR-SERVER-mis-connect", 
+			"ERR-SWITCH-invalid-if-config", "ERR-TOKEN-request-denied", "ERR-UNABLE-TO-FETCH-BIOS-SETTINGS", "ERR-UPDATE-failed", "ERR-UPDATE-in-progress", 
+			"ERR-UPDATE-retry", "ERR-aaa-config-modify-error", "ERR-acct-realm-set-error", "ERR-admin-passwd-set", "ERR-auth-issue", 
+			"ERR-auth-realm-get-error", "ERR-auth-realm-set-error", "ERR-authentication", "ERR-authorization-required", "ERR-cli-session-limit-reached", 
+			"ERR-create-keyring", "ERR-create-locale", "ERR-create-role", "ERR-create-tp", "ERR-create-user", 
+			"ERR-delete-locale", "ERR-delete-role", "ERR-delete-session", "ERR-delete-user", "ERR-downgrade-fail", 
+			"ERR-efi-Diagnostics--in-progress", "ERR-enable-mgmt-conn", "ERR-ep-set-error", "ERR-get-max-http-user-sessions", "ERR-http-initializing", 
+			"ERR-insufficiently-equipped", "ERR-internal-error", "ERR-ldap-delete-error", "ERR-ldap-get-error", "ERR-ldap-group-modify-error", 
+			"ERR-ldap-group-set-error", "ERR-ldap-set-error", "ERR-locale-set-error", "ERR-max-userid-sessions-reached", "ERR-missing-method", 
+			"ERR-modify-locale", "ERR-modify-role", "ERR-modify-user", "ERR-modify-user-locale", "ERR-modify-user-role", 
+			"ERR-provider-group-modify-error", "ERR-provider-group-set-error", "ERR-radius-get-error", "ERR-radius-global-set-error", "ERR-radius-group-set-error", 
+			"ERR-radius-set-error", "ERR-request-timeout", "ERR-reset-adapter", "ERR-role-set-error", "ERR-secondary-node", 
+			"ERR-service-not-ready", "ERR-session-cache-full", "ERR-session-not-found", "ERR-set-min-passphrase-length", "ERR-set-network", 
+			"ERR-set-password-strength-check", "ERR-set-port-channel", "ERR-store-pre-login-banner-msg", "ERR-tacacs-enable-error", "ERR-tacacs-global-set-error", 
+			"ERR-tacacs-group-set-error", "ERR-tacacs-plus-get-error", "ERR-tacacs-set-error", "ERR-test-error-1", "ERR-test-error-2", 
+			"ERR-timezone-set-error", "ERR-user-account-expired", "ERR-user-set-error", "ERR-xml-parse-error", "none", 
+		}, new string[] { "0-4294967295" });
+
+		public static readonly UcsPropertyMeta RmtErrDescrMeta = new UcsPropertyMeta("RmtErrDescr", "rmtErrDescr", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, 0, 510, null, new string[] {
+		}, new string[] { "0-4294967295" });
+
+		/// <summary>
+		/// A comma-separated list of result tokens: up to 32 tokens each followed by a comma, then
+		/// at most one final token. For example "timeout,failure" is one comma-terminated token
+		/// plus a last one. The empty string also fits the pattern.
+		/// </summary>
+		public static readonly UcsPropertyMeta RmtRsltMeta = new UcsPropertyMeta("RmtRslt", "rmtRslt", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, null, null, @"((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}", new string[] {
+		}, new string[] { "0-4294967295" });
+
+		public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.RwServerDefined, 0, 256, null, new string[] {
+		}, new string[] { "0-4294967295" });
+
+		/// <summary>
+		/// The only property introduced at Version302a. The pattern allows up to five
+		/// comma-separated access words.
+		/// </summary>
+		public static readonly UcsPropertyMeta SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.RwServerDefined, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {
+		}, new string[] { "0-4294967295" });
+
+		/// <summary>
+		/// The only property with Implicit access. Up to four comma-separated change words are
+		/// allowed.
+		/// </summary>
+		public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.Implicit, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {
+		}, new string[] { "0-4294967295" });
+
+		public void AddChild(ManagedObject mo)
+		{
+			// The cast throws InvalidCastException when mo is not a UcsBase, and the child is not
+			// added.
+			child.Add((UcsBase)mo);
+		}
+
+		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.ALL)
+		{
+			// The element name must match the XML name given to Meta, or a reader keyed on that
+			// name will not map it back to this class.
+			WriteXml(w, "vnicProfileSetFsm", option);
+		}
+		public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.ALL)
+		{
+			// With DIRTY and nothing marked, the method writes nothing at all, children included.
+			if ((option == WriteXmlOption.DIRTY) && !IsDirty())
+			{
+				return;
+			}
+			w.WriteStartElement(localName);
+			// Each attribute is written only for ALL. A DIRTY write therefore yields the bare
+			// element plus its children.
+			if (option == WriteXmlOption.ALL)
+			{
+				// childAction and fsmStatus are written and read here, but Meta's property list
+				// has no entry for them.
+				w.WriteAttributeString("childAction", childAction);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("completionTime", completionTime);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("currentFsm", currentFsm);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("descr", descr);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("dn", dn);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("fsmStatus", fsmStatus);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				// XmlConvert formats invariantly, so the text round-trips through
+				// XmlConvert.ToUInt32 in LoadFromXml regardless of culture.
+				w.WriteAttributeString("instanceId", XmlConvert.ToString(instanceId));
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("progress", XmlConvert.ToString(progress));
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("rmtErrCode", rmtErrCode);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("rmtErrDescr", rmtErrDescr);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("rmtRslt", rmtRslt);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("rn", rn);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("sacl", sacl);
+			}
+			if (option == WriteXmlOption.ALL)
+			{
+				w.WriteAttributeString("status", status);
+			}
+			// Children must come after every attribute, because XmlWriter cannot add attributes
+			// once element content has started. They must also come before WriteEndElement so they
+			// nest inside this element.
+			base.childWriteXml(w, option);
+			w.WriteEndElement();
+		}
+
+		public override void LoadFromXml(XmlReader r, BaseHandle handle = null)
+		{
+			// Captured before moving to the attributes. Once the reader sits on an attribute node,
+			// IsEmptyElement reports false, and a self-closing element would then read past its
+			// own end.
+			bool isEmptyElem = r.IsEmptyElement;
+			// The handle is set before any child is created so it can be passed on to each child
+			// below.
+			SetHandle(handle);
+			while (r.MoveToNextAttribute())
+			{
+				try
+				{
+					// Only names in this switch are stored in fields. Any other attribute name is
+					// kept in xtraProperty.
+					switch (r.Name)
+					{
+						case "childAction":
+							this.childAction = r.Value;
+							break;
+						case "completionTime":
+							this.completionTime = r.Value;
+							break;
+						case "currentFsm":
+							this.currentFsm = r.Value;
+							break;
+						case "descr":
+							this.descr = r.Value;
+							break;
+						case "dn":
+							this.dn = r.Value;
+							break;
+						case "fsmStatus":
+							this.fsmStatus = r.Value;
+							break;
+						case "instanceId":
+							// Throws on text that is not a uint, which the catch below turns into
+							// an extra property.
+							this.instanceId = XmlConvert.ToUInt32(r.Value);
+							break;
+						case "progress":
+							// Overflow or non-numeric text throws. "300" becomes an xtraProperty
+							// entry instead of progress, and progress keeps its earlier value.
+							this.progress = XmlConvert.ToByte(r.Value);
+							break;
+						case "rmtErrCode":
+							this.rmtErrCode = r.Value;
+							break;
+						case "rmtErrDescr":
+							this.rmtErrDescr = r.Value;
+							break;
+						case "rmtRslt":
+							this.rmtRslt = r.Value;
+							break;
+						case "rn":
+							this.rn = r.Value;
+							break;
+						case "sacl":
+							this.sacl = r.Value;
+							break;
+						case "status":
+							this.status = r.Value;
+							break;
+						default:
+							// Keys are produced by CoreUtils.FirstCharUpper from the attribute
+							// name, so unknown attributes stay available after loading instead of
+							// being dropped.
+							this.xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value);
+							break;
+					}
+				}
+				catch
+				{
+					// Catches conversion failures from the numeric cases and stores the raw text
+					// under the same key form as unknown attributes.
+					this.xtraProperty.Add(CoreUtils.FirstCharUpper(r.Name), r.Value);
+				}
+			}
+			// A self-closing element has no content or end tag. Reading here would consume nodes
+			// that belong to the parent.
+			if (!isEmptyElem)
+			{
+				// The loop stops at the first end tag it meets. This is correct only if each
+				// child's LoadFromXml consumes its whole subtree, leaving this element's end tag
+				// as the next EndElement.
+				while (r.Read())
+				{
+					if (r.NodeType == XmlNodeType.EndElement)
+					{
+						break;
+					}
+					if (r.NodeType == XmlNodeType.Element)
+					{
+						var ch = ClassFactory.CreateObject(r.Name);
+						// The child is added before it loads, so it sits in child order even if
+						// its own loading later throws.
+						child.Add(ch);
+						ch.LoadFromXml(r, handle);
+					}
+				}
+			}
+		}
+
+		public static string MakeRn()
+		{
+			// Always "fsm", the same rn given to Meta. There is one such object under its parent,
+			// and it needs no naming arguments.
+			return "fsm";
+		}
+
+		static VnicProfileSetFsm()
+		{
+			// C# runs static field initializers before the static constructor body, so every
+			// property meta in this array is already built. The list covers the XML properties
+			// except childAction and fsmStatus. "VnicProfileSetFsmStage" is the only child class
+			// named.
+			Meta = new UcsMoMeta("VnicProfileSetFsm", "vnicProfileSetFsm", "fsm", _VersionMeta.Version211a, UcsMoMeta.AccessType.Nv, new[] {
+				"VnicProfileSetFsmStage", 
+			}, new[] {
+				"",
+			}, new UcsPropertyMeta[] {
+				CompletionTimeMeta,
+				CurrentFsmMeta,
+				DescrMeta,
+				DnMeta,
+				InstanceIdMeta,
+				ProgressMeta,
+				RmtErrCodeMeta,
+				RmtErrDescrMeta,
+				RmtRsltMeta,
+				RnMeta,
+				SaclMeta,
+				StatusMeta,
+			});
+		}
+
+		public VnicProfileSetFsm()
+		{}
+	}
+}
