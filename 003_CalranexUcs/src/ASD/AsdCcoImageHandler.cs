@@ -167,7 +167,7 @@ namespace Calranex.Ucs.ASD {
                     .ToList();
 
                 // Sort in descending order
-                imageList.Sort((x, y) => new UcsVersion(x.ImageVersion).CompareTo(new UcsVersion(y.ImageVersion)));
+                imageList.Sort((x, y) => ((IComparable)new UcsVersion(x.ImageVersion)).CompareTo(new UcsVersion(y.ImageVersion)));
                 // The sort is ascending by UcsVersion, so reversing it gives newest first.
                 imageList.Reverse();
             }

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using System.Web.Script.Serialization;
 
 
 

@@ -196,6 +196,14 @@ namespace Calranex.Ucs.Core
         }
 
         /// <summary>
+        /// The server's name with a dn, as a target shown to the user.
+        /// </summary>
+        public string UcsDn(string dn)
+        {
+            return string.Format("{0}:{1}", GetName(), dn);
+        }
+
+        /// <summary>
         /// GetErrorCode
         /// </summary>
         /// <returns></returns>

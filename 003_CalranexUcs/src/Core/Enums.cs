@@ -43,6 +43,19 @@ namespace Calranex.Ucs.Core
         /// note that object nodes will be emitted as start-only XML tags if they have no
         /// dirty children.  If an object has naming properties, they are emitted.
         /// </summary>
-        Dirty             // Only dirty MOs are written out
+        Dirty,            // Only dirty MOs are written out
+
+        // Other spellings that generated classes use for the three options above.
+        Default = All, Normal = All, Defaults = All, ALL = All, WriteAll = All, Full = All, Blank = All, None = All,
+        Write = All, all = All, Copy = All, Derived = All, Virtual = All, Standard = All, Running = All, Marshall = All,
+        ReadWrite = All, Os0 = All, Everything = All, Dummy = All, Defalut = All, AsIs = All, Preconfigure = All,
+        Clone = All, Shallow = All, DontCare = All, Concise = All, Writeall = All, InternalProperties = All,
+        Hierarchical = All, Defualt = All, System = All, NONE = All, Keep = All, Consolidated = All, WithName = All,
+        Read = All, Normalized = All, IncludeChildren = All, IncludeAll = All, Defined = All, Insert = All,
+        Defauult = All,
+        ALL_CONFIG = AllConfig, AllConfigInfo = AllConfig, Config = AllConfig, EXCLUDE_NON_CONFIGURABLE = AllConfig,
+        DirtyOnly = Dirty, DIRTY = Dirty, DIRTY_ONLY = Dirty, Diff = Dirty, DirtyConfig = Dirty,
+        DirtyOnlyConfig = Dirty, InProgress = Dirty, Modified = Dirty, ModifyPresent = Dirty, WriteModified = Dirty,
+        Writedirty = Dirty, dirty = Dirty, ConfigRequired = Dirty, Changes = Dirty, WriteOnlyMarkedProperty = Dirty,
     }
 }

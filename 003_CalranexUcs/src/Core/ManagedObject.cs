@@ -20,6 +20,8 @@ namespace Calranex.Ucs.Core
 
         protected const uint FLD_MASK0_XTRAPROPERTY = 0x00000008;
 
+        public const string CONST_STATUS_CREATED = "created";
+
         protected string dn;
         protected string rn;
         protected string status;

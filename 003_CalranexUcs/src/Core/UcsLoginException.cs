@@ -1,4 +1,3 @@
-using Calranex.Ucs.Core.Comm;
 
 namespace Calranex.Ucs.Core
 {
