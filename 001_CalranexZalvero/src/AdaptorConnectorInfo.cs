@@ -2,11 +2,6 @@ using System;
 using System.Xml;
 
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Event;
-using Calranex.Ucs.Core.Mit.Request;
-using Calranex.Ucs.Core.Mit.Event;
-using Calranex.Ucs.Core.OperationsManager;
 
 namespace Calranex.Zalvero 
 {

@@ -4,7 +4,6 @@ using System.Text;
 using System.Xml;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mime;
 
 namespace Calranex.Zalvero
 {

@@ -3,8 +3,6 @@ namespace Calranex.Zalvero {
     using System.Collections.Generic;
     using System.Xml.Schema;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mit;
-    using Calranex.Ucs.Core.Comm;
     
     /// <summary>
     /// Class to represent AdaptorFcCdbWorkQueueProfileModular managed object.<br />

@@ -1,7 +1,5 @@
 using System;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mit;
-using Calranex.Ucs.Core.MitMeta;
 using System.Xml;
 
 namespace Calranex.Zalvero

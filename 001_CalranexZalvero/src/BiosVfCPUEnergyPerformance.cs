@@ -4,7 +4,6 @@ namespace Calranex.Zalvero
     using System.Xml;
     using System.Security;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
     /// <summary>
     /// This class contains the properties of the BiosVfCPUEnergyPerformance managed object. You can create an instance of this class and use it to configure the BiosVfCPUEnergyPerformance managed object. This object also contains the MO name of the BiosVfCPUEnergyPerformance managed object and the properties that it contains.
     /// <para>Class definition of BiosVfCPUEnergyPerformance:<br></br>BIOS Performance configuration.

@@ -1,6 +1,5 @@
 namespace Calranex.Zalvero {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Meta;
 
     
     ///<summary>

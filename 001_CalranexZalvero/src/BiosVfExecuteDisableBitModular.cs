@@ -1,6 +1,4 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mit;
 
 namespace Calranex.Zalvero
 {

@@ -7,9 +7,6 @@ namespace Calranex.Zalvero
     using System.Xml;
     using System.Xml.Serialization;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Zalvero.IO;
 
     /// <summary>
     /// BIOS settings for HWPMEnable

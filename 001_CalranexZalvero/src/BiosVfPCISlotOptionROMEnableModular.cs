@@ -2,7 +2,6 @@ namespace Calranex.Zalvero
 {
     using System;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
     
     
     /// <summary>

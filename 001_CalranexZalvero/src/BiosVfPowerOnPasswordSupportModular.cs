@@ -1,8 +1,6 @@
 namespace Calranex.Zalvero
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.MoMeta;
 
     /// <summary>
     /// Metadata for the firmware setup option controlling power-on password support; the object and

@@ -3,7 +3,6 @@ namespace Calranex.Zalvero
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mit;
     /// <summary>
     /// Modular-model metadata for the serial port A BIOS token; the class holds only static
     /// metadata and no instance properties.

@@ -2,8 +2,6 @@ namespace Calranex.Zalvero
 {
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mit;
 
 
 /// <summary>

@@ -3,8 +3,6 @@ using System;
 using System.Reflection;
 using System.Xml.Serialization;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Meta;
-using Calranex.Zalvero.Meta;
     
     
     #region Class BiosVfTPMSupportModular
@@ -71,8 +69,6 @@ using System;
 using System.Reflection;
 using System.Xml.Serialization;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Meta;
-using Calranex.Zalvero.Meta;
     
     
     #region Class StorageFlexFlashPhysicalDriveModular
@@ -261,8 +257,6 @@ using System;
 using System.Reflection;
 using System.Xml.Serialization;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Meta;
-using Calranex.Zalvero.Meta;
     
     
     #region Class BiosVfQpiSnoopModeModular
@@ -324,8 +318,6 @@ using System;
 using System.Reflection;
 using System.Xml.Serialization;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Meta;
-using Calranex.Zalvero.Meta;
     
     
     #region Class OneTimeBootDeviceModular

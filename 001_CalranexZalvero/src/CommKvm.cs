@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mit;
 using Calranex.Zalvero;
 
 namespace Calranex.Zalvero {

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mo;
-using Calranex.Ucs.Core.Meta;
-using Calranex.Ucs.Core.Mo.Api;
 
 
 using System.Xml.Serialization;

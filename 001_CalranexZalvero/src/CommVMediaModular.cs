@@ -2,9 +2,6 @@ namespace Calranex.Zalvero {
     using System;
     using System.Runtime.CompilerServices;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mit;
-    using Calranex.Ucs.Core.Util;
     
     
     /// <summary>

@@ -4,10 +4,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using Calranex.Ucs.Core;
 using System.Security;
-using Calranex.Ucs.Core.Mit.Mutation;
 using Calranex.Zalvero;
-using Calranex.Zalvero.Comm;
-using Calranex.Zalvero.Util;
 
 namespace Calranex.Zalvero {
 #region Managed Object Class

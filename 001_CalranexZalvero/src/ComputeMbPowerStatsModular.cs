@@ -2,8 +2,6 @@ using System.Net.Sockets;
 using System.Net.Security;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mit;
-using Calranex.Zalvero.Fw;
 
 namespace Calranex.Zalvero {
     /// <summary>

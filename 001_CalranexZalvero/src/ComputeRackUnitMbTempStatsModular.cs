@@ -4,7 +4,6 @@ namespace Calranex.Zalvero
     using System.Xml.Schema;
     using System.ComponentModel;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mit;
     /// <summary>
     /// Modular metadata for the motherboard temperature statistics, read-only.
     /// </summary>

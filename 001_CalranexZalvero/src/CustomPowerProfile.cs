@@ -1,8 +1,6 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mo;
 using System;
 using System.Xml;
-using Calranex.Ucs.Core.Util;
 
 namespace Calranex.Zalvero
 {

@@ -3,7 +3,6 @@ namespace Calranex.Zalvero
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mit;
     /// <summary>
     /// Modular metadata for the fan policy, which is writable.
     /// </summary>

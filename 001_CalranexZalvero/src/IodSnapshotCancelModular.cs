@@ -1,8 +1,6 @@
 namespace Calranex.Zalvero
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MProp;
-    using Calranex.Ucs.Core.Mo;
     using System;
     using System.Security.Permissions;
 

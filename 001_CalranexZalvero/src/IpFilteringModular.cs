@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mbean;
 
 namespace Calranex.Zalvero {
     /// <summary>

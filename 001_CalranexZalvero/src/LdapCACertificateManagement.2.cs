@@ -3,8 +3,5 @@
 namespace Calranex.Zalvero
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.Meta;
 }
 #pragma warning restore 1591

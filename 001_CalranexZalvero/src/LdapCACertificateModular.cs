@@ -2,8 +2,6 @@ namespace Calranex.Zalvero {
     using System;
     using System.Xml.Schema;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mit;
-    using Calranex.Ucs.Core.Comm;
     
     /// <summary>
     /// Class to represent LdapCACertificateModular managed object.<br />

@@ -5,9 +5,6 @@ namespace Calranex.Zalvero
     using System;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.Meta;
 
     /// <summary>
     /// "Less or equal" query filter written as a "le" element with class, property and value

@@ -5,9 +5,6 @@ namespace Calranex.Zalvero
     using System;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.Meta;
 
     /// <summary>
     /// Object model of boot security with the single setting secureBoot; relative name

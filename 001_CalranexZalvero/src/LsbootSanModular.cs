@@ -2,7 +2,6 @@
 namespace Calranex.Zalvero
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
     using System;
     using System.Linq;
     using System.Security;

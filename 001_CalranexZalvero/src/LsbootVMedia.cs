@@ -1,13 +1,11 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Zalvero.Mgmt;
 using System.Linq;
 
 namespace Calranex.Zalvero
 {
     using System;
-    using Calranex.Ucs.Core.MoMeta;
 
     public class LsbootVMedia : ZalveroManagedObject 
     {

@@ -1,11 +1,9 @@
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Zalvero.Mgmt;
 using System.Linq;
 
 namespace Calranex.Zalvero
 {
-    using Calranex.Ucs.Core.MoMeta;
 
     /// <summary>
     /// Writes a single &lt;lt&gt; element with class, property and value, which asks for objects

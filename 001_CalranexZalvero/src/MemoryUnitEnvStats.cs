@@ -3,7 +3,6 @@ namespace Calranex.Zalvero
 {
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Meta;
     
     public class MemoryUnitEnvStats : ZalveroManagedObject
     {

@@ -1,9 +1,7 @@
 using Calranex.Ucs.Core;
-using Calranex.Zalvero.Comm;
 using System;
 using System.Linq;
 using System.Xml;
-using Calranex.Ucs.Core.Exceptions;
 
 namespace Calranex.Zalvero
 {

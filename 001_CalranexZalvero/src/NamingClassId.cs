@@ -1,6 +1,4 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Util.Cache;
-using Calranex.Ucs.Core.Meta;
 
 namespace Calranex.Zalvero
 {

@@ -1,8 +1,6 @@
 namespace Calranex.Zalvero
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.MoMeta;
 
     /// <summary>
     /// Metadata for OS installer status; the object and all of its properties are read-only.

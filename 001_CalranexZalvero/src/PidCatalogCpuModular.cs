@@ -1,8 +1,6 @@
 namespace Calranex.Zalvero
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.MoMeta;
 
     /// <summary>
     /// Metadata for a processor catalog entry; every property is read-only except Id, which is

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mit;
-using Calranex.Ucs.Core.Meta;
 
 namespace Calranex.Zalvero
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mit;
 
 namespace Calranex.Zalvero
 {

@@ -1,5 +1,4 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Meta;
 using System.Xml;
 
 namespace Calranex.Zalvero

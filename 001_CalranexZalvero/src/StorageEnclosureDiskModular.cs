@@ -1,8 +1,6 @@
 namespace Calranex.Zalvero
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.MoMeta;
 
     /// <summary>
     /// Metadata for an enclosure disk object; every property is exposed as a string, so numeric

@@ -1,7 +1,5 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mit_Meta;
 using System.Security.Permissions;
-using Calranex.Zalvero.Controller;
 
 
 namespace Calranex.Zalvero

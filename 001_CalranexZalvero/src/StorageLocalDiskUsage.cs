@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.Runtime.Serialization.Json;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mo;
-using Calranex.Ucs.Core.Meta;
 
 
 namespace Calranex.Zalvero {

@@ -1,7 +1,5 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mit;
 using System.Xml;
-using Calranex.Ucs.Core.Observable;
 
 namespace Calranex.Zalvero
 {

@@ -1,7 +1,6 @@
 namespace Calranex.Zalvero {
     using System;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Meta;
     
     
     /// <summary>

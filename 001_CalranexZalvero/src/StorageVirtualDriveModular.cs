@@ -1,6 +1,5 @@
 using System;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mo;
 
 namespace Calranex.Zalvero
 {

@@ -6,7 +6,6 @@ namespace Calranex.Zalvero
     using System.Web;
     using System.Security.Cryptography;
     using Ucs.Core;
-    using Ucs.Core.Util;
 
     #endregion
 

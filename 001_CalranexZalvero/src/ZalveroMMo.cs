@@ -1,7 +1,6 @@
 using System;
 namespace Calranex.Zalvero {
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mime;
 
 
 public class BiosVfCPUPowerManagementModular : ZalveroManagedObject {

@@ -1,10 +1,4 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.MoMeta.ComputeMeta;
-using Calranex.Ucs.Core.MoMeta.EquipmentMeta;
-using Calranex.Ucs.Core.MoMeta.FabricMeta;
-using Calranex.Ucs.Core.MoMeta.MgmtMeta;
-using Calranex.Ucs.Core.MoMeta.StorageMeta;
 
 namespace Calranex.Zalvero
 {
