@@ -90,32 +90,35 @@ namespace Calranex.Ucs.Core
 
         /// <summary>
         /// Downloads a file of the handle's server (url relative to its address) with the session
-        /// cookie, reporting progress; signals the event when the download completed without error.
+        /// cookie, reporting progress, and returns when the download has ended; the caller's
+        /// completed handler tells how it ended (and signals the caller's event).
         /// </summary>
         public static void DownloadFile(BaseHandle handle, string url, string path, ManualResetEvent done,
             DownloadProgressChangedEventHandler progress, AsyncCompletedEventHandler completed)
         {
             Uri address = new Uri(new Uri(handle.Uri + "/"), url);
-            CookieWebClient client = new CookieWebClient(new Cookie("cookie", handle.Cookie ?? "", "/", address.Host));
-            if (handle.Proxy != null)
-                client.Proxy = handle.Proxy;
-            if (progress != null)
-                client.DownloadProgressChanged += progress;
-            client.DownloadFileCompleted += (s, e) =>
+            using (CookieWebClient client = new CookieWebClient(new Cookie("cookie", handle.Cookie ?? "", "/", address.Host)))
+            using (ManualResetEvent ended = new ManualResetEvent(false))
             {
-                try
+                if (handle.Proxy != null)
+                    client.Proxy = handle.Proxy;
+                if (progress != null)
+                    client.DownloadProgressChanged += progress;
+                client.DownloadFileCompleted += (s, e) =>
                 {
-                    if (completed != null)
-                        completed(s, e);
-                }
-                finally
-                {
-                    if (e.Error == null && !e.Cancelled && done != null)
-                        done.Set();
-                    client.Dispose();
-                }
-            };
-            client.DownloadFileAsync(address, path);
+                    try
+                    {
+                        if (completed != null)
+                            completed(s, e);
+                    }
+                    finally
+                    {
+                        ended.Set();
+                    }
+                };
+                client.DownloadFileAsync(address, path);
+                ended.WaitOne();
+            }
         }
 
         /// <summary>

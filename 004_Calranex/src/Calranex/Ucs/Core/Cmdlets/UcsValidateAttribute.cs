@@ -2,7 +2,7 @@ using System;
 using System.Management.Automation;
 using System.Text.RegularExpressions;
 
-namespace Calranex.UcsCentral.Cmdlets
+namespace Calranex.Ucs.Core.Cmdlets
 {
 
 
