@@ -1,0 +1,43 @@
+using System;
+using System.IO;
+using XmlApiStandIn;
+
+namespace Calranex.Tests
+{
+    /// <summary>
+    /// Starts the stand-in of stubs/XmlApiServer in-process on a free 127.0.0.1 port; dispose the
+    /// returned server to stop it. Its data files are copied beside the tests under data/.
+    /// </summary>
+    public static class StandIn
+    {
+        /// <summary>A data file by name (zalvero.xml, ucscentral.xml, profiles.json) or by path.</summary>
+        public static string DataFile(string name)
+        {
+            return Path.IsPathRooted(name) ? name : Path.Combine(AppContext.BaseDirectory, "data", name);
+        }
+
+        /// <summary>The XML API stand-in on its own copy of the data: connect to 127.0.0.1 with -NoSsl -Port server.Port.</summary>
+        public static XmlApiServer Start(string dataFile)
+        {
+            return XmlApiServer.Start(DataFile(dataFile));
+        }
+
+        /// <summary>The hardware-profile service stand-in; its URL is server.Url + "/hcl/...".</summary>
+        public static XmlApiServer StartProfiles(string profilesFile = "profiles.json")
+        {
+            return XmlApiServer.Start(null, 0, DataFile(profilesFile));
+        }
+
+        /// <summary>A module assembly in the build's out/ folder, e.g. Module("Calranex.Zalvero.Cmdlets.dll").</summary>
+        public static string Module(string assembly)
+        {
+            for (DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
+            {
+                string path = Path.Combine(dir.FullName, "out", assembly);
+                if (File.Exists(path))
+                    return path;
+            }
+            throw new FileNotFoundException("out/" + assembly + " not found; build the module first.");
+        }
+    }
+}
