@@ -1,0 +1,28 @@
+using System.Xml;
+using Calranex.Ucs.Core;
+
+namespace Calranex.UcsCentral
+{
+    /// <summary>
+    /// Filter element "and": matches objects that pass every child filter.
+    /// </summary>
+    public class AndFilter : AbstractFilter
+    {
+        public void AddChild(AbstractFilter filter)
+        {
+            child.Add(filter);
+        }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "and", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            w.WriteStartElement(localName);
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Xml;
+using Calranex.Ucs.Core;
+
+namespace Calranex.UcsCentral
+{
+    /// <summary>
+    /// Filter element "wcard": matches objects whose property matches the value, a regular expression.
+    /// </summary>
+    public class WcardFilter : AbstractFilter
+    {
+        public string Class { get; set; }
+        public string Property { get; set; }
+        public string Value { get; set; }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "wcard", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            w.WriteStartElement(localName);
+            w.WriteAttributeString("class", Class);
+            w.WriteAttributeString("property", Property);
+            w.WriteAttributeString("value", Value);
+            w.WriteEndElement();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Calranex.UcsCentral
+{
+    /// <summary>
+    /// Managed object fabricFcoeEstcEp. A parent in the pipeline of Get-UcsCentral queries, or an object built by a cmdlet; the attributes the server sends are kept in XtraProperty.
+    /// </summary>
+    public class FabricFcoeEstcEp : UcsCentralManagedObject
+    {
+        public FabricFcoeEstcEp()
+            : base("fabricFcoeEstcEp")
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Calranex.UcsCentral
+{
+    /// <summary>
+    /// Managed object policyControlEpOp. A parent in the pipeline of Get-UcsCentral queries, or an object built by a cmdlet; the attributes the server sends are kept in XtraProperty.
+    /// </summary>
+    public class PolicyControlEpOp : UcsCentralManagedObject
+    {
+        public PolicyControlEpOp()
+            : base("policyControlEpOp")
+        {
+        }
+    }
+}
