@@ -12,7 +12,6 @@ using Calranex.Ucs;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
 using Calranex.UcsCentral;
-using Calranex.Ucs.Core.Lsb;
 
 
 namespace Calranex.UcsCentral.Cmdlets {

@@ -84,6 +84,49 @@ namespace Calranex.UcsCentral.Cmdlets
             }
         }
 
+        private ushort port;
+
+        /// <summary>
+        /// Parameter Port
+        /// </summary>
+        public const string PARAM_PORT = "Port";
+
+        /// <summary>
+        /// Port of UcsCentral Server (the protocol's default when not given)
+        /// </summary>
+        [Parameter(ParameterSetName = PARAM_SET_NEW)]
+        public ushort Port
+        {
+            get
+            {
+                return this.port;
+            }
+
+            set
+            {
+                this.port = value;
+            }
+        }
+
+        private SwitchParameter noSsl;
+
+        /// <summary>
+        /// Connect over http instead of https
+        /// </summary>
+        [Parameter(ParameterSetName = PARAM_SET_NEW)]
+        public SwitchParameter NoSsl
+        {
+            get
+            {
+                return this.noSsl;
+            }
+
+            set
+            {
+                this.noSsl = value;
+            }
+        }
+
         private string literalPath;
 
         /// <summary>
@@ -366,7 +409,7 @@ namespace Calranex.UcsCentral.Cmdlets
                                 {
                                     try
                                     {
-                                        if (!this.handleLogin(task, this.name[index], this.credential.UserName, this.credential.Password,  false, null))
+                                        if (!this.handleLogin(task, this.name[index], this.credential.UserName, this.credential.Password, this.noSsl, this.IsBound(PARAM_PORT) ? (ushort?)this.port : null))
                                         {
                                             this.WriteUcsError(task, null, string.Format(@"{0}: Connection to {1} Failed.", this.Cmdlet, this.name[index]));
                                         }

@@ -188,7 +188,7 @@ namespace Calranex.UcsCentral.Cmdlets
 
                                     return null;
                                 },
-                                true);
+                                false);
 
                         // Results arrive in completion order, so output order can differ from the
                         // input order.
@@ -200,6 +200,10 @@ namespace Calranex.UcsCentral.Cmdlets
                                     LogoutStatus = ucsTask.ProcessTask(),
                                     Handle = hUcs,
                                 });
+
+                            // Completed only once the status is queued, so WaitTasks cannot return
+                            // before every status is there.
+                            this.cb.WriteUcsComplete(ucsTask);
                         });
                         ++count;
                     }

@@ -102,7 +102,7 @@ namespace Calranex.UcsCentral.Cmdlets
         /// before the query is built.
         /// </summary>
         [Parameter(ValueFromPipeline = false)]
-        [Calranex.Ucs.Core.Cmdlets.Boolean(true, true)]
+        [Calranex.Ucs.Core.Cmdlets.Boolean(true, true, false, false)]
         [ValidateSet("false", "no", "true", "yes", IgnoreCase = false)]
         public string VirtualizedCESupported { get; set; }
 

@@ -94,7 +94,7 @@ namespace Calranex.UcsCentral.Cmdlets
 
 
         [Parameter()]
-        [Calranex.Ucs.Core.Cmdlets.Boolean(true, true)]
+        [Calranex.Ucs.Core.Cmdlets.Boolean(true, true, false, false)]
         [ValidateSet("false", "no", "true", "yes", IgnoreCase = false)]
         public string Deprecated { get; set; }
 

@@ -4,10 +4,6 @@ using System.Management.Automation;
 using System.Text.RegularExpressions;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mo;
-using Calranex.Ucs.Core.Mo.Capability;
-using Calranex.Ucs.Core.Comm;
-using Calranex.Ucs.Core.Util;
 using Calranex.Ucs.Core.Cmdlets;
 
 using Calranex.UcsCentral;

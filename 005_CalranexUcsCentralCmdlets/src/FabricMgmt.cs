@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 using Calranex.Ucs.Core;
 using Calranex.UcsCentral;
-using Calranex.UcsCentral.Core;
 using Calranex.Ucs.Core.Cmdlets;
 
 namespace Calranex.UcsCentral.Cmdlets

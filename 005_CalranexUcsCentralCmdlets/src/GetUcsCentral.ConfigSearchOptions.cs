@@ -2,7 +2,6 @@ using System.Management.Automation;
 using System.Collections;
 
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Events;
 using Calranex.Ucs.Core.Cmdlets;
 
 

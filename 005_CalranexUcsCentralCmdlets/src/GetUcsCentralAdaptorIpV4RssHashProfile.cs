@@ -5,7 +5,6 @@ namespace Calranex.UcsCentral.Cmdlets {
     using Calranex.Ucs.Core;
     using Calranex.Ucs.Core.Cmdlets;
     using Calranex.UcsCentral;
-    using Calranex.UcsCentral.ManagedObjects;
 
     /// <summary>
     /// Get cmdlet for IPv4 receive-side hash profiles. With no parent object bound it runs in the

@@ -99,7 +99,7 @@ namespace Calranex.UcsCentral.Cmdlets
         // Only lowercase "false", "no", "true" and "yes" are accepted, since IgnoreCase is false.
         // The accepted text is sent to the server as given.
         [Parameter]
-        [Calranex.Ucs.Core.Cmdlets.BooleanAttribute(true, true)]
+        [Calranex.Ucs.Core.Cmdlets.BooleanAttribute(true, true, false, false)]
         [ValidateSet(new[]{"false", "no", "true", "yes"}, IgnoreCase = false)]
         public string Deprecated 
         {

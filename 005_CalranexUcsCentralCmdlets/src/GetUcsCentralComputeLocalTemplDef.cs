@@ -3,8 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.Comm;
-using Calranex.Ucs.Core.MoMeta;
 using System.Text.RegularExpressions;
 
 namespace Calranex.UcsCentral.Cmdlets

@@ -237,7 +237,7 @@ namespace Calranex.UcsCentral.Cmdlets
 		#region Property functionalState
 
 		[Parameter(Mandatory = false)]
-		[Calranex.Ucs.Core.Cmdlets.BooleanAttribute(compareValues:true)]
+		[Calranex.Ucs.Core.Cmdlets.BooleanAttribute(false, false, false, true)]
 		[ValidateSet(			"disabled",
 			"enabled"		, IgnoreCase = false)]
 		public string FunctionalState

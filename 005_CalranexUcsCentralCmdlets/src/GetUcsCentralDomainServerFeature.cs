@@ -4,11 +4,8 @@ using System.Xml.XPath;
 using System.Management.Automation;
 using System.Collections;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mo;
-using Calranex.Ucs.Core.Meta;
 using Calranex.Ucs.Core.Cmdlets;
 using Calranex.UcsCentral.Cmdlets;
-using Calranex.Ucs.Core.MenuHandlers;
 using Calranex.UcsCentral;
 
 namespace Calranex.UcsCentral.Cmdlets

@@ -2,7 +2,6 @@ using System.Management.Automation;
 using System.Collections;
 using Calranex.Ucs.Core;
 using Calranex.UcsCentral;
-using Calranex.UcsCentral.Cmdlets.Utils;
 using Calranex.Ucs.Core.Cmdlets;
 
 namespace Calranex.UcsCentral.Cmdlets

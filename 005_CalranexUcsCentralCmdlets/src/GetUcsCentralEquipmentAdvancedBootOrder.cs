@@ -142,7 +142,7 @@ namespace Calranex.UcsCentral.Cmdlets
                     andFilter.AddChild(new EqFilter { Class = "equipmentAdvancedBootOrder", Property = "name", Value = args.Name.ToString()} );
                 }
                 
-                if (args.IsBound(UcsCentral.Cmdlets.GetUcsCentralEquipmentAdvancedBootOrder.GetUcsCentralEquipmentAdvancedBootOrderArgs.ARGS_PARAM_XTRA_PROPERTY))
+                if (args.IsBound(Calranex.UcsCentral.Cmdlets.GetUcsCentralEquipmentAdvancedBootOrder.GetUcsCentralEquipmentAdvancedBootOrderArgs.ARGS_PARAM_XTRA_PROPERTY))
                 {
                     // Keys that are null or empty are skipped. The first letter of each key is
                     // lowered to match the property naming, so "MinBiosVersion" becomes
@@ -166,7 +166,7 @@ namespace Calranex.UcsCentral.Cmdlets
                     andFilter.AddChild(new WcardFilter { Class = "equipmentAdvancedBootOrder", 
                         Property = "dn", Value = "^" + System.Text.RegularExpressions.Regex.Escape(parentMo) + "/" } );
                 }
-                if (args.IsBound(UcsCentral.Cmdlets.GetUcsCentralEquipmentAdvancedBootOrder.GetUcsCentralEquipmentAdvancedBootOrderArgs.ARGS_PARAM_FILTER))
+                if (args.IsBound(Calranex.UcsCentral.Cmdlets.GetUcsCentralEquipmentAdvancedBootOrder.GetUcsCentralEquipmentAdvancedBootOrderArgs.ARGS_PARAM_FILTER))
                 {
                     // The free filter expression is converted against this class and then ANDed
                     // with the other criteria of the same record.

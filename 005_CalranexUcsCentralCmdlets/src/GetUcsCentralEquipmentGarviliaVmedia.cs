@@ -5,10 +5,8 @@ using System.Collections;
 using System.Management.Automation;
 using System.Security.Permissions;
 using System.Text.RegularExpressions;
-using System.Web.UI;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.MethodFactories;
 using Calranex.UcsCentral;
 
 #endregion

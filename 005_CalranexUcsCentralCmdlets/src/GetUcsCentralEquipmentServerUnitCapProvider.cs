@@ -1,12 +1,7 @@
 using System;
 using Calranex.Ucs.Core;
 using Calranex.UcsCentral;
-using Calranex.Ucs.Core.Mo;
-using Calranex.Ucs.Core.Mo.Capability;
-using Calranex.Ucs.Core.Mo.Policy;
-using Calranex.Ucs.Core.Comm.Method;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.Cmdlets.Resolver;
 using System.Collections;
 using System.Management;
 using System.Management.Automation;

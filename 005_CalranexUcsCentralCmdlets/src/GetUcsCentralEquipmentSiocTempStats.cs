@@ -5,8 +5,6 @@ namespace Calranex.UcsCentral.Cmdlets
     using System.Collections;
     using System.Management.Automation;
     using Calranex.Ucs.Core.Cmdlets;
-    using Calranex.Ucs.Core.Cmdlets.Validation;
-    using Calranex.Ucs.Core.Cmdlets.Services;
     using Calranex.Ucs.Core;
     using System.Web;
     using Calranex.UcsCentral;

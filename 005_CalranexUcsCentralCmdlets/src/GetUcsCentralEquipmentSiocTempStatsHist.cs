@@ -3,8 +3,7 @@ using System.Management;
 using System.Management.Automation;
 using System.Collections;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mime;
-using Calranex.Ucs.Core.Meta;
+using Calranex.Ucs.Core.Cmdlets;
 using Calranex.UcsCentral;
 
 namespace Calranex.UcsCentral.Cmdlets {
@@ -373,7 +372,7 @@ public class GetUcsCentralEquipmentSiocTempStatsHist : UcsCentralConnCmdlet {
 				// nested as one child. Its own terms are therefore ANDed with the typed parameters
 				// rather than replacing them.
 				if (cmdletArg.IsBound((ulong)GetUcsCentralEquipmentSiocTempStatsHistArgs.ARGS_PARAM_FILTER)) {
-					AndFilter userFilter = CmdletUtils.ConvertToAbstractFilter(cmdletArg.Filter, "equipmentSiocTempStatsHist");
+					AbstractFilter userFilter = CmdletUtils.ConvertToAbstractFilter(cmdletArg.Filter, "equipmentSiocTempStatsHist");
 					CmdletUtils.FixFilter(userFilter, "equipmentSiocTempStatsHist");
 					filter.AddChild(userFilter);
 				}

@@ -18,25 +18,25 @@ namespace Calranex.UcsCentral.Cmdlets
         private const string VERB = "Get";
         private const string CLASS_ID = "equipmentSystemFruCapProvider";
 
-        [Parameter(Position=1), ValidateLength(1L, 510L)]
+        [Parameter(Position=1), ValidateLength(1, 510)]
         public string Model { get; set; }
 
-        [Parameter(Position=2), ValidateLength(1L, 510L)]
+        [Parameter(Position=2), ValidateLength(1, 510)]
         public string Revision { get; set; }
 
-        [Parameter(Position=3), ValidateLength(1L, 510L)]
+        [Parameter(Position=3), ValidateLength(1, 510)]
         public string Vendor { get; set; }
 
         [Parameter, ValidateSet(new string[] { "false", "no", "true", "yes" }, IgnoreCase=false), Calranex.Ucs.Core.Cmdlets.Boolean(true, true, false, false)]
         public string Deprecated { get; set; }
 
-        [Parameter, ValidateLength(0L, 0x100L)]
+        [Parameter, ValidateLength(0, 0x100)]
         public string Dn { get; set; }
 
         [Parameter]
         public uint Gencount { get; set; }
 
-        [ValidateLength(0L, 510L), Parameter]
+        [ValidateLength(0, 510), Parameter]
         public string MgmtPlaneVer { get; set; }
 
         [Parameter]

@@ -7,8 +7,6 @@ namespace Calranex.UcsCentral.Cmdlets {
     using System.Security.Cryptography.X509Certificates;
     using Calranex.Ucs.Core;
     using Calranex.Ucs.Core.Cmdlets;
-    using Calranex.Ucs.Core.MO;
-    using Calranex.Ucs.Core.Meta;
     using Calranex.UcsCentral;
     using Calranex.UcsCentral.Cmdlets;
     

@@ -4,7 +4,6 @@ namespace Calranex.UcsCentral.Cmdlets {
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
     using Calranex.Ucs.Core.Cmdlets;
     using Calranex.UcsCentral;
 

@@ -1,10 +1,100 @@
 using System.Xml.Serialization;
 
 namespace Calranex.UcsCentral.Cmdlets {
+    using Calranex.Ucs.Core;
     using Calranex.Ucs.Core.Cmdlets;
     
     
+    [System.Management.Automation.CmdletAttribute("Get", "UcsCentralFault", DefaultParameterSetName="All")]
+    [System.Management.Automation.OutputTypeAttribute(typeof(ManagedObject))]
     public partial class GetUcsCentralFault : UcsCentralConnCmdlet {
+
+        private string ack;
+        private string cause;
+        private string changeSet;
+        private string created;
+        private string descr;
+        private string dn;
+        private string faultCode;
+        private string highestSeverity;
+        private ulong id;
+        private string lastTransition;
+        private string[] lc;
+        private ushort occur;
+        private string origSeverity;
+        private string prevSeverity;
+        private string rule;
+
+        /// <summary>
+        /// The bound parameters of one pipeline input, keyed by the faultInst property each one
+        /// filters on.
+        /// </summary>
+        protected class GetUcsCentralFaultArgs : UcsCmdletArgs {
+            public System.Collections.Generic.Dictionary<string, object> Properties = new System.Collections.Generic.Dictionary<string, object>();
+        }
+
+        protected override UcsTaskType ProcessUcsCheck(BaseHandle hUcs, UcsCmdletArgs cmdletArgs) {
+            return UcsTaskType.MULTI_METHOD;
+        }
+
+        protected override UcsCmdletArgs GetCmdletArgs(BaseHandle hUcs) {
+            GetUcsCentralFaultArgs args = new GetUcsCentralFaultArgs();
+            args.ParameterSetName = ParameterSetName;
+            foreach (string name in new string[] { "Ack", "Cause", "ChangeSet", "Created", "Descr", "Dn", "FaultCode", "HighestSeverity", "Id", "LastTransition", "Lc", "Occur", "OrigSeverity", "PrevSeverity", "Rule" }) {
+                if (IsBound(name)) {
+                    args.Properties[CmdletUtils.FirstCharLower(name)] = GetType().GetProperty(name).GetValue(this);
+                }
+            }
+            return args;
+        }
+
+        /// <summary>
+        /// Each input's bound properties are ANDed (lc, a list of flags, with an all-bits test), the
+        /// inputs ORed into one faultInst query.
+        /// </summary>
+        protected static void ProcessUcsTask(UcsTask task, BaseHandle hUcs, UcsCmdletArgs[] cmdletArgs, UcsControlBlock cb) {
+            OrFilter orFilter = new OrFilter();
+            foreach (GetUcsCentralFaultArgs args in cmdletArgs) {
+                AndFilter andFilter = new AndFilter();
+                foreach (System.Collections.Generic.KeyValuePair<string, object> prop in args.Properties) {
+                    if (prop.Value is string[]) {
+                        andFilter.AddChild(new AllbitsFilter { Class = "faultInst", Property = prop.Key, Value = (string[])prop.Value });
+                    }
+                    else {
+                        andFilter.AddChild(new EqFilter { Class = "faultInst", Property = prop.Key, Value = (prop.Value == null) ? "" : prop.Value.ToString() });
+                    }
+                }
+                if (andFilter.GetChildCount() > 1) {
+                    orFilter.AddChild(CmdletUtils.HandleFilterMaxComponentLimit(hUcs, andFilter));
+                }
+                else if (andFilter.GetChildCount() == 1) {
+                    foreach (AbstractFilter child in andFilter.GetChild<AbstractFilter>()) {
+                        orFilter.AddChild(child);
+                    }
+                }
+            }
+            FilterFilter finalFilter = null;
+            if (orFilter.GetChildCount() > 1) {
+                finalFilter = new FilterFilter();
+                finalFilter.AddChild(CmdletUtils.HandleFilterMaxComponentLimit(hUcs, orFilter));
+            }
+            else if (orFilter.GetChildCount() == 1) {
+                finalFilter = new FilterFilter();
+                foreach (AbstractFilter child in orFilter.GetChild<AbstractFilter>()) {
+                    finalFilter.AddChild(child);
+                }
+            }
+            ConfigResolveClass result = MethodFactory.ConfigResolveClass(hUcs, "faultInst", finalFilter, "false", cb.DumpXml);
+            CmdletUtils.HandleConfigResolveClass<ManagedObject>(task, hUcs, result, cb);
+        }
+
+        protected override BaseHandle[] DeductUcsHandle() {
+            return null;
+        }
+
+        protected override void ProcessUcs(UcsTask task, BaseHandle hUcs, params UcsCmdletArgs[] cmdletArgs) {
+            ProcessUcsTask(task, hUcs, cmdletArgs, cb);
+        }
 
         /// <summary>
         /// Only these four exact lowercase spellings pass, because IgnoreCase is false: "True" or

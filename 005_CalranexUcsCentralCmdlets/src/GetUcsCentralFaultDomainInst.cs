@@ -11,8 +11,162 @@ namespace Calranex.UcsCentral.Cmdlets
 	/// <summary>
 	///  Represents the cmdlet Get-UcsCentralFaultDomainInst.
 	/// </summary>
+	[Cmdlet(VerbsCommon.Get, "UcsCentralFaultDomainInst", DefaultParameterSetName = GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_SET_ALL)]
+	[OutputType(typeof(ManagedObject))]
 	public partial class GetUcsCentralFaultDomainInst : UcsCentralConnCmdlet
 	{
+		#region Fields
+		private FaultDomainEp faultDomainEp;
+		private string faultCode;
+		private ulong id;
+		private string ack;
+		private string affectedObject;
+		private string cause;
+		private string centralAffectedObject;
+		private string changeSet;
+		private string code;
+		private string created;
+		private string descr;
+		private string dn;
+		private uint domainId;
+		private string domainName;
+		private string highestSeverity;
+		private string lastTransition;
+		private string lc;
+		private ushort occur;
+		private string origSeverity;
+		private string prevSeverity;
+		private string rule;
+		private string severity;
+		private string srcDme;
+		private string tags;
+		private string type;
+		private SwitchParameter hierarchy;
+		private string filter;
+		private System.Collections.Hashtable xtraProperty;
+		#endregion
+
+		#region Parameters read by GetCmdletArgs
+		[Parameter(Mandatory = true, ValueFromPipeline = true, ParameterSetName = GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_SET_FAULT_DOMAIN_EP)]
+		public FaultDomainEp FaultDomainEp { get { return faultDomainEp; } set { faultDomainEp = value; } }
+		[Parameter]
+		public string FaultCode { get { return faultCode; } set { faultCode = value; } }
+		[Parameter]
+		public ulong Id { get { return id; } set { id = value; } }
+		[Parameter]
+		public string Ack { get { return ack; } set { ack = value; } }
+		[Parameter]
+		public string AffectedObject { get { return affectedObject; } set { affectedObject = value; } }
+		[Parameter]
+		public string Cause { get { return cause; } set { cause = value; } }
+		[Parameter]
+		public string CentralAffectedObject { get { return centralAffectedObject; } set { centralAffectedObject = value; } }
+		[Parameter]
+		public string ChangeSet { get { return changeSet; } set { changeSet = value; } }
+		[Parameter]
+		public string Code { get { return code; } set { code = value; } }
+		[Parameter]
+		public string Rule { get { return rule; } set { rule = value; } }
+		#endregion
+
+		protected override UcsTaskType ProcessUcsCheck(BaseHandle hUcs, UcsCmdletArgs cmdletArgs)
+		{
+			return UcsTaskType.MULTI_METHOD;
+		}
+
+		/// <summary>
+		/// One AND group of the bound properties per args set (under the piped FaultDomainEp's dn),
+		/// the groups ORed into one faultDomainInst query.
+		/// </summary>
+		protected static void ProcessUcsTask(UcsTask task, BaseHandle hUcs, UcsCmdletArgs[] cmdletArgs, UcsControlBlock cb)
+		{
+			OrFilter orFilter = new OrFilter();
+			foreach (GetUcsCentralFaultDomainInstArgs args in cmdletArgs)
+			{
+				AndFilter andFilter = new AndFilter();
+				object[][] props = new object[][] {
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_FAULT_CODE, "faultCode", args.FaultCode },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_ID, "id", args.Id },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_ACK, "ack", args.Ack },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_AFFECTED_OBJECT, "affectedObject", args.AffectedObject },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_CAUSE, "cause", args.Cause },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_CENTRAL_AFFECTED_OBJECT, "centralAffectedObject", args.CentralAffectedObject },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_CHANGE_SET, "changeSet", args.ChangeSet },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_CODE, "code", args.Code },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_CREATED, "created", args.Created },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_DESCR, "descr", args.Descr },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_DN, "dn", args.Dn },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_DOMAIN_ID, "domainId", args.DomainId },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_DOMAIN_NAME, "domainName", args.DomainName },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_HIGHEST_SEVERITY, "highestSeverity", args.HighestSeverity },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_LAST_TRANSITION, "lastTransition", args.LastTransition },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_LC, "lc", args.Lc },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_OCCUR, "occur", args.Occur },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_ORIG_SEVERITY, "origSeverity", args.OrigSeverity },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_PREV_SEVERITY, "prevSeverity", args.PrevSeverity },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_RULE, "rule", args.Rule },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_SEVERITY, "severity", args.Severity },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_SRC_DME, "srcDme", args.SrcDme },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_TAGS, "tags", args.Tags },
+					new object[] { GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_TYPE, "type", args.Type } };
+				foreach (object[] prop in props)
+				{
+					if (args.IsBound((ulong)prop[0]))
+					{
+						andFilter.AddChild(new EqFilter { Class = "faultDomainInst", Property = (string)prop[1], Value = (prop[2] == null) ? "" : prop[2].ToString() });
+					}
+				}
+				if (args.IsBound(GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_XTRA_PROPERTY))
+				{
+					foreach (string propKey in args.XtraProperty.Keys)
+					{
+						if (!string.IsNullOrEmpty(propKey))
+						{
+							andFilter.AddChild(new EqFilter { Class = "faultDomainInst", Property = CmdletUtils.FirstCharLower(propKey), Value = (args.XtraProperty[propKey] == null) ? "" : args.XtraProperty[propKey].ToString() });
+						}
+					}
+				}
+				if (args.ParameterSetName == GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_SET_FAULT_DOMAIN_EP)
+				{
+					andFilter.AddChild(new WcardFilter { Class = "faultDomainInst", Property = "dn", Value = "^" + System.Text.RegularExpressions.Regex.Escape(args.FaultDomainEp.Dn) + "/" });
+				}
+				if (args.IsBound(GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_FILTER))
+				{
+					AbstractFilter converted = CmdletUtils.ConvertToAbstractFilter(args.Filter, "faultDomainInst");
+					CmdletUtils.FixFilter(converted, "faultDomainInst");
+					andFilter.AddChild(converted);
+				}
+				if (andFilter.GetChildCount() > 1)
+				{
+					orFilter.AddChild(CmdletUtils.HandleFilterMaxComponentLimit(hUcs, andFilter));
+				}
+				else if (andFilter.GetChildCount() == 1)
+				{
+					foreach (AbstractFilter child in andFilter.GetChild<AbstractFilter>())
+					{
+						orFilter.AddChild(child);
+					}
+				}
+			}
+			FilterFilter finalFilter = null;
+			if (orFilter.GetChildCount() > 1)
+			{
+				finalFilter = new FilterFilter();
+				finalFilter.AddChild(CmdletUtils.HandleFilterMaxComponentLimit(hUcs, orFilter));
+			}
+			else if (orFilter.GetChildCount() == 1)
+			{
+				finalFilter = new FilterFilter();
+				foreach (AbstractFilter child in orFilter.GetChild<AbstractFilter>())
+				{
+					finalFilter.AddChild(child);
+				}
+			}
+			GetUcsCentralFaultDomainInstArgs first = cmdletArgs[0] as GetUcsCentralFaultDomainInstArgs;
+			ConfigResolveClass result = MethodFactory.ConfigResolveClass(hUcs, "faultDomainInst", finalFilter, first.IsBound(GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
+			CmdletUtils.HandleConfigResolveClass<ManagedObject>(task, hUcs, result, cb);
+		}
+
 		#region Parameter created
 		/// <summary>
 		///

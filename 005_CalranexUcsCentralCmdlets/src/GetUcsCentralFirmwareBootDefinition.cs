@@ -212,7 +212,7 @@ namespace Calranex.UcsCentral.Cmdlets
                     // When Hierarchy is bound, the query asks for child objects as well, sending
                     // "true" or "false" as a string.
                     var ccl = MethodFactory.ConfigResolveClass(hUcs, "firmwareBootDefinition",
-                                                   finalFilter, inHierarchical: args.IsBound(GetUcsCentralFirmwareBootDefinitionArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", dump: cb.DumpXml);
+                                                   finalFilter, inHierarchical: args.IsBound(GetUcsCentralFirmwareBootDefinitionArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", dumpXml: cb.DumpXml);
                     // Results are returned as FirmwareBootDefinition objects through the shared
                     // handler.
                     CmdletUtils.HandleConfigResolveClass<FirmwareBootDefinition>(task, hUcs, ccl, cb);

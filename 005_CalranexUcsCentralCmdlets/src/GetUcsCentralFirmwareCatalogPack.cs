@@ -6,21 +6,8 @@ using System.Web;
 using System.Text.RegularExpressions;
 
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MO;
-using Calranex.Ucs.Core.Comm;
-using Calranex.Ucs.Core.Meta;
-using Calranex.Ucs.Core.Util;
-using Calranex.Ucs.Core.Util.Comm;
-using Calranex.Ucs.Core.Util.Meta;
 using Calranex.Ucs.Core.Cmdlets;
 
-using Calranex.UcsCentral.MO;
-using Calranex.UcsCentral.Common;
-using Calranex.UcsCentral.Comm;
-using Calranex.UcsCentral.Core;
-using Calranex.UcsCentral.Meta;
-using Calranex.UcsCentral.Util;
-using Calranex.UcsCentral.Cmdlets.Util;
 
 
 using System.Management.Automation.Runspaces;

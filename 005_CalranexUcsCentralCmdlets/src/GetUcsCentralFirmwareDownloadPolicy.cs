@@ -6,9 +6,7 @@ namespace Calranex.UcsCentral.Cmdlets {
     using System.Text.RegularExpressions;
     using Calranex.Ucs.Core;
     using Calranex.Ucs.Core.Cmdlets;
-    using Calranex.Ucs.Core.MoMeta;
     using Calranex.UcsCentral;
-    using Calranex.UcsCentral.Cmdlets.Helper;
 
     /// <summary>
     /// The default set "All" names neither a firmware source nor a domain group, so the query is

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.MO;
 using Calranex.UcsCentral;
 using System.Text.RegularExpressions;
 

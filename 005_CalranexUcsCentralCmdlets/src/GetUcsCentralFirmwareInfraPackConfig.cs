@@ -18,6 +18,10 @@ namespace Calranex.UcsCentral.Cmdlets
         
         private const string VERB = VerbsCommon.Get;
         private const string NOUN = "UcsCentralFirmwareInfraPackConfig";
+        private const string ParamSetAll = "All";
+        private const string ParamSetFirmwareProductFamily = "FirmwareProductFamily";
+        private const string ParamSetOrgDomainGroup = "OrgDomainGroup";
+        private const string ParamSetOrg = "Org";
         
         #endregion Constant Strings
 

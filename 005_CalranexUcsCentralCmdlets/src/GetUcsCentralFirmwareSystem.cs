@@ -3,7 +3,6 @@ using System.Management.Automation;
 using Calranex.UcsCentral;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.UcsCentral.Cmdlets.Cmdlets;
 using System.Collections;
 
 namespace Calranex.UcsCentral.Cmdlets

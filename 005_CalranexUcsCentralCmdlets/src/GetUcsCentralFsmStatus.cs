@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.MORules;
 
 namespace Calranex.UcsCentral.Cmdlets
 {

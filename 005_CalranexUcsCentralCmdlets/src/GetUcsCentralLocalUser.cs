@@ -1,10 +1,7 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MO;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.Comm;
 using Calranex.UcsCentral;
 using Calranex.UcsCentral.Cmdlets;
-using Calranex.UcsCentral.MO;
 using System;
 using System.Collections;
 using System.Linq;

@@ -166,7 +166,7 @@ namespace Calranex.UcsCentral.Cmdlets
             ConfigResolveClass crc = MethodFactory.ConfigResolveClass(hUcs, "mgmtImportItem", filterFilter, objArg0.IsBound(GetUcsCentralMgmtImportItemArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml, null, null, 0, 0);
             CmdletUtils.HandleConfigResolveClass<MgmtImportItem>(task, hUcs, crc, cb);
         }
-        [Parameter(ParameterSetName = UcsCentral.Cmdlets.GetUcsCentralMgmtImportItem.GetUcsCentralMgmtImportItemArgs.ARGS_PARAM_SET_MGMT_DATA_IMPORTER, Mandatory = true, ValueFromPipeline = true)]
+        [Parameter(ParameterSetName = Calranex.UcsCentral.Cmdlets.GetUcsCentralMgmtImportItem.GetUcsCentralMgmtImportItemArgs.ARGS_PARAM_SET_MGMT_DATA_IMPORTER, Mandatory = true, ValueFromPipeline = true)]
         [MoPattern("mgmtDataImporter", @"([^/]+)", @"sys/importer-$1")]
         public Calranex.UcsCentral.MgmtDataImporter MgmtDataImporter { get; set; }
         [Parameter(Position = 1)]

@@ -5,8 +5,8 @@ using System.Text.RegularExpressions;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
 using Calranex.UcsCentral;
-using MoPatternAttribute = Calranex.Ucs.Core.Cmdlets.ParameterPatternAttribute;
-using UcsValidateAttribute = Calranex.Ucs.Core.Cmdlets.ParameterValidWithUcsAttribute;
+using MoPatternAttribute = Calranex.UcsCentral.Cmdlets.MoPatternAttribute;
+using UcsValidateAttribute = Calranex.Ucs.Core.Cmdlets.UcsValidateAttribute;
 
 namespace Calranex.UcsCentral.Cmdlets {
 

@@ -1,11 +1,9 @@
 namespace Calranex.UcsCentral.Cmdlets {
 using Calranex.Ucs.Core.Cmdlets;
 using System.Collections;
-using Calranex.Ucs.Core.Cmdlets.Ann;
 using System;
 using System.Management.Automation;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodFactory;
 
 using Calranex.UcsCentral;    
 

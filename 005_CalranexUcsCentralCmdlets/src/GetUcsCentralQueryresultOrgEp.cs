@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Text.RegularExpressions;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.UcsCentral.Core.Meta;
 using Calranex.UcsCentral;
 namespace Calranex.UcsCentral.Cmdlets
 {

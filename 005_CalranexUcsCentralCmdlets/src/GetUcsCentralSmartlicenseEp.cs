@@ -5,15 +5,11 @@ using System.Text.RegularExpressions;
 
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.MoMeta.Smartlicense;
-using Calranex.Ucs.Core.MoMeta.Policy;
-using Calranex.Ucs.Core.Mo.Smartlicense;
 
 namespace Calranex.UcsCentral.Cmdlets
 {
     [Cmdlet(VerbsCommon.Get, "UcsCentralSmartlicenseEp", DefaultParameterSetName = "All")]
-    [OutputType(typeof(Calranex.Ucs.Core.Mo.Smartlicense.SmartlicenseEp),typeof(Calranex.Ucs.Core.ManagedObject))]
+    [OutputType(typeof(SmartlicenseEp),typeof(Calranex.Ucs.Core.ManagedObject))]
     public class GetUcsCentralSmartlicenseEp : UcsCentralConnCmdlet
     {
 

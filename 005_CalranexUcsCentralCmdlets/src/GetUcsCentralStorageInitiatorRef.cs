@@ -4,10 +4,7 @@ using System.Text.RegularExpressions;
 using System.Collections;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.MO;
 using Calranex.UcsCentral;
-using Calranex.UcsCentral.Core;
-using Calranex.UcsCentral.Core.MO;
 
 namespace Calranex.UcsCentral.Cmdlets
 {

@@ -6,20 +6,8 @@ using System.Text.RegularExpressions;
 
 
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.CalranexIme;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
 using Calranex.UcsCentral;
-using Calranex.UcsCentral.CentralPolicyMgmt;
-using Calranex.UcsCentral.CmdletBase;
-using Calranex.UcsCentral.Equipment;
-using Calranex.UcsCentral.ExtpolMgmt;
-using Calranex.UcsCentral.ProcessorDefinitions;
-using Calranex.UcsCentral.SecurityContextManagement;
-using Calranex.UcsCentral.SoftwareVersionDefinitions;
-using Calranex.UcsCentral.SpAutoconfigManagement;
-using Calranex.UcsCentral.SysdebugCentralMgmt;
-using Calranex.UcsCentral.UcsCentralDevice;
 
 namespace Calranex.UcsCentral.Cmdlets
 {

@@ -4,7 +4,6 @@ namespace Calranex.UcsCentral.Cmdlets
    using System.Management.Automation;
    using System.Collections;
    using System.Text.RegularExpressions;
-   using System.Web.UI.WebControls;
    using Calranex.Ucs;
    using Calranex.Ucs.Core;
    using Calranex.Ucs.Core.Cmdlets;

@@ -1,11 +1,8 @@
 using System;
 using System.Collections;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mo;
 using Calranex.Ucs.Core.Cmdlets;
 using System.Management.Automation;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Util;
 using Calranex.UcsCentral;
 
 namespace Calranex.UcsCentral.Cmdlets

@@ -5,10 +5,8 @@ using System.Resources;
 using System.Web;
 using System.Management.Automation.Runspaces;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Util;
 using Calranex.Ucs.Core.Cmdlets;
 using Calranex.UcsCentral;
-using Calranex.UcsCentral.Domain;
 
 namespace Calranex.UcsCentral.Cmdlets
 {

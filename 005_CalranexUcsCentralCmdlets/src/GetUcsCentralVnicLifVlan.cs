@@ -523,7 +523,7 @@ namespace Calranex.UcsCentral.Cmdlets
         // Class Attributes
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_ADDR))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "addr";
           eqfilter.Value = args.Addr.ToString();
@@ -531,7 +531,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_CONFIG_QUALIFIER))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "configQualifier";
           eqfilter.Value = args.ConfigQualifier.ToString();
@@ -539,7 +539,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_DEFAULT_NET))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "defaultNet";
           eqfilter.Value = args.DefaultNet.ToString();
@@ -547,7 +547,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_DN))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "dn";
           eqfilter.Value = args.Dn.ToString();
@@ -555,7 +555,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_NAME))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "name";
           eqfilter.Value = args.Name.ToString();
@@ -563,7 +563,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_OPER_PRIMARY_VNET_DN))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "operPrimaryVnetDn";
           eqfilter.Value = args.OperPrimaryVnetDn.ToString();
@@ -571,7 +571,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_OPER_PRIMARY_VNET_NAME))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "operPrimaryVnetName";
           eqfilter.Value = args.OperPrimaryVnetName.ToString();
@@ -579,7 +579,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_OPER_STATE))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "operState";
           eqfilter.Value = args.OperState.ToString();
@@ -587,7 +587,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_OPER_VNET_DN))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "operVnetDn";
           eqfilter.Value = args.OperVnetDn.ToString();
@@ -595,7 +595,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_OPER_VNET_NAME))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "operVnetName";
           eqfilter.Value = args.OperVnetName.ToString();
@@ -603,7 +603,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_OWNER))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "owner";
           eqfilter.Value = args.Owner.ToString();
@@ -611,7 +611,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_PUB_NW_ID))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "pubNwId";
           // The value is sent as decimal text, for example 42 becomes "42".
@@ -620,7 +620,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_SHARING))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "sharing";
           eqfilter.Value = args.Sharing.ToString();
@@ -628,7 +628,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_SWITCH_ID))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "switchId";
           eqfilter.Value = args.SwitchId.ToString();
@@ -636,7 +636,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_TYPE))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "type";
           eqfilter.Value = args.Type.ToString();
@@ -644,7 +644,7 @@ namespace Calranex.UcsCentral.Cmdlets
         }
         if (args.IsBound(GetUcsCentralVnicLifVlanArgs.ARGS_PARAM_VNET))
         {
-          Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+          EqFilter eqfilter = new EqFilter();
           eqfilter.Class = "vnicLifVlan";
           eqfilter.Property = "vnet";
           // The numeric value is sent as its decimal text, for example 100 becomes "100".
@@ -659,7 +659,7 @@ namespace Calranex.UcsCentral.Cmdlets
           {
             if(! String.IsNullOrEmpty(key))
             {
-              Calranex.Ucs.Core.EqFilter eqfilter = new EqFilter();
+              EqFilter eqfilter = new EqFilter();
               eqfilter.Class = "vnicLifVlan";
               // The first character of the key is lowered, so a key written "OperState" is matched
               // against the attribute "operState".
@@ -677,7 +677,7 @@ namespace Calranex.UcsCentral.Cmdlets
         // whose DN merely starts with the same text. It is skipped when the DN is null or empty.
         if (!String.IsNullOrEmpty(parentdn))
         {
-          Calranex.Ucs.Core.WcardFilter wfilter = new WcardFilter();
+          WcardFilter wfilter = new WcardFilter();
           wfilter.Class = "vnicLifVlan";
           wfilter.Property = "dn";
           wfilter.Value = "^" + Regex.Escape(parentdn) + "/";

@@ -2,8 +2,6 @@ using System;
 using System.Text.RegularExpressions;
 using System.Management.Automation;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mos;
 using Calranex.UcsCentral;
 using Calranex.Ucs.Core.Cmdlets;
 

@@ -149,10 +149,9 @@ namespace Calranex.UcsCentral.Cmdlets
                     cb.WriteUcsErrorString(task, hUcs, string.Format("Image file {0} not found.", path));
                     return;
                 }
-                // The name is taken after the last backslash only. A path with no backslash leaves
-                // fileName null, so the remote file becomes "/" and the upload URL contains
-                // "file-".
-                string[] rels = path.Split('\\');
+                // The name is taken after the last directory separator (\ or /); the path is
+                // always rooted here, since the parameters are resolved against the location.
+                string[] rels = path.Split('\\', '/');
                 if (rels.Length > 1)
                 {
                     fileName = rels[rels.Length - 1];
