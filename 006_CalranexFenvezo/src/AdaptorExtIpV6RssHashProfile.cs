@@ -2,9 +2,6 @@ using System;
 using System.Text;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Exceptions;
-using Calranex.Ucs.Core.MethodVault;
-using Calranex.Ucs.Core.Mo;
 
 
 namespace Calranex.Fenvezo

@@ -177,8 +177,7 @@ namespace Calranex.Fenvezo {
                     TxFramesDeltaMaxMeta,
                     TxFramesDeltaMinMeta,
                     UpdateMeta,
-                },
-             new string[] { "admin", "operations" ,"read-only"} );
+                });
 
         #endregion //MO Meta Definition
 

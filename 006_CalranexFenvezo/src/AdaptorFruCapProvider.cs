@@ -2,22 +2,12 @@ using System;
 using System.Xml;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.mime;
-using Calranex.Ucs.Core.mit;
-using Calranex.Ucs.Core.comm;
-using Calranex.Ucs.Core.http;
-using Calranex.Ucs.Core.Meta;
 namespace Calranex.Fenvezo
 {
 using System;
 using System.Xml;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.mime;
-using Calranex.Ucs.Core.mit;
-using Calranex.Ucs.Core.comm;
-using Calranex.Ucs.Core.http;
-using Calranex.Ucs.Core.Meta;
 /// <summary>
 /// A capability provider is a managed object named by vendor, model and revision. It reads and
 /// writes its attributes as XML and keeps a bit mask of the fields the client has changed.

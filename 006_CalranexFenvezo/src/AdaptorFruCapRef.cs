@@ -2,22 +2,12 @@ using System;
 using System.Xml;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.mime;
-using Calranex.Ucs.Core.mit;
-using Calranex.Ucs.Core.comm;
-using Calranex.Ucs.Core.http;
-using Calranex.Ucs.Core.Meta;
 namespace Calranex.Fenvezo
 {
 using System;
 using System.Xml;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.mime;
-using Calranex.Ucs.Core.mit;
-using Calranex.Ucs.Core.comm;
-using Calranex.Ucs.Core.http;
-using Calranex.Ucs.Core.Meta;
 /// <summary>
 /// A reference to an adaptor capability provider, named by the same vendor, model and revision. It
 /// holds one read-only support flag and cannot have children.

@@ -2,11 +2,6 @@ namespace Calranex.Fenvezo
 {
     using System;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.CompTypes;
-    using Calranex.Ucs.Core.MethodMetas;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mit;
-    using Calranex.Ucs.Core.Util;
     using System.Xml;
 
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodInput;
-using Calranex.Ucs.Core.MethodOutput;
 
 namespace Calranex.Fenvezo
 {

@@ -1,16 +1,12 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mos;
 
 namespace Calranex.Fenvezo
 {
 	using System;
 	using System.Xml;
 	using Calranex.Ucs.Core;
-	using Calranex.Ucs.Core.MoMeta;
-	using Calranex.Ucs.Core.Mos;
 	
 	/// <summary>
 	/// Managed object for an adaptor's receive-side scaling setting, addressed by the relative name

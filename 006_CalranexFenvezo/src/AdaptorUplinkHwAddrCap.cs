@@ -4,7 +4,6 @@ namespace Calranex.Fenvezo {
     using System.Xml;
     using System.Xml.Serialization;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MO;
     
     /// <summary>
     /// A managed object at relative name "hwaddr-uplink". Each settable field sets its own bit in

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodMeta;
 
 namespace Calranex.Fenvezo
 {

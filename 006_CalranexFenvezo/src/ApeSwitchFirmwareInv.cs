@@ -1,9 +1,5 @@
 using System;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mem;
-using Calranex.Ucs.Core.MethodMeta;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mo;
 using System.Xml;
 
 namespace Calranex.Fenvezo

@@ -1,7 +1,5 @@
 using System;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodMetas;
-using Calranex.Ucs.Core.MoMetas;
 
 namespace Calranex.Fenvezo
 {   

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mit;
 using System.Xml;
 
 namespace Calranex.Fenvezo

@@ -1,8 +1,6 @@
 namespace Calranex.Fenvezo
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MO;
-    using Calranex.Ucs.Core.Util;
     using System.Collections.Generic;
     using System.Net.Security;
     using System.Security.Cryptography.X509Certificates;

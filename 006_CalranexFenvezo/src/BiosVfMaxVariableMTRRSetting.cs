@@ -3,9 +3,6 @@ namespace Calranex.Fenvezo {
     using System.Xml;
     using Calranex.Ucs;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mos;
-    using Calranex.Ucs.Core.Meta;
 
     public class BiosVfMaxVariableMTRRSetting : FenvezoManagedObject {
         public const string VP_PROCESSOR_MTRR_AUTO_MAX = "auto-max";

@@ -3,9 +3,6 @@ namespace Calranex.Fenvezo {
     using System.Xml;
     using Calranex.Ucs;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mos;
-    using Calranex.Ucs.Core.Meta;
 
     public class BiosVfMaximumMemoryBelow4GB : FenvezoManagedObject {
         public const string VP_MAXIMUM_MEMORY_BELOW4_GB_PLATFORM_RECOMMENDED = "platform-recommended";

@@ -236,7 +236,7 @@ namespace Calranex.Fenvezo
                 }
                 // The element name selects the class, and the same handle is passed down to every
                 // child.
-                UcsBase b = this.ClassFactory.CreateObject(r.Name);
+                UcsBase b = ClassFactory.CreateObject(r.Name);
                 this.child.Add(b);
                 b.LoadFromXml(r, handle);
             }
@@ -272,17 +272,17 @@ namespace Calranex.Fenvezo
         public static string[] AccessPrivilege = { "admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy" };
         static BiosVfUEFIOSUseLegacyVideo()
         {
-        	DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), Calranex.Ucs.Core.VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {}, new string[] { "0-4294967295" });
-			PropAclMeta = new UcsPropertyMeta("PropAcl", "propAcl", typeof(ulong), Calranex.Ucs.Core.VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
-			RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), Calranex.Ucs.Core.VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {}, new string[] { "0-4294967295" });
+        	DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {}, new string[] { "0-4294967295" });
+			PropAclMeta = new UcsPropertyMeta("PropAcl", "propAcl", typeof(ulong), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
+			RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {}, new string[] { "0-4294967295" });
 			// The pattern allows up to five comma-separated entries, e.g. "del,mod,cascade".
-			SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), Calranex.Ucs.Core.VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] { "0-4294967295" });
+			SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] { "0-4294967295" });
 			// Allows up to four comma-separated states, e.g. "created,modified".
-			StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), Calranex.Ucs.Core.VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] { "0-4294967295" });
-			SupportedByDefaultMeta = new UcsPropertyMeta("SupportedByDefault", "supportedByDefault", typeof(string), Calranex.Ucs.Core.VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "no", "yes", }, new string[] { "0-4294967295" });
-			VpUEFIOSUseLegacyVideoMeta = new UcsPropertyMeta("VpUEFIOSUseLegacyVideo", "vpUEFIOSUseLegacyVideo", typeof(string), Calranex.Ucs.Core.VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "disabled", "enabled", "platform-default", "platform-recommended", }, new string[] { "0-4294967295" });
+			StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] { "0-4294967295" });
+			SupportedByDefaultMeta = new UcsPropertyMeta("SupportedByDefault", "supportedByDefault", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "no", "yes", }, new string[] { "0-4294967295" });
+			VpUEFIOSUseLegacyVideoMeta = new UcsPropertyMeta("VpUEFIOSUseLegacyVideo", "vpUEFIOSUseLegacyVideo", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "disabled", "enabled", "platform-default", "platform-recommended", }, new string[] { "0-4294967295" });
 
-            Meta = new UcsMoMeta("BiosVfUEFIOSUseLegacyVideo", "biosVfUEFIOSUseLegacyVideo", "UEFI-OS-use-legacy-video", Calranex.Ucs.Core.VersionMeta.Version141i, UcsMoMeta.AccessType.Read, new string[] { }, new string[] { "admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy" }, new UcsPropertyMeta[] { DnMeta, PropAclMeta, RnMeta, SaclMeta, StatusMeta, SupportedByDefaultMeta, VpUEFIOSUseLegacyVideoMeta, });
+            Meta = new UcsMoMeta("BiosVfUEFIOSUseLegacyVideo", "biosVfUEFIOSUseLegacyVideo", "UEFI-OS-use-legacy-video", _VersionMeta.Version141i, UcsMoMeta.AccessType.Read, new string[] { }, new string[] { "admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy" }, new UcsPropertyMeta[] { DnMeta, PropAclMeta, RnMeta, SaclMeta, StatusMeta, SupportedByDefaultMeta, VpUEFIOSUseLegacyVideoMeta, });
         }
         #endregion
 

@@ -259,7 +259,7 @@ namespace Calranex.Fenvezo
                 }
                 // The child's class comes from its element name, and each child receives the same
                 // handle.
-                UcsBase b = this.ClassFactory.CreateObject(r.Name);
+                UcsBase b = ClassFactory.CreateObject(r.Name);
                 this.child.Add(b);
                 b.LoadFromXml(r, handle);
             }
@@ -296,20 +296,20 @@ namespace Calranex.Fenvezo
         public static string[] AccessPrivilege = { "admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy" };
         static BiosVfUSBBootConfig()
         {
-        	DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), Calranex.Ucs.Core.VersionMeta.Version111j, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {}, new string[] { "0-4294967295" });
-			PropAclMeta = new UcsPropertyMeta("PropAcl", "propAcl", typeof(ulong), Calranex.Ucs.Core.VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
-			RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), Calranex.Ucs.Core.VersionMeta.Version111j, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {}, new string[] { "0-4294967295" });
+        	DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version111j, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {}, new string[] { "0-4294967295" });
+			PropAclMeta = new UcsPropertyMeta("PropAcl", "propAcl", typeof(ulong), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
+			RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version111j, UcsPropertyMeta.AccessType.ReadOnly, 0x0, 0x100, null, new string[] {}, new string[] { "0-4294967295" });
 			// Up to five comma-separated entries are allowed, e.g. "mod,addchild".
-			SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), Calranex.Ucs.Core.VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] { "0-4294967295" });
+			SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] { "0-4294967295" });
 			// Up to four comma-separated states are allowed, e.g. "created,modified".
-			StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), Calranex.Ucs.Core.VersionMeta.Version111j, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] { "0-4294967295" });
-			SupportedByDefaultMeta = new UcsPropertyMeta("SupportedByDefault", "supportedByDefault", typeof(string), Calranex.Ucs.Core.VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "no", "yes", }, new string[] { "0-4294967295" });
+			StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version111j, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] { "0-4294967295" });
+			SupportedByDefaultMeta = new UcsPropertyMeta("SupportedByDefault", "supportedByDefault", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "no", "yes", }, new string[] { "0-4294967295" });
 			// This is the only property whose value list has "auto", and it carries a later
 			// version than the class Meta (Version202m against Version111j).
-			VpLegacyUSBSupportMeta = new UcsPropertyMeta("VpLegacyUSBSupport", "vpLegacyUSBSupport", typeof(string), Calranex.Ucs.Core.VersionMeta.Version202m, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "auto", "disabled", "enabled", "platform-default", "platform-recommended", }, new string[] { "0-4294967295" });
-			VpMakeDeviceNonBootableMeta = new UcsPropertyMeta("VpMakeDeviceNonBootable", "vpMakeDeviceNonBootable", typeof(string), Calranex.Ucs.Core.VersionMeta.Version111j, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "disabled", "enabled", "platform-default", "platform-recommended", }, new string[] { "0-4294967295" });
+			VpLegacyUSBSupportMeta = new UcsPropertyMeta("VpLegacyUSBSupport", "vpLegacyUSBSupport", typeof(string), _VersionMeta.Version202m, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "auto", "disabled", "enabled", "platform-default", "platform-recommended", }, new string[] { "0-4294967295" });
+			VpMakeDeviceNonBootableMeta = new UcsPropertyMeta("VpMakeDeviceNonBootable", "vpMakeDeviceNonBootable", typeof(string), _VersionMeta.Version111j, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "disabled", "enabled", "platform-default", "platform-recommended", }, new string[] { "0-4294967295" });
 
-            Meta = new UcsMoMeta("BiosVfUSBBootConfig", "biosVfUSBBootConfig", "USB-Boot-Config", Calranex.Ucs.Core.VersionMeta.Version111j, UcsMoMeta.AccessType.Read, new string[] { }, new string[] { "admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy" }, new UcsPropertyMeta[] { DnMeta, PropAclMeta, RnMeta, SaclMeta, StatusMeta, SupportedByDefaultMeta, VpLegacyUSBSupportMeta, VpMakeDeviceNonBootableMeta, });
+            Meta = new UcsMoMeta("BiosVfUSBBootConfig", "biosVfUSBBootConfig", "USB-Boot-Config", _VersionMeta.Version111j, UcsMoMeta.AccessType.Read, new string[] { }, new string[] { "admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy" }, new UcsPropertyMeta[] { DnMeta, PropAclMeta, RnMeta, SaclMeta, StatusMeta, SupportedByDefaultMeta, VpLegacyUSBSupportMeta, VpMakeDeviceNonBootableMeta, });
         }
         #endregion
 

@@ -3,8 +3,6 @@ namespace Calranex.Fenvezo
     using System.Xml;
     using Calranex.Ucs.Core;
     using Calranex.Ucs;
-    using Calranex.Ucs.Core.Exception;
-    using Calranex.Ucs.Core.MO;
 
     public class BmcSELCounter : FenvezoManagedObject {
     	public const string CONT_CLASS_ID_COMPUTE_BOARD = "compute:Board";

@@ -2,9 +2,7 @@ using System.Xml;
 
 using Calranex.Ucs.Core;
 
-using Calranex.Ucs.Core.MoMetaNs;
 
-using Calranex.Ucs.Core.MqueryMetaNs;
 
 namespace Calranex.Fenvezo
 {

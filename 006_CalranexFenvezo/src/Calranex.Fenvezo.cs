@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Dynamic;
 using System.Linq;
 using System.Xml;
@@ -8,7 +9,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using System.Security;
 using System.Net.Sockets;
-using Calranex.Ucs.Core.FiTransport;
 
 
 namespace Calranex.Fenvezo {
@@ -556,12 +556,120 @@ namespace Calranex.Fenvezo {
     public class FenvezoManagedObject : ManagedObject
     {
         /// <summary>
+        /// Other names that classes use for the base dirty bits of ManagedObject.
+        /// </summary>
+        protected const uint FLD_MASK0_XTRA = FLD_MASK0_XTRAPROPERTY;
+        protected const uint FLD_MASK0_XTRAPROPS = FLD_MASK0_XTRAPROPERTY;
+        protected const uint FLD_MASK0_PROP = FLD_MASK0_XTRAPROPERTY;
+        protected const uint FLD_MASK0_CHANGE_SET = FLD_MASK0_XTRAPROPERTY;
+        protected const uint DIRTY_MASK_DN = FLD_MASK0_DN;
+        protected const uint DIRTY_MASK_RN = FLD_MASK0_RN;
+        protected const uint DIRTY_MASK_STATUS = FLD_MASK0_STATUS;
+        protected const uint DIRTY_MASK_XTRA_PROP = FLD_MASK0_XTRAPROPERTY;
+        protected const uint FLD_MASK0_XTRA_PROPERTIES = FLD_MASK0_XTRAPROPERTY;
+        protected const uint FLD_MASK0_XtraProperties = FLD_MASK0_XTRAPROPERTY;
+        protected const uint FLD_MASK0_XTRA_PROPS = FLD_MASK0_XTRAPROPERTY;
+        protected const uint FLD_MASK0_XTRA_PROPERTY = FLD_MASK0_XTRAPROPERTY;
+        protected const uint __FLD_MASK0_DN = FLD_MASK0_DN;
+        protected const uint __FLD_MASK0_RN = FLD_MASK0_RN;
+        protected const uint __FLD_MASK0_STATUS = FLD_MASK0_STATUS;
+        protected const uint __FLD_MASK0_XTRAPROPERTY = FLD_MASK0_XTRAPROPERTY;
+        protected const uint dnMask = FLD_MASK0_DN;
+        protected const uint rnMask = FLD_MASK0_RN;
+        protected const uint statusMask = FLD_MASK0_STATUS;
+        protected const uint xtraPropMask = FLD_MASK0_XTRAPROPERTY;
+        /// <summary>
+        /// The base bits together: dn, rn, status and the extra properties.
+        /// </summary>
+        protected const uint FLD_MASK0 = FLD_MASK0_DN | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_XTRAPROPERTY;
+
+        /// <summary>
         /// Read-only here; this property hides the base Ucs and only forwards to it, so it returns
         /// the same value the base holds.
         /// </summary>
         public string Ucs
         {
             get { return base.Ucs; }
+        }
+
+        /// <summary>
+        /// Writes dn, rn, status and the extra properties; a class with properties of its own
+        /// writes them in its own override.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // In Dirty mode an object with no changed field writes nothing at all.
+            if (WriteXmlOption.Dirty == option && !IsDirty())
+            {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & FLD_MASK0_DN))
+            {
+                w.WriteAttributeString("dn", this.dn);
+            }
+            if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & FLD_MASK0_RN))
+            {
+                w.WriteAttributeString("rn", this.rn);
+            }
+            if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & FLD_MASK0_STATUS))
+            {
+                w.WriteAttributeString("status", this.status);
+            }
+            if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & FLD_MASK0_XTRAPROPERTY))
+            {
+                foreach (KeyValuePair<string, string> kvp in this.xtraProperty)
+                {
+                    w.WriteAttributeString(CoreUtils.FirstCharLower(kvp.Key), kvp.Value);
+                }
+            }
+            this.childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        /// <summary>
+        /// Reads dn, rn and status and keeps every other attribute in XtraProperty, under its name
+        /// with the first letter raised; children are built by ClassFactory from their tags.
+        /// </summary>
+        public override void LoadFromXml(XmlReader r, BaseHandle handle = null)
+        {
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(handle);
+            while (r.MoveToNextAttribute())
+            {
+                switch (r.Name)
+                {
+                    case "dn":
+                        this.dn = r.Value;
+                        break;
+                    case "rn":
+                        this.rn = r.Value;
+                        break;
+                    case "status":
+                        this.status = r.Value;
+                        break;
+                    default:
+                        this.xtraProperty[CoreUtils.FirstCharUpper(r.Name)] = r.Value;
+                        break;
+                }
+            }
+            if (isEmpty)
+            {
+                return;
+            }
+            while (r.Read())
+            {
+                if (XmlNodeType.EndElement == r.NodeType)
+                {
+                    return;
+                }
+                if (XmlNodeType.Element == r.NodeType)
+                {
+                    UcsBase mo = ClassFactory.CreateObject(r.Name);
+                    this.child.Add(mo);
+                    mo.LoadFromXml(r, handle);
+                }
+            }
         }
     }
 }

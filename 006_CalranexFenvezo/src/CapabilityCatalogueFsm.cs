@@ -1,7 +1,6 @@
 namespace Calranex.Fenvezo
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
     using System;
     using System.Runtime.InteropServices;
     using System.Xml;

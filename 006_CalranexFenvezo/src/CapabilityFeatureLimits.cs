@@ -1,10 +1,6 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodInvoker;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mit;
-using Calranex.Ucs.Security;
 namespace Calranex.Fenvezo
 {
 	/// <summary>

@@ -369,18 +369,18 @@ namespace Calranex.Fenvezo
         {
             // Accepts 0 to 256 of the listed printable characters, so the empty string also
             // matches.
-            CapabilityMgmtExtensionFsmStage.DescrMeta = new UcsPropertyMeta("Descr", "descr", typeof(string), CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\[\]_\{\|\}~a-zA-Z0-9]{0,256}", new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmStage.DescrMeta = new UcsPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\[\]_\{\|\}~a-zA-Z0-9]{0,256}", new string[] {}, new string[] {
                         "0-4294967295"});
-            CapabilityMgmtExtensionFsmStage.DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmStage.DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {
                         "0-4294967295"});
             // The shape is a four-digit year, two-digit month and day, "T", then hh:mm:ss with
             // optional three-digit milliseconds.
-            CapabilityMgmtExtensionFsmStage.LastUpdateTimeMeta = new UcsPropertyMeta("LastUpdateTime", "lastUpdateTime", typeof(string), CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"([0-9]){4}-([0-9]){2}-([0-9]){2}T([0-9]){2}:([0-9]){2}:([0-9]){2}((\.([0-9]){3})){0,1}", new string[] {
+            CapabilityMgmtExtensionFsmStage.LastUpdateTimeMeta = new UcsPropertyMeta("LastUpdateTime", "lastUpdateTime", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"([0-9]){4}-([0-9]){2}-([0-9]){2}T([0-9]){2}:([0-9]){2}:([0-9]){2}((\.([0-9]){3})){0,1}", new string[] {
                         ""}, new string[] {
                         "0-4294967295"});
             // Name is the only property with Read access. Its allowed values are exactly the NAME_
             // constants, and it fills the stage-[Name] pattern.
-            CapabilityMgmtExtensionFsmStage.NameMeta = new UcsPropertyMeta("Name", "name", typeof(string), CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsPropertyMeta.AccessType.Read, null, null, null, new string[] {
+            CapabilityMgmtExtensionFsmStage.NameMeta = new UcsPropertyMeta("Name", "name", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.Read, null, null, null, new string[] {
                         CapabilityMgmtExtensionFsmStage.NAME_ACTIVATE_MGMT_EXT_APPLY_CATALOG, 
                         CapabilityMgmtExtensionFsmStage.NAME_ACTIVATE_MGMT_EXT_BEGIN, 
                         CapabilityMgmtExtensionFsmStage.NAME_ACTIVATE_MGMT_EXT_COPY_REMOTE, 
@@ -391,20 +391,20 @@ namespace Calranex.Fenvezo
                         CapabilityMgmtExtensionFsmStage.NAME_ACTIVATE_MGMT_EXT_UNPACK_LOCAL, 
                         CapabilityMgmtExtensionFsmStage.NAME_NOP}, new string[] {
                         "0-4294967295"});
-            CapabilityMgmtExtensionFsmStage.OrderMeta = new UcsPropertyMeta("Order", "order", typeof(UInt16), CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmStage.OrderMeta = new UcsPropertyMeta("Order", "order", typeof(UInt16), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {
                         "0-4294967295"});
-            CapabilityMgmtExtensionFsmStage.RetryMeta = new UcsPropertyMeta("Retry", "retry", typeof(byte), CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmStage.RetryMeta = new UcsPropertyMeta("Retry", "retry", typeof(byte), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {
                         "0-4294967295"});
-            CapabilityMgmtExtensionFsmStage.RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmStage.RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {
                         "0-4294967295"});
             // Sacl uses a later version entry than the other properties. A value is up to five
             // comma-separated words from none, del, mod, addchild and cascade, for example
             // "del,mod,cascade". The empty string also matches.
-            CapabilityMgmtExtensionFsmStage.SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), CapabilityMgmtExtensionFsmStage._VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmStage.SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] {
                         "0-4294967295"});
             // This list must name every STAGE_STATUS_ constant, so a new status has to be added in
             // both places.
-            CapabilityMgmtExtensionFsmStage.StageStatusMeta = new UcsPropertyMeta("StageStatus", "stageStatus", typeof(string), CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+            CapabilityMgmtExtensionFsmStage.StageStatusMeta = new UcsPropertyMeta("StageStatus", "stageStatus", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                         CapabilityMgmtExtensionFsmStage.STAGE_STATUS_FAIL, 
                         CapabilityMgmtExtensionFsmStage.STAGE_STATUS_IN_PROGRESS, 
                         CapabilityMgmtExtensionFsmStage.STAGE_STATUS_NOP, 
@@ -415,9 +415,9 @@ namespace Calranex.Fenvezo
                         "0-4294967295"});
             // A value is up to four comma-separated change words, for example "created,modified".
             // It is the only property with Implicit access.
-            CapabilityMgmtExtensionFsmStage.StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsPropertyMeta.AccessType.Implicit, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmStage.StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.Implicit, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] {
                         "0-4294967295"});
-            CapabilityMgmtExtensionFsmStage.Meta = new UcsMoMeta("CapabilityMgmtExtensionFsmStage", "capabilityMgmtExtensionFsmStage", "stage-[Name]", CapabilityMgmtExtensionFsmStage._VersionMeta.Version211a, UcsMoMeta.AccessType.Read, new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmStage.Meta = new UcsMoMeta("CapabilityMgmtExtensionFsmStage", "capabilityMgmtExtensionFsmStage", "stage-[Name]", _VersionMeta.Version211a, UcsMoMeta.AccessType.Read, new string[] {}, new string[] {
                         ""}, new UcsPropertyMeta[] {
                         CapabilityMgmtExtensionFsmStage.DescrMeta, 
                         CapabilityMgmtExtensionFsmStage.DnMeta, 

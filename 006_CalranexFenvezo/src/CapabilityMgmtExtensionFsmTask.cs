@@ -279,34 +279,34 @@ namespace Calranex.Fenvezo
         static CapabilityMgmtExtensionFsmTask()
         {
             // This list must name every COMPLETION_ constant.
-            CapabilityMgmtExtensionFsmTask.CompletionMeta = new UcsPropertyMeta("Completion", "completion", typeof(string), CapabilityMgmtExtensionFsmTask._VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+            CapabilityMgmtExtensionFsmTask.CompletionMeta = new UcsPropertyMeta("Completion", "completion", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                         CapabilityMgmtExtensionFsmTask.COMPLETION_CANCELLED, 
                         CapabilityMgmtExtensionFsmTask.COMPLETION_COMPLETED, 
                         CapabilityMgmtExtensionFsmTask.COMPLETION_PROCESSING, 
                         CapabilityMgmtExtensionFsmTask.COMPLETION_SCHEDULED}, new string[] {
                         "0-4294967295"});
-            CapabilityMgmtExtensionFsmTask.DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), CapabilityMgmtExtensionFsmTask._VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmTask.DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {
                         "0-4294967295"});
             // Only the empty string or "defaultValue" match.
-            CapabilityMgmtExtensionFsmTask.FlagsMeta = new UcsPropertyMeta("Flags", "flags", typeof(string), CapabilityMgmtExtensionFsmTask._VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"(defaultValue){0,1}", new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmTask.FlagsMeta = new UcsPropertyMeta("Flags", "flags", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"(defaultValue){0,1}", new string[] {}, new string[] {
                         "0-4294967295"});
             // Item is the only property with Read access, and it fills the task-[Item] pattern.
-            CapabilityMgmtExtensionFsmTask.ItemMeta = new UcsPropertyMeta("Item", "item", typeof(string), CapabilityMgmtExtensionFsmTask._VersionMeta.Version141i, UcsPropertyMeta.AccessType.Read, null, null, null, new string[] {
+            CapabilityMgmtExtensionFsmTask.ItemMeta = new UcsPropertyMeta("Item", "item", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.Read, null, null, null, new string[] {
                         CapabilityMgmtExtensionFsmTask.ITEM_ACTIVATE_MGMT_EXT, 
                         CapabilityMgmtExtensionFsmTask.ITEM_NOP}, new string[] {
                         "0-4294967295"});
-            CapabilityMgmtExtensionFsmTask.RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), CapabilityMgmtExtensionFsmTask._VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmTask.RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {}, new string[] {
                         "0-4294967295"});
             // Sacl uses a later version entry than the others. A value is up to five
             // comma-separated words from none, del, mod, addchild and cascade.
-            CapabilityMgmtExtensionFsmTask.SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), CapabilityMgmtExtensionFsmTask._VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmTask.SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {}, new string[] {
                         "0-4294967295"});
-            CapabilityMgmtExtensionFsmTask.SeqIdMeta = new UcsPropertyMeta("SeqId", "seqId", typeof(uint), CapabilityMgmtExtensionFsmTask._VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmTask.SeqIdMeta = new UcsPropertyMeta("SeqId", "seqId", typeof(uint), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {
                         "0-4294967295"});
             // A value is up to four comma-separated change words, for example "removed,deleted".
-            CapabilityMgmtExtensionFsmTask.StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), CapabilityMgmtExtensionFsmTask._VersionMeta.Version141i, UcsPropertyMeta.AccessType.Implicit, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmTask.StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version141i, UcsPropertyMeta.AccessType.Implicit, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] {
                         "0-4294967295"});
-            CapabilityMgmtExtensionFsmTask.Meta = new UcsMoMeta("CapabilityMgmtExtensionFsmTask", "capabilityMgmtExtensionFsmTask", "task-[Item]", CapabilityMgmtExtensionFsmTask._VersionMeta.Version141i, UcsMoMeta.AccessType.Read, new string[] {}, new string[] {
+            CapabilityMgmtExtensionFsmTask.Meta = new UcsMoMeta("CapabilityMgmtExtensionFsmTask", "capabilityMgmtExtensionFsmTask", "task-[Item]", _VersionMeta.Version141i, UcsMoMeta.AccessType.Read, new string[] {}, new string[] {
                         ""}, new UcsPropertyMeta[] {
                         CapabilityMgmtExtensionFsmTask.CompletionMeta, 
                         CapabilityMgmtExtensionFsmTask.DnMeta, 

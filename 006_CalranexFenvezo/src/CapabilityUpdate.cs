@@ -1,7 +1,6 @@
 namespace Calranex.Fenvezo {
     using Calranex.Ucs;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MO;
     using System;
     using System.ComponentModel;
     using System.Xml;

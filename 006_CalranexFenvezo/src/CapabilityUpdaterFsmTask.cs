@@ -1,7 +1,6 @@
 using System;
 
 using System.Xml;
-using Calranex.Ucs.Core.Exception;
 using Calranex.Ucs.Core;
 
 namespace Calranex.Fenvezo

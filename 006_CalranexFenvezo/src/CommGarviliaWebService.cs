@@ -2,7 +2,6 @@ namespace Calranex.Fenvezo
 {
 using System;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mit.Meta;
 using System.Xml;
 
     /// <summary>

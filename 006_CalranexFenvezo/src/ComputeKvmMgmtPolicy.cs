@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Xml;
 
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
 
 namespace Calranex.Fenvezo
 {

@@ -20,10 +20,10 @@ namespace Calranex.Fenvezo
         private const uint FLD_MASK0 = FLD_MASK0_CHILDACTION
                     | FLD_MASK0_MAXID
                     | FLD_MASK0_MINID
-                    | Calranex.Ucs.Core.UcsManagedObject.FLD_MASK0_DN
-                    | Calranex.Ucs.Core.UcsManagedObject.FLD_MASK0_RN
-                    | Calranex.Ucs.Core.UcsManagedObject.FLD_MASK0_STATUS
-                    | Calranex.Ucs.Core.UcsManagedObject.FLD_MASK0_CHANGE_SET;
+                    | FenvezoManagedObject.FLD_MASK0_DN
+                    | FenvezoManagedObject.FLD_MASK0_RN
+                    | FenvezoManagedObject.FLD_MASK0_STATUS
+                    | FenvezoManagedObject.FLD_MASK0_CHANGE_SET;
         #endregion
         #region Meta
 
@@ -124,7 +124,7 @@ namespace Calranex.Fenvezo
             if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & FLD_MASK0_CHILDACTION) != 0)
                 w.WriteAttributeString("childAction", childAction);
 
-            if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & Calranex.Ucs.Core.UcsManagedObject.FLD_MASK0_DN) != 0)
+            if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & FenvezoManagedObject.FLD_MASK0_DN) != 0)
                 w.WriteAttributeString("dn", dn);
 
             if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & FLD_MASK0_MAXID) != 0)
@@ -133,7 +133,7 @@ namespace Calranex.Fenvezo
             if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & FLD_MASK0_MINID) != 0)
                 w.WriteAttributeString("minId", System.Xml.XmlConvert.ToString(minId));
 
-            if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & Calranex.Ucs.Core.UcsManagedObject.FLD_MASK0_RN) != 0)
+            if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & FenvezoManagedObject.FLD_MASK0_RN) != 0)
                 w.WriteAttributeString("rn", rn);
 
             // Sacl is written only under AllConfig; it has no dirty bit and no setter, so
@@ -141,12 +141,12 @@ namespace Calranex.Fenvezo
             if (option == Calranex.Ucs.Core.WriteXmlOption.AllConfig)
                 w.WriteAttributeString("sacl", sacl);
 
-            if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & Calranex.Ucs.Core.UcsManagedObject.FLD_MASK0_STATUS) != 0)
+            if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & FenvezoManagedObject.FLD_MASK0_STATUS) != 0)
                 w.WriteAttributeString("status", status);
 
             // Extra properties follow the change-set bit, so in DirtyOnly mode they are sent only
             // when that bit is set.
-            if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & Calranex.Ucs.Core.UcsManagedObject.FLD_MASK0_CHANGE_SET) != 0)
+            if (option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly || (dirtyMask0 & FenvezoManagedObject.FLD_MASK0_CHANGE_SET) != 0)
                 foreach (string key in xtraProperty.Keys)
                         { w.WriteAttributeString(Calranex.Ucs.Core.CoreUtils.FirstCharLower(key), xtraProperty[key]); }
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MeConfig;
 
 namespace Calranex.Fenvezo
 {

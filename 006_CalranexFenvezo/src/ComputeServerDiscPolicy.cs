@@ -530,7 +530,7 @@ namespace Calranex.Fenvezo
 			}
 			if ((option != WriteXmlOption.DirtyOnly) || ((dirtyMask0 & FLD_MASK0_CHILDACTION) != 0))
 			{
-				w.WriteAttributeString(FenvezoManagedObject.ChildActionMeta.XmlAttribute, this.childAction);
+				w.WriteAttributeString("childAction", this.childAction);
 			}
 			if ((option != WriteXmlOption.DirtyOnly) || ((dirtyMask0 & FLD_MASK0_DESCR) != 0))
 			{
@@ -544,49 +544,49 @@ namespace Calranex.Fenvezo
 			// AllConfig. They never appear in a DirtyOnly write.
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.FsmDescrMeta.XmlAttribute, this.fsmDescr);
+				w.WriteAttributeString("fsmDescr", this.fsmDescr);
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.FsmPrevMeta.XmlAttribute, this.fsmPrev);
+				w.WriteAttributeString("fsmPrev", this.fsmPrev);
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
 				// XmlConvert formats numbers independently of the current culture, matching the
 				// XmlConvert parsing in LoadFromXml.
-				w.WriteAttributeString(FenvezoManagedObject.FsmProgrMeta.XmlAttribute, System.Xml.XmlConvert.ToString(this.fsmProgr));
+				w.WriteAttributeString("fsmProgr", System.Xml.XmlConvert.ToString(this.fsmProgr));
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.FsmRmtInvErrCodeMeta.XmlAttribute, this.fsmRmtInvErrCode);
+				w.WriteAttributeString("fsmRmtInvErrCode", this.fsmRmtInvErrCode);
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.FsmRmtInvErrDescrMeta.XmlAttribute, this.fsmRmtInvErrDescr);
+				w.WriteAttributeString("fsmRmtInvErrDescr", this.fsmRmtInvErrDescr);
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.FsmRmtInvRsltMeta.XmlAttribute, this.fsmRmtInvRslt);
+				w.WriteAttributeString("fsmRmtInvRslt", this.fsmRmtInvRslt);
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.FsmStageDescrMeta.XmlAttribute, this.fsmStageDescr);
+				w.WriteAttributeString("fsmStageDescr", this.fsmStageDescr);
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.FsmStampMeta.XmlAttribute, this.fsmStamp);
+				w.WriteAttributeString("fsmStamp", this.fsmStamp);
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.FsmStatusMeta.XmlAttribute, this.fsmStatus);
+				w.WriteAttributeString("fsmStatus", this.fsmStatus);
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.FsmTryMeta.XmlAttribute, System.Xml.XmlConvert.ToString(this.fsmTry));
+				w.WriteAttributeString("fsmTry", System.Xml.XmlConvert.ToString(this.fsmTry));
 			}
 			if (option == WriteXmlOption.AllConfig)
 			{
-				w.WriteAttributeString(FenvezoManagedObject.IntIdMeta.XmlAttribute, this.intId);
+				w.WriteAttributeString("intId", this.intId);
 			}
 			if ((option != WriteXmlOption.DirtyOnly) || ((dirtyMask0 & FLD_MASK0_NAME) != 0))
 			{

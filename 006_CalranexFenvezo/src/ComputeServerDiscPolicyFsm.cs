@@ -1,7 +1,6 @@
 namespace Calranex.Fenvezo
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mos;
     using System;
     using System.Text;
     using System.Xml;

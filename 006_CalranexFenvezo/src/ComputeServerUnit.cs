@@ -1,5 +1,8 @@
 namespace Calranex.Fenvezo
 {
+    using System;
+    using System.Collections.Generic;
+    using System.Xml;
     using Calranex.Ucs.Core;
 
     public partial class ComputeServerUnit : FenvezoManagedObject
@@ -3289,5 +3292,282 @@ namespace Calranex.Fenvezo
         private string vid;
 
         public static string[] AccessPrivilege;
+
+        /// <summary>
+        /// Property AssignedToDn
+        /// </summary>
+        public string AssignedToDn
+        {
+            get { return assignedToDn; }
+        }
+
+        /// <summary>
+        /// Property MemorySpeed
+        /// </summary>
+        public string MemorySpeed
+        {
+            get { return memorySpeed; }
+        }
+
+        /// <summary>
+        /// Property Model
+        /// </summary>
+        public string Model
+        {
+            get { return model; }
+        }
+
+        /// <summary>
+        /// Property NumOfCores
+        /// </summary>
+        public ushort NumOfCores
+        {
+            get { return numOfCores; }
+        }
+
+        /// <summary>
+        /// Property NumOfCpus
+        /// </summary>
+        public byte NumOfCpus
+        {
+            get { return numOfCpus; }
+        }
+
+        /// <summary>
+        /// Property NumOfThreads
+        /// </summary>
+        public ushort NumOfThreads
+        {
+            get { return numOfThreads; }
+        }
+
+        /// <summary>
+        /// Property OriginalUuid
+        /// </summary>
+        public string OriginalUuid
+        {
+            get { return originalUuid; }
+        }
+
+        /// <summary>
+        /// Property PartNumber
+        /// </summary>
+        public string PartNumber
+        {
+            get { return partNumber; }
+        }
+
+        /// <summary>
+        /// Property Revision
+        /// </summary>
+        public string Revision
+        {
+            get { return revision; }
+        }
+
+        /// <summary>
+        /// Property Serial
+        /// </summary>
+        public string Serial
+        {
+            get { return serial; }
+        }
+
+        /// <summary>
+        /// Property TotalMemory
+        /// </summary>
+        public uint TotalMemory
+        {
+            get { return totalMemory; }
+        }
+
+        static ComputeServerUnit()
+        {
+            AssignedToDnMeta = new UcsPropertyMeta("AssignedToDn", "assignedToDn", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            MemorySpeedMeta = new UcsPropertyMeta("MemorySpeed", "memorySpeed", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            ModelMeta = new UcsPropertyMeta("Model", "model", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            NumOfCoresMeta = new UcsPropertyMeta("NumOfCores", "numOfCores", typeof(ushort), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            NumOfCpusMeta = new UcsPropertyMeta("NumOfCpus", "numOfCpus", typeof(byte), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            NumOfThreadsMeta = new UcsPropertyMeta("NumOfThreads", "numOfThreads", typeof(ushort), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            OriginalUuidMeta = new UcsPropertyMeta("OriginalUuid", "originalUuid", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            PartNumberMeta = new UcsPropertyMeta("PartNumber", "partNumber", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            RevisionMeta = new UcsPropertyMeta("Revision", "revision", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            SerialMeta = new UcsPropertyMeta("Serial", "serial", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[0]);
+            TotalMemoryMeta = new UcsPropertyMeta("TotalMemory", "totalMemory", typeof(uint), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[0], new string[0]);
+            Meta = new UcsMoMeta("ComputeServerUnit", "computeServerUnit", "server-[SlotId]-[ServerInstanceId]", _VersionMeta.Version101e, UcsMoMeta.AccessType.ReadWrite, new string[0], new string[0],
+                new UcsPropertyMeta[] { AssignedToDnMeta, DnMeta, MemorySpeedMeta, ModelMeta, NumOfCoresMeta, NumOfCpusMeta, NumOfThreadsMeta, OriginalUuidMeta, PartNumberMeta, RevisionMeta, RnMeta, SerialMeta, StatusMeta, TotalMemoryMeta });
+        }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "computeServerUnit", option);
+        }
+
+        /// <summary>
+        /// The properties of this class are read-only, so they are written only with
+        /// WriteXmlOption.All; dn, rn, status and the extra properties follow their dirty bits.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            if (WriteXmlOption.Dirty == option && !IsDirty())
+            {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("assignedToDn", this.assignedToDn);
+            }
+            if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & FLD_MASK0_DN))
+            {
+                w.WriteAttributeString("dn", this.dn);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("memorySpeed", this.memorySpeed);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("model", this.model);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("numOfCores", XmlConvert.ToString(this.numOfCores));
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("numOfCpus", XmlConvert.ToString(this.numOfCpus));
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("numOfThreads", XmlConvert.ToString(this.numOfThreads));
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("originalUuid", this.originalUuid);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("partNumber", this.partNumber);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("revision", this.revision);
+            }
+            if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & FLD_MASK0_RN))
+            {
+                w.WriteAttributeString("rn", this.rn);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("serial", this.serial);
+            }
+            if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & FLD_MASK0_STATUS))
+            {
+                w.WriteAttributeString("status", this.status);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("totalMemory", XmlConvert.ToString(this.totalMemory));
+            }
+            if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & FLD_MASK0_XTRAPROPERTY))
+            {
+                foreach (KeyValuePair<string, string> kvp in this.xtraProperty)
+                {
+                    w.WriteAttributeString(CoreUtils.FirstCharLower(kvp.Key), kvp.Value);
+                }
+            }
+            this.childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, BaseHandle handle = null)
+        {
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(handle);
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        case "assignedToDn":
+                            this.assignedToDn = r.Value;
+                            break;
+                        case "dn":
+                            this.dn = r.Value;
+                            break;
+                        case "memorySpeed":
+                            this.memorySpeed = r.Value;
+                            break;
+                        case "model":
+                            this.model = r.Value;
+                            break;
+                        case "numOfCores":
+                            this.numOfCores = XmlConvert.ToUInt16(r.Value);
+                            break;
+                        case "numOfCpus":
+                            this.numOfCpus = XmlConvert.ToByte(r.Value);
+                            break;
+                        case "numOfThreads":
+                            this.numOfThreads = XmlConvert.ToUInt16(r.Value);
+                            break;
+                        case "originalUuid":
+                            this.originalUuid = r.Value;
+                            break;
+                        case "partNumber":
+                            this.partNumber = r.Value;
+                            break;
+                        case "revision":
+                            this.revision = r.Value;
+                            break;
+                        case "rn":
+                            this.rn = r.Value;
+                            break;
+                        case "serial":
+                            this.serial = r.Value;
+                            break;
+                        case "status":
+                            this.status = r.Value;
+                            break;
+                        case "totalMemory":
+                            this.totalMemory = XmlConvert.ToUInt32(r.Value);
+                            break;
+                        default:
+                            this.xtraProperty[CoreUtils.FirstCharUpper(r.Name)] = r.Value;
+                            break;
+                    }
+                }
+                catch (FormatException)
+                {
+                    // A value that does not parse as its type is kept as an extra property.
+                    this.xtraProperty[CoreUtils.FirstCharUpper(r.Name)] = r.Value;
+                }
+                catch (OverflowException)
+                {
+                    this.xtraProperty[CoreUtils.FirstCharUpper(r.Name)] = r.Value;
+                }
+            }
+            if (isEmpty)
+            {
+                return;
+            }
+            while (r.Read())
+            {
+                if (XmlNodeType.EndElement == r.NodeType)
+                {
+                    return;
+                }
+                if (XmlNodeType.Element == r.NodeType)
+                {
+                    UcsBase mo = ClassFactory.CreateObject(r.Name);
+                    this.child.Add(mo);
+                    mo.LoadFromXml(r, handle);
+                }
+            }
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Collections.Generic;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
 using Calranex.Fenvezo;
 /// <summary>
 /// <para>

@@ -5,8 +5,6 @@ namespace Calranex.Fenvezo
 	using System;
 	using System.Net;
 	using Calranex.Ucs.Core;
-	using Calranex.Ucs.Core.MethodMeta;
-	using Dbg = Calranex.Ucs.Core.UcsDebug;
 	using System.ComponentModel;
 	using System.Security.Cryptography.X509Certificates;
 	using System.Xml;

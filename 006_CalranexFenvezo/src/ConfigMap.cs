@@ -4,8 +4,6 @@ namespace Calranex.Fenvezo
 {
 	using System;
 	using Calranex.Ucs.Core;
-	using Calranex.Ucs.Core.MethodMeta;
-	using Dbg = Calranex.Ucs.Core.UcsDebug;
 	using System.Security.Cryptography.X509Certificates;
 	using System.Xml;
 	using System.Xml.Schema;

@@ -1,6 +1,5 @@
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
 
 
 namespace Calranex.Fenvezo

@@ -3,12 +3,6 @@ namespace Calranex.Fenvezo
     using System;
 	using System.Xml;
 	using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mos;
-using Calranex.Ucs.Core.ReqResp.Apis;
-using Calranex.Ucs.Core.ReqResp.Comm;
-using Calranex.Ucs.Core.ReqResp.Exceptions;
-using Calranex.Ucs.Core.ReqResp.Resps;
 
 
     /// <summary>

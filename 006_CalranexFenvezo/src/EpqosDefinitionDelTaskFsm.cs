@@ -5,7 +5,6 @@ using System;
 
 
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mit;
 
 
 

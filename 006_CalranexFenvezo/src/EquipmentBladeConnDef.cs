@@ -5,9 +5,7 @@ namespace Calranex.Fenvezo
     using System;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mit;
-    public partial class EquipmentBladeConnDef : Calranex.Ucs.Core.FenvezoManagedObject
+    public partial class EquipmentBladeConnDef : Calranex.Fenvezo.FenvezoManagedObject
     {
         #region Constants
 

@@ -1,8 +1,6 @@
 namespace Calranex.Fenvezo
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mit;
     public partial class EquipmentBladeConnDef : FenvezoManagedObject
     {
         #region Fields

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
 
 using Calranex.Fenvezo;
 
@@ -17,7 +16,7 @@ namespace Calranex.Fenvezo
     /// remote error details. It is loaded from XML and written back, and carries per-property
     /// validation metas.
     /// </summary>
-    public class EquipmentChassisProfileFsm : Calranex.Ucs.Core.FenvezoManagedObject
+    public class EquipmentChassisProfileFsm : Calranex.Fenvezo.FenvezoManagedObject
     {
         public const string COMPLETION_TIME_ = "";
         public const string CURRENT_FSM_CONFIGURE = "Configure";

@@ -2,7 +2,6 @@ namespace Calranex.Fenvezo
 {
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
     
     /// <summary>
     /// Graphics card capability entry, named by vendor, model and revision. Changes are tracked per

@@ -2,7 +2,6 @@ namespace Calranex.Fenvezo
 {
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
     
     /// <summary>
     /// Disk fault-monitoring definition, named by controller firmware version and monitor support.

@@ -1,5 +1,3 @@
-using Calranex.Ucs.Core.Cmrf;
-using Calranex.Ucs.Core.Comm;
 using Calranex.Ucs.Core;
 
 namespace Calranex.Fenvezo

@@ -2,8 +2,6 @@ using System;
 using System.Net.Security;
 using System.Xml;
 using System.Linq.Expressions;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mit.Meta;
 using Calranex.Ucs.Core;
 
 namespace Calranex.Fenvezo

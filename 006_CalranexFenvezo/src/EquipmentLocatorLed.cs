@@ -1,6 +1,4 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mo;
 using Calranex.Ucs;
 using System;
 using System.Xml;

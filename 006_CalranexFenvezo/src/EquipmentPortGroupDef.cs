@@ -3,8 +3,6 @@ namespace Calranex.Fenvezo {
     using System.Xml;
     using System.ComponentModel;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MethodVault;
-    using Calranex.Ucs.Core.MqueryVault;
 
     /// <exclude />
     public class EquipmentPortGroupDef : FenvezoManagedObject {

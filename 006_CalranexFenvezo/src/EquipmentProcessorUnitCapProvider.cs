@@ -12,7 +12,6 @@ using System.Xml;
 using Calranex.Ucs.Core;
 
 namespace Calranex.Fenvezo {
-	using _VersionMeta = Calranex.Ucs.Core.UcsVersion;
 	using _UcsMoMeta = Calranex.Ucs.Core.UcsMoMeta;
 	using _UcsPropMeta = Calranex.Ucs.Core.UcsPropertyMeta;
 	using _AccessType = Calranex.Ucs.Core.UcsPropertyMeta.AccessType;

@@ -1,6 +1,5 @@
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodVault;
 using System;
 using System.Xml;
 namespace Calranex.Fenvezo {

@@ -4,7 +4,6 @@ namespace Calranex.Fenvezo
     using System.Linq;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mimcmds;
 
 
     /// <summary>

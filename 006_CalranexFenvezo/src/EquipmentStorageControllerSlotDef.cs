@@ -2,7 +2,6 @@ namespace Calranex.Fenvezo
 {
     using System;
     using Calranex.Ucs.Core;
-    using Calranex.Fenvezo.SatC;
     using System.Xml;
     using System.Xml.Serialization;
     using System.Security.Authentication;

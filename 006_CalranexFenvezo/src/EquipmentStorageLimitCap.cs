@@ -3,7 +3,6 @@ namespace Calranex.Fenvezo
 #pragma warning disable 1591
 
 	using Calranex.Ucs.Core;
-	using Calranex.Ucs.Core.CustomAttributes;
 
 	public class EquipmentStorageLimitCap : FenvezoManagedObject
 	{

@@ -1,8 +1,6 @@
 namespace Calranex.Fenvezo {
     using System;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.Mif;
     using System.Xml;
     using System.Runtime.CompilerServices;
     

@@ -388,11 +388,11 @@ namespace Calranex.Fenvezo
             };
             // Descr allows up to 256 characters from the listed punctuation, letters and digits.
             // No min or max is given because the pattern bounds the length.
-            DescrMeta = new Ucs.Core.UcsPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version211a, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\[\\]_\\{\\|\\}~a-zA-Z0-9]{0,256}", new string[] {
+            DescrMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version211a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\[\\]_\\{\\|\\}~a-zA-Z0-9]{0,256}", new string[] {
             }, new string[] {
             "0-4294967295"});
             // Dn and Rn use a length range of 0 to 256 instead of a pattern.
-            DnMeta = new Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version211a, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {
+            DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version211a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {
             }, new string[] {
             "0-4294967295"});
             prop = "LastUpdateTime";
@@ -408,7 +408,7 @@ namespace Calranex.Fenvezo
             values = new string[] {
                 ""
             };
-            LastUpdateTimeMeta = new Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
+            LastUpdateTimeMeta = new Calranex.Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
                 "0-4294967295"
             });
             prop = "Name";
@@ -429,20 +429,20 @@ namespace Calranex.Fenvezo
                 "certInstallSuccess",
                 "nop"
             };
-            NameMeta = new Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
+            NameMeta = new Calranex.Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
             "0-4294967295"});
-            OrderMeta = new Ucs.Core.UcsPropertyMeta("Order", "order", typeof(ushort), _VersionMeta.Version211a, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
+            OrderMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Order", "order", typeof(ushort), _VersionMeta.Version211a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
             }, new string[] {
             "0-4294967295"});
-            RetryMeta = new Ucs.Core.UcsPropertyMeta("Retry", "retry", typeof(byte), _VersionMeta.Version211a, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
+            RetryMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Retry", "retry", typeof(byte), _VersionMeta.Version211a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
             }, new string[] {
             "0-4294967295"});
-            RnMeta = new Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version211a, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {
+            RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version211a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {
             }, new string[] {
             "0-4294967295"});
             // Sacl is present only from Version302a, later than the other properties. The pattern
             // allows up to five comma-separated tokens, for example "del,mod,cascade".
-            SaclMeta = new Ucs.Core.UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, "((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {
+            SaclMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, "((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {
             }, new string[] {
             "0-4294967295"});
             prop = "StageStatus";
@@ -462,16 +462,16 @@ namespace Calranex.Fenvezo
                 "success",
                 "throttled"
             };
-            StageStatusMeta = new Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
+            StageStatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
             "0-4294967295"});
             // Status allows up to four comma-separated tokens, for example "created,modified".
-            StatusMeta = new Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version211a, Ucs.Core.UcsPropertyMeta.AccessType.Internal, null, null, "((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {
+            StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version211a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Internal, null, null, "((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {
             }, new string[] {
             "0-4294967295"});
             // The rn template stage-[Name] must agree with MakeRn. The property array lists every
             // meta field in declaration order.
-            Meta = new Ucs.Core.UcsMoMeta("ExtvmmKeyStoreFsmStage", "extvmmKeyStoreFsmStage", "stage-[Name]", _VersionMeta.Version211a, Ucs.Core.UcsMoMeta.AccessType.ReadOnly, new string[] {}, new string[] {""},
-                new Ucs.Core.UcsPropertyMeta[] { DescrMeta, DnMeta, LastUpdateTimeMeta, NameMeta, OrderMeta, RetryMeta, RnMeta, SaclMeta, StageStatusMeta, StatusMeta });
+            Meta = new Calranex.Ucs.Core.UcsMoMeta("ExtvmmKeyStoreFsmStage", "extvmmKeyStoreFsmStage", "stage-[Name]", _VersionMeta.Version211a, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadOnly, new string[] {}, new string[] {""},
+                new Calranex.Ucs.Core.UcsPropertyMeta[] { DescrMeta, DnMeta, LastUpdateTimeMeta, NameMeta, OrderMeta, RetryMeta, RnMeta, SaclMeta, StageStatusMeta, StatusMeta });
         }
         #endregion
 

@@ -339,13 +339,13 @@ namespace Calranex.Fenvezo
                 "processing",
                 "scheduled"
             };
-            CompletionMeta = new Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
+            CompletionMeta = new Calranex.Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
             "0-4294967295"});
-            DnMeta = new Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version111j, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {
+            DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version111j, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {
             }, new string[] {
             "0-4294967295"});
             // Flags accepts only the token defaultValue, or nothing.
-            FlagsMeta = new Ucs.Core.UcsPropertyMeta("Flags", "flags", typeof(string), _VersionMeta.Version111j, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, "(defaultValue){0,1}", new string[] {
+            FlagsMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Flags", "flags", typeof(string), _VersionMeta.Version111j, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, "(defaultValue){0,1}", new string[] {
             }, new string[] {
             "0-4294967295"});
             prop = "Item";
@@ -362,27 +362,27 @@ namespace Calranex.Fenvezo
                 "certInstall",
                 "nop"
             };
-            ItemMeta = new Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
+            ItemMeta = new Calranex.Ucs.Core.UcsPropertyMeta(prop, propXml, type, since, access, min, max, regex, values, new string[] {
             "0-4294967295"});
-            RnMeta = new Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version111j, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {
+            RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version111j, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {
             }, new string[] {
             "0-4294967295"});
             // Sacl is present only from Version302a, while the other properties start at
             // Version111j. The pattern allows up to five comma-separated tokens.
-            SaclMeta = new Ucs.Core.UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, "((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {
+            SaclMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, "((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[] {
             }, new string[] {
             "0-4294967295"});
-            SeqIdMeta = new Ucs.Core.UcsPropertyMeta("SeqId", "seqId", typeof(uint), _VersionMeta.Version111j, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
+            SeqIdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SeqId", "seqId", typeof(uint), _VersionMeta.Version111j, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
             }, new string[] {
             "0-4294967295"});
             // Status allows up to four comma-separated tokens, for example "created,modified".
-            StatusMeta = new Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version111j, Ucs.Core.UcsPropertyMeta.AccessType.Internal, null, null, "((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {
+            StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version111j, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Internal, null, null, "((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {
             }, new string[] {
             "0-4294967295"});
             // The rn template task-[Item] must agree with MakeRn. The property array lists every
             // meta field in declaration order.
-            Meta = new Ucs.Core.UcsMoMeta("ExtvmmKeyStoreFsmTask", "extvmmKeyStoreFsmTask", "task-[Item]", _VersionMeta.Version111j, Ucs.Core.UcsMoMeta.AccessType.ReadOnly, new string[] {}, new string[] {""},
-                new Ucs.Core.UcsPropertyMeta[] { CompletionMeta, DnMeta, FlagsMeta, ItemMeta, RnMeta, SaclMeta, SeqIdMeta, StatusMeta });
+            Meta = new Calranex.Ucs.Core.UcsMoMeta("ExtvmmKeyStoreFsmTask", "extvmmKeyStoreFsmTask", "task-[Item]", _VersionMeta.Version111j, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadOnly, new string[] {}, new string[] {""},
+                new Calranex.Ucs.Core.UcsPropertyMeta[] { CompletionMeta, DnMeta, FlagsMeta, ItemMeta, RnMeta, SaclMeta, SeqIdMeta, StatusMeta });
         }
         #endregion
 

@@ -6,11 +6,6 @@ using System.Net.Sockets;
 using System.Security;
 using System.Security.Cryptography;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Comm;
-using Calranex.Ucs.Core.Mb;
-using Calranex.Ucs.Core.MbDf;
-using Calranex.Ucs.Core.MbAnn;
-using Calranex.Ucs.Core.Util;
 
 #endregion
 

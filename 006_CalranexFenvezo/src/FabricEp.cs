@@ -1,8 +1,6 @@
 namespace Calranex.Fenvezo {
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mime;
-    using Calranex.Ucs.Core.MethodCollections;
 
     public class FabricEp : FenvezoManagedObject {
         
@@ -150,7 +148,7 @@ namespace Calranex.Fenvezo {
                 if(r.NodeType == XmlNodeType.Element) {
                     // The child is added before it loads, so it stays attached even if loading it
                     // throws.
-                    UcsBase mo = FenvezoManagedObject.ClassFactory.CreateObject(r.Name);
+                    UcsBase mo = ClassFactory.CreateObject(r.Name);
                     child.Add(mo);
                     mo.LoadFromXml(r, handle);
                 }

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Meta;
-using Calranex.Ucs.Core.MethodMeta;
 using System.Xml;
 namespace Calranex.Fenvezo
 {

@@ -3,7 +3,6 @@ namespace Calranex.Fenvezo
     using System;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MO;
 
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace Calranex.Fenvezo {
     using System.Text;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MO;
     
     /// <summary>
     /// Managed object for a LAN pin group. Its children are FabricLanPinTarget and FaultInst

@@ -3,7 +3,6 @@ namespace Calranex.Fenvezo {
     using System.Text;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MO;
     
     /// <summary>
     /// Managed object for one pin target in a pin group, keyed by fabric. Its only children are

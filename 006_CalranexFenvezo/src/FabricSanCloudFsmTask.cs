@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MO;
 
 
 namespace Calranex.Fenvezo

@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
 
 namespace Calranex.Fenvezo
 {

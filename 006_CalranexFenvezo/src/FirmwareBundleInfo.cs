@@ -2,7 +2,6 @@ namespace Calranex.Fenvezo
 {
     using System;
     using System.Xml;
-    using Calranex.Ucs.Core.Exception;
     using Calranex.Ucs.Core;
 
     /// <summary>

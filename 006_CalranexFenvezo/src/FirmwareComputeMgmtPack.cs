@@ -324,7 +324,7 @@ namespace Calranex.Fenvezo
                 // Setters do not validate the value and do not compare it to the current one.
                 // Assigning the same value still marks the field dirty.
                 this.childAction = value;
-                this.dirtyMask0 |= 0x10L;
+                this.dirtyMask0 |= 0x10U;
             }
         }
 
@@ -337,7 +337,7 @@ namespace Calranex.Fenvezo
             set
             {
                 this.descr = value;
-                this.dirtyMask0 |= 0x20L;
+                this.dirtyMask0 |= 0x20U;
             }
         }
 
@@ -350,7 +350,7 @@ namespace Calranex.Fenvezo
             set
             {
                 this.ignoreCompCheck = value;
-                this.dirtyMask0 |= 0x40L;
+                this.dirtyMask0 |= 0x40U;
             }
         }
 
@@ -374,7 +374,7 @@ namespace Calranex.Fenvezo
             set
             {
                 this.mode = value;
-                this.dirtyMask0 |= 0x80L;
+                this.dirtyMask0 |= 0x80U;
             }
         }
 
@@ -387,7 +387,7 @@ namespace Calranex.Fenvezo
             set
             {
                 this.name = value;
-                this.dirtyMask0 |= 0x100L;
+                this.dirtyMask0 |= 0x100U;
             }
         }
 
@@ -412,7 +412,7 @@ namespace Calranex.Fenvezo
             set
             {
                 this.policyOwner = value;
-                this.dirtyMask0 |= 0x200L;
+                this.dirtyMask0 |= 0x200U;
             }
         }
 
@@ -433,7 +433,7 @@ namespace Calranex.Fenvezo
             set
             {
                 this.stageSize = value;
-                this.dirtyMask0 |= 0x400L;
+                this.dirtyMask0 |= 0x400U;
             }
         }
 
@@ -446,7 +446,7 @@ namespace Calranex.Fenvezo
             set
             {
                 this.updateTrigger = value;
-                this.dirtyMask0 |= 0x800L;
+                this.dirtyMask0 |= 0x800U;
             }
         }
     }

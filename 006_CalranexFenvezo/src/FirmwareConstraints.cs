@@ -109,7 +109,7 @@ namespace Calranex.Fenvezo
         public override void MarkDirty()
         {
             // Marks all five bits. sacl is still written only with All.
-            this.dirtyMask0 = 0x1fL;
+            this.dirtyMask0 = 0x1fU;
         }
 
         public static readonly UcsMoMeta Meta = new UcsMoMeta("FirmwareConstraints", "firmwareConstraints", "fw-constraints", _VersionMeta.Version223a, UcsMoMeta.AccessType.Implicit, new string[] { "FirmwarePCHStorageConfigConstraint", "FirmwareProcessorTypeConstraint", "FirmwareRackPowerCapConstraint", "FirmwareServerTypeConstraint", "FirmwareTPMConstraint", "FirmwareVicSlotConstraint", "FirmwareVnicCdnConstraint" }, new string[] { string.Empty }, new UcsPropertyMeta[] { DnMeta, RnMeta, SaclMeta, StatusMeta });
@@ -169,7 +169,7 @@ namespace Calranex.Fenvezo
             set
             {
                 this.childAction = value;
-                this.dirtyMask0 |= 0x10L;
+                this.dirtyMask0 |= 0x10U;
             }
         }
 

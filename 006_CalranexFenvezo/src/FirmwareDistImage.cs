@@ -7,7 +7,7 @@ namespace Calranex.Fenvezo
     using System.Xml;
     using Calranex.Ucs;
     using Calranex.Ucs.Core;
-    public class FirmwareDistImage : Calranex.Ucs.Core.FenvezoManagedObject
+    public class FirmwareDistImage : Calranex.Fenvezo.FenvezoManagedObject
     {
         #region Constants
         public const string TYPE_ADAPTOR = "adaptor";

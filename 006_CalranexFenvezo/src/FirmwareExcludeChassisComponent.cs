@@ -3,10 +3,7 @@ namespace Calranex.Fenvezo
 using System.Collections.Generic;
 using System.Xml;
 using System.Linq;
-using Calranex.Ucs.Core.sso;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mif;
-using Calranex.Ucs.Core.Meta;
 
 /// <summary>
 /// Chassis part that a firmware update skips; its relative name comes from ChassisComponent, so

@@ -1,9 +1,6 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mos;
-using Calranex.Ucs.Core.Util;
 
 namespace Calranex.Fenvezo
 {

@@ -1,7 +1,6 @@
 namespace Calranex.Fenvezo
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MethodMeta;
     using System;
     using System.Collections.Generic;
     using System.Xml;

@@ -2,11 +2,6 @@ using System;
 using System.Web;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodMeta;
-using Calranex.Ucs.Core.mgmt;
-using Calranex.Ucs.Core.mo;
-using Calranex.Ucs.Core.sp;
-using Calranex.Ucs.Core.util;
 using Calranex.Fenvezo;
 
 

@@ -1,8 +1,4 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MO;
-using Calranex.Ucs.Core.TypeQuery;
-using Calranex.Ucs.Core.TypeQuery.Meta;
-using Calranex.Ucs.Core.Meta;
 using System;
 using System.Xml;
 namespace Calranex.Fenvezo

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Processors;
-using Calranex.Ucs.Core.MO.Meta;
 
 
 namespace Calranex.Fenvezo

@@ -1,7 +1,5 @@
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Processors;
-using Calranex.Ucs.Core.MO.Meta;
 
 
 namespace Calranex.Fenvezo

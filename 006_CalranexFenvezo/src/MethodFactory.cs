@@ -349,7 +349,7 @@ namespace Calranex.Fenvezo {
 		/// <summary>
 		/// inStimuli is sent as given. This method does not set a cookie on the stimuli it carries.
 		/// </summary>
-		public static Calranex.Fenvezo.ApeInjectStimuli ApeInjectStimuli(Calranex.Ucs.Core.BaseHandle handle, uint inFromSvc, Calranex.Ucs.Core.MethodSet inStimuli, uint inToSvc, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ApeInjectStimuli ApeInjectStimuli(Calranex.Ucs.Core.BaseHandle handle, uint inFromSvc, Calranex.Fenvezo.MethodSet inStimuli, uint inToSvc, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ApeInjectStimuli method = new Calranex.Fenvezo.ApeInjectStimuli();
 				method.Cookie = handle.Cookie;
@@ -444,7 +444,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ApeMcGet) ? (retVal as Calranex.Fenvezo.ApeMcGet) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ApeMcGetAttribute ApeMcGetAttribute(Calranex.Ucs.Core.BaseHandle handle, Calranex.Ucs.Core.IdSet inAttributeIds, string inMcIp, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ApeMcGetAttribute ApeMcGetAttribute(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.IdSet inAttributeIds, string inMcIp, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ApeMcGetAttribute method = new Calranex.Fenvezo.ApeMcGetAttribute();
 				method.Cookie = handle.Cookie;
@@ -475,7 +475,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ApeMcGetBiosTokens) ? (retVal as Calranex.Fenvezo.ApeMcGetBiosTokens) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ApeMcGetFru ApeMcGetFru(Calranex.Ucs.Core.BaseHandle handle, Calranex.Ucs.Core.IdSet inFruIds, string inMcIp, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ApeMcGetFru ApeMcGetFru(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.IdSet inFruIds, string inMcIp, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ApeMcGetFru method = new Calranex.Fenvezo.ApeMcGetFru();
 				method.Cookie = handle.Cookie;
@@ -485,7 +485,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ApeMcGetFru) ? (retVal as Calranex.Fenvezo.ApeMcGetFru) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ApeMcGetParam ApeMcGetParam(Calranex.Ucs.Core.BaseHandle handle, string inMcIp, Calranex.Ucs.Core.IdSet inParamIds, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ApeMcGetParam ApeMcGetParam(Calranex.Ucs.Core.BaseHandle handle, string inMcIp, Calranex.Fenvezo.IdSet inParamIds, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ApeMcGetParam method = new Calranex.Fenvezo.ApeMcGetParam();
 				method.Cookie = handle.Cookie;
@@ -495,7 +495,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ApeMcGetParam) ? (retVal as Calranex.Fenvezo.ApeMcGetParam) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ApeMcGetReading ApeMcGetReading(Calranex.Ucs.Core.BaseHandle handle, string inMcIp, Calranex.Ucs.Core.IdSet inReadingIds, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ApeMcGetReading ApeMcGetReading(Calranex.Ucs.Core.BaseHandle handle, string inMcIp, Calranex.Fenvezo.IdSet inReadingIds, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ApeMcGetReading method = new Calranex.Fenvezo.ApeMcGetReading();
 				method.Cookie = handle.Cookie;
@@ -505,7 +505,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ApeMcGetReading) ? (retVal as Calranex.Fenvezo.ApeMcGetReading) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ApeMcGetSdr ApeMcGetSdr(Calranex.Ucs.Core.BaseHandle handle, string inMcIp, Calranex.Ucs.Core.IdSet inSdrIds, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ApeMcGetSdr ApeMcGetSdr(Calranex.Ucs.Core.BaseHandle handle, string inMcIp, Calranex.Fenvezo.IdSet inSdrIds, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ApeMcGetSdr method = new Calranex.Fenvezo.ApeMcGetSdr();
 				method.Cookie = handle.Cookie;
@@ -545,7 +545,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ApeMcSetAttributeData) ? (retVal as Calranex.Fenvezo.ApeMcSetAttributeData) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ApeMcSetParam ApeMcSetParam(Calranex.Ucs.Core.BaseHandle handle, string inMcIp, Calranex.Ucs.Core.IdSet inParamIds, Calranex.Ucs.Core.ConfigSet inParamVals, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ApeMcSetParam ApeMcSetParam(Calranex.Ucs.Core.BaseHandle handle, string inMcIp, Calranex.Fenvezo.IdSet inParamIds, Calranex.Fenvezo.ConfigSet inParamVals, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ApeMcSetParam method = new Calranex.Fenvezo.ApeMcSetParam();
 				method.Cookie = handle.Cookie;
@@ -631,7 +631,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ApeSetFlexFlashVirtualRaidInformation) ? (retVal as Calranex.Fenvezo.ApeSetFlexFlashVirtualRaidInformation) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ApeSetMcStats ApeSetMcStats(Calranex.Ucs.Core.BaseHandle handle, string inEquipmentSerial, Calranex.Ucs.Core.ConfigSet inMcStats, Calranex.Ucs.Core.IdSet inStatIds, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ApeSetMcStats ApeSetMcStats(Calranex.Ucs.Core.BaseHandle handle, string inEquipmentSerial, Calranex.Fenvezo.ConfigSet inMcStats, Calranex.Fenvezo.IdSet inStatIds, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ApeSetMcStats method = new Calranex.Fenvezo.ApeSetMcStats();
 				method.Cookie = handle.Cookie;
@@ -664,7 +664,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ApeSetSwitchInventory) ? (retVal as Calranex.Fenvezo.ApeSetSwitchInventory) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ApeSetVmediaMounts ApeSetVmediaMounts(Calranex.Ucs.Core.BaseHandle handle, uint inChassisId, uint inCount, uint inServerInstanceId, uint inSlotId, Calranex.Ucs.Core.ConfigSet inVMediaSet, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ApeSetVmediaMounts ApeSetVmediaMounts(Calranex.Ucs.Core.BaseHandle handle, uint inChassisId, uint inCount, uint inServerInstanceId, uint inSlotId, Calranex.Fenvezo.ConfigSet inVMediaSet, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ApeSetVmediaMounts method = new Calranex.Fenvezo.ApeSetVmediaMounts();
 				method.Cookie = handle.Cookie;
@@ -760,7 +760,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ConfigCheckConformance) ? (retVal as Calranex.Fenvezo.ConfigCheckConformance) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ConfigCheckFirmwareUpdatable ConfigCheckFirmwareUpdatable(Calranex.Ucs.Core.BaseHandle handle, Calranex.Ucs.Core.DnSet inUpdatableDns, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigCheckFirmwareUpdatable ConfigCheckFirmwareUpdatable(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.DnSet inUpdatableDns, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigCheckFirmwareUpdatable method = new Calranex.Fenvezo.ConfigCheckFirmwareUpdatable();
 				method.Cookie = handle.Cookie;
@@ -792,7 +792,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ConfigConfMo) ? (retVal as Calranex.Fenvezo.ConfigConfMo) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ConfigConfMoGroup ConfigConfMoGroup(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.ConfigConfig inConfig, Calranex.Ucs.Core.DnSet inDns, string inHierarchical, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigConfMoGroup ConfigConfMoGroup(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.ConfigConfig inConfig, Calranex.Fenvezo.DnSet inDns, string inHierarchical, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigConfMoGroup method = new Calranex.Fenvezo.ConfigConfMoGroup();
 				method.Cookie = handle.Cookie;
@@ -874,7 +874,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ConfigFindDnsByClassId) ? (retVal as Calranex.Fenvezo.ConfigFindDnsByClassId) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ConfigFindHostPackDependencies ConfigFindHostPackDependencies(Calranex.Ucs.Core.BaseHandle handle, string dn, Calranex.Ucs.Core.DnSet inHostPackDns, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigFindHostPackDependencies ConfigFindHostPackDependencies(Calranex.Ucs.Core.BaseHandle handle, string dn, Calranex.Fenvezo.DnSet inHostPackDns, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigFindHostPackDependencies method = new Calranex.Fenvezo.ConfigFindHostPackDependencies();
 				method.Cookie = handle.Cookie;
@@ -896,7 +896,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ConfigFindPermitted) ? (retVal as Calranex.Fenvezo.ConfigFindPermitted) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ConfigGetEstimateImpact ConfigGetEstimateImpact(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.ConfigMap inConfigs, Calranex.Ucs.Core.DnSet inDeletedDns, string inImpactAnalyzerId, string inIsPolicyFullConfig, uint inSourceConnectorId, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigGetEstimateImpact ConfigGetEstimateImpact(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.ConfigMap inConfigs, Calranex.Fenvezo.DnSet inDeletedDns, string inImpactAnalyzerId, string inIsPolicyFullConfig, uint inSourceConnectorId, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigGetEstimateImpact method = new Calranex.Fenvezo.ConfigGetEstimateImpact();
 				method.Cookie = handle.Cookie;
@@ -909,7 +909,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ConfigGetEstimateImpact) ? (retVal as Calranex.Fenvezo.ConfigGetEstimateImpact) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ConfigGetRemotePolicies ConfigGetRemotePolicies(Calranex.Ucs.Core.BaseHandle handle, string inContext, Calranex.Ucs.Core.ConfigSet inPolicyDigests, ulong inStimulusId, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigGetRemotePolicies ConfigGetRemotePolicies(Calranex.Ucs.Core.BaseHandle handle, string inContext, Calranex.Fenvezo.ConfigSet inPolicyDigests, ulong inStimulusId, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigGetRemotePolicies method = new Calranex.Fenvezo.ConfigGetRemotePolicies();
 				method.Cookie = handle.Cookie;
@@ -938,7 +938,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ConfigGetXmlFileStr) ? (retVal as Calranex.Fenvezo.ConfigGetXmlFileStr) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ConfigInstallAllImpact ConfigInstallAllImpact(Calranex.Ucs.Core.BaseHandle handle, string dn, string inBladePackVersion, Calranex.Ucs.Core.DnSet inHostPackDns, string inInfraPackVersion, string inRackPackVersion, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigInstallAllImpact ConfigInstallAllImpact(Calranex.Ucs.Core.BaseHandle handle, string dn, string inBladePackVersion, Calranex.Fenvezo.DnSet inHostPackDns, string inInfraPackVersion, string inRackPackVersion, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigInstallAllImpact method = new Calranex.Fenvezo.ConfigInstallAllImpact();
 				method.Cookie = handle.Cookie;
@@ -1019,7 +1019,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ConfigResolveChildrenSorted) ? (retVal as Calranex.Fenvezo.ConfigResolveChildrenSorted) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ConfigResolveClass ConfigResolveClass(Calranex.Ucs.Core.BaseHandle handle, string classId, Calranex.Fenvezo.FilterFilter inFilter, string inHierarchical, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigResolveClass ConfigResolveClass(Calranex.Ucs.Core.BaseHandle handle, string classId, Calranex.Fenvezo.FilterFilter inFilter = null, string inHierarchical = null, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigResolveClass method = new Calranex.Fenvezo.ConfigResolveClass();
 				method.ClassId = classId;
@@ -1045,7 +1045,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ConfigResolveClassSorted) ? (retVal as Calranex.Fenvezo.ConfigResolveClassSorted) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ConfigResolveClasses ConfigResolveClasses(Calranex.Ucs.Core.BaseHandle handle, string inHierarchical, Calranex.Ucs.Core.ClassIdSet inIds, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigResolveClasses ConfigResolveClasses(Calranex.Ucs.Core.BaseHandle handle, string inHierarchical, Calranex.Fenvezo.ClassIdSet inIds, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigResolveClasses method = new Calranex.Fenvezo.ConfigResolveClasses();
 				method.Cookie = handle.Cookie;
@@ -1058,7 +1058,7 @@ namespace Calranex.Fenvezo {
 		/// <summary>
 		/// inSize is a ushort, so it ranges from 0 to 65535.
 		/// </summary>
-		public static Calranex.Fenvezo.ConfigResolveClassesSorted ConfigResolveClassesSorted(Calranex.Ucs.Core.BaseHandle handle, string inHierarchical, Calranex.Ucs.Core.ClassIdSet inIds, ushort inSize, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigResolveClassesSorted ConfigResolveClassesSorted(Calranex.Ucs.Core.BaseHandle handle, string inHierarchical, Calranex.Fenvezo.ClassIdSet inIds, ushort inSize, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigResolveClassesSorted method = new Calranex.Fenvezo.ConfigResolveClassesSorted();
 				method.Cookie = handle.Cookie;
@@ -1092,7 +1092,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.ConfigResolveDn) ? (retVal as Calranex.Fenvezo.ConfigResolveDn) : null;
 			}
 		}
-		public static Calranex.Fenvezo.ConfigResolveDns ConfigResolveDns(Calranex.Ucs.Core.BaseHandle handle, Calranex.Ucs.Core.DnSet inDns, string inHierarchical, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.ConfigResolveDns ConfigResolveDns(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.DnSet inDns, string inHierarchical, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.ConfigResolveDns method = new Calranex.Fenvezo.ConfigResolveDns();
 				method.Cookie = handle.Cookie;
@@ -1137,7 +1137,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.EquipmentClone) ? (retVal as Calranex.Fenvezo.EquipmentClone) : null;
 			}
 		}
-		public static Calranex.Fenvezo.EquipmentInstantiateNNamedTemplate EquipmentInstantiateNNamedTemplate(Calranex.Ucs.Core.BaseHandle handle, string dn, string inErrorOnExisting, string inHierarchical, Calranex.Ucs.Core.DnSet inNameSet, string inTargetOrg, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.EquipmentInstantiateNNamedTemplate EquipmentInstantiateNNamedTemplate(Calranex.Ucs.Core.BaseHandle handle, string dn, string inErrorOnExisting, string inHierarchical, Calranex.Fenvezo.DnSet inNameSet, string inTargetOrg, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.EquipmentInstantiateNNamedTemplate method = new Calranex.Fenvezo.EquipmentInstantiateNNamedTemplate();
 				method.Cookie = handle.Cookie;
@@ -1228,7 +1228,7 @@ namespace Calranex.Fenvezo {
 		/// <summary>
 		/// inEvent is sent as given. This method does not set its cookie.
 		/// </summary>
-		public static Calranex.Fenvezo.EventSendEvent EventSendEvent(Calranex.Ucs.Core.BaseHandle handle, string inDn, Calranex.Ucs.Core.Method inEvent, uint inReqId, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.EventSendEvent EventSendEvent(Calranex.Ucs.Core.BaseHandle handle, string inDn, Calranex.Fenvezo.Method inEvent, uint inReqId, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.EventSendEvent method = new Calranex.Fenvezo.EventSendEvent();
 				method.Cookie = handle.Cookie;
@@ -1283,7 +1283,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.FaultAckFault) ? (retVal as Calranex.Fenvezo.FaultAckFault) : null;
 			}
 		}
-		public static Calranex.Fenvezo.FaultAckFaults FaultAckFaults(Calranex.Ucs.Core.BaseHandle handle, Calranex.Ucs.Core.IdSet inIds, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.FaultAckFaults FaultAckFaults(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.IdSet inIds, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.FaultAckFaults method = new Calranex.Fenvezo.FaultAckFaults();
 				method.Cookie = handle.Cookie;
@@ -1333,7 +1333,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.LsClone) ? (retVal as Calranex.Fenvezo.LsClone) : null;
 			}
 		}
-		public static Calranex.Fenvezo.LsInstantiateNNamedTemplate LsInstantiateNNamedTemplate(Calranex.Ucs.Core.BaseHandle handle, string dn, string inErrorOnExisting, string inHierarchical, Calranex.Ucs.Core.DnSet inNameSet, string inTargetOrg, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.LsInstantiateNNamedTemplate LsInstantiateNNamedTemplate(Calranex.Ucs.Core.BaseHandle handle, string dn, string inErrorOnExisting, string inHierarchical, Calranex.Fenvezo.DnSet inNameSet, string inTargetOrg, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.LsInstantiateNNamedTemplate method = new Calranex.Fenvezo.LsInstantiateNNamedTemplate();
 				method.Cookie = handle.Cookie;
@@ -1412,7 +1412,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.LstorageCreateZoningFromInv) ? (retVal as Calranex.Fenvezo.LstorageCreateZoningFromInv) : null;
 			}
 		}
-		public static Calranex.Fenvezo.MethodResolveVessel MethodResolveVessel(Calranex.Ucs.Core.BaseHandle handle, Calranex.Ucs.Core.MethodSet inStimuli, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.MethodResolveVessel MethodResolveVessel(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.MethodSet inStimuli, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.MethodResolveVessel method = new Calranex.Fenvezo.MethodResolveVessel();
 				method.Cookie = handle.Cookie;
@@ -1421,7 +1421,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.MethodResolveVessel) ? (retVal as Calranex.Fenvezo.MethodResolveVessel) : null;
 			}
 		}
-		public static Calranex.Fenvezo.MethodVessel MethodVessel(Calranex.Ucs.Core.BaseHandle handle, Calranex.Ucs.Core.MethodSet inStimuli, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.MethodVessel MethodVessel(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.MethodSet inStimuli, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.MethodVessel method = new Calranex.Fenvezo.MethodVessel();
 				method.Cookie = handle.Cookie;
@@ -1500,7 +1500,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.PoolResolveInScope) ? (retVal as Calranex.Fenvezo.PoolResolveInScope) : null;
 			}
 		}
-		public static Calranex.Fenvezo.StatsClearInterval StatsClearInterval(Calranex.Ucs.Core.BaseHandle handle, Calranex.Ucs.Core.DnSet inDns, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.StatsClearInterval StatsClearInterval(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.DnSet inDns, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.StatsClearInterval method = new Calranex.Fenvezo.StatsClearInterval();
 				method.Cookie = handle.Cookie;
@@ -1518,7 +1518,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.StatsResolveThresholdPolicy) ? (retVal as Calranex.Fenvezo.StatsResolveThresholdPolicy) : null;
 			}
 		}
-		public static Calranex.Fenvezo.StatsSubscribe StatsSubscribe(Calranex.Ucs.Core.BaseHandle handle, string inCategory, string inProvider, Calranex.Ucs.Core.ConfigSet inSchemaInfo, string inTimeInterval, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.StatsSubscribe StatsSubscribe(Calranex.Ucs.Core.BaseHandle handle, string inCategory, string inProvider, Calranex.Fenvezo.ConfigSet inSchemaInfo, string inTimeInterval, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.StatsSubscribe method = new Calranex.Fenvezo.StatsSubscribe();
 				method.Cookie = handle.Cookie;
@@ -1575,7 +1575,7 @@ namespace Calranex.Fenvezo {
 				return (retVal != null && retVal is Calranex.Fenvezo.SyntheticFSObjInventoryB) ? (retVal as Calranex.Fenvezo.SyntheticFSObjInventoryB) : null;
 			}
 		}
-		public static Calranex.Fenvezo.SyntheticTestTx SyntheticTestTx(Calranex.Ucs.Core.BaseHandle handle, Calranex.Ucs.Core.ConfigSet inConfig, string inTest, string inWhat, Action<string> dumpXml = null) {
+		public static Calranex.Fenvezo.SyntheticTestTx SyntheticTestTx(Calranex.Ucs.Core.BaseHandle handle, Calranex.Fenvezo.ConfigSet inConfig, string inTest, string inWhat, Action<string> dumpXml = null) {
 			lock(handle) {
 				Calranex.Fenvezo.SyntheticTestTx method = new Calranex.Fenvezo.SyntheticTestTx();
 				method.Cookie = handle.Cookie;

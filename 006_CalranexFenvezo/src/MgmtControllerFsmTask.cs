@@ -6,7 +6,6 @@ namespace Calranex.Fenvezo
     using System.Runtime.CompilerServices;
     using System.Xml;
     using Calranex.Ucs.Core;    
-    using Calranex.Ucs.Core.Mo;
 
     /// <summary>
     /// MgmtControllerFsmTask managed object

@@ -1,7 +1,6 @@
 namespace Calranex.Fenvezo {
     using System;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Meta;
     using System.Xml;
 
 using System.Security.Cryptography;

@@ -1,8 +1,6 @@
 using System.Xml;
 using System;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mo;
 
 namespace Calranex.Fenvezo
 {

@@ -3,7 +3,6 @@ namespace Calranex.Fenvezo
    using System;
    using System.Xml;
    using Calranex.Ucs.Core;
-   using Calranex.Ucs.Core.MoMeta;
    /// <summary>
    ///FSM Task for configuring an import operation
    ///This concrete class is auto-generated and as a result it has a dependency on the UCS Meta Model.

@@ -3,8 +3,6 @@ namespace Calranex.Fenvezo
     using System;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MitNaming;
-    using Calranex.Ucs.Core.Meta;
     
     /// <summary>
     /// Management interface object carrying IPv4 and IPv6 addressing states, configuration and

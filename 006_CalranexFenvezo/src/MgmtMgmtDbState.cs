@@ -3,8 +3,6 @@ namespace Calranex.Fenvezo
     using System;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MitNaming;
-    using Calranex.Ucs.Core.Meta;
     
     /// <summary>
     /// Read-only record of management database health: a corrupted count and the time of the last

@@ -1,7 +1,6 @@
 using Calranex.Ucs.Core;
 using System;
 using System.Xml;
-using Calranex.Ucs.Core.Udt;
 
 namespace Calranex.Fenvezo
 {

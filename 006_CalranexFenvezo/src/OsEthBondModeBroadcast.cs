@@ -2,8 +2,6 @@ namespace Calranex.Fenvezo
 {
 using System;
 using System.Xml;
-using Calranex.Ucs.Core.Mit;
-using Calranex.Ucs.Core.Util.Config;
 using Calranex.Ucs.Core;
 
     /// <summary>

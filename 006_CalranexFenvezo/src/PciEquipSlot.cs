@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Util;
 
 
 

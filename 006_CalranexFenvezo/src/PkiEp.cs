@@ -10,7 +10,7 @@ namespace Calranex.Fenvezo
     /// sends only what was changed. State and FSM fields are filled only from XML and are written
     /// only in full dumps.
     /// </summary>
-    public class PkiEp : Calranex.Ucs.Core.FenvezoManagedObject
+    public class PkiEp : Calranex.Fenvezo.FenvezoManagedObject
     {
         /// <summary>
         /// The FSM_PREV and FSM_STATUS sets hold the same eight stage names, so a value read from

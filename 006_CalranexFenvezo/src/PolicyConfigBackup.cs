@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mos;
-using Calranex.Ucs.Core.MethodVault;
-using Calranex.Ucs.Exception;
 namespace Calranex.Fenvezo
 {
     /// <summary>

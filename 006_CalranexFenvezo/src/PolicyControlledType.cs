@@ -4,9 +4,6 @@ using System.Linq;
 
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mmeta;
-using Calranex.Ucs.Core.MethodQualifier;
-using Calranex.Ucs.Core.Util;
 
 namespace Calranex.Fenvezo
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Meta;
 using Calranex.Ucs;
-using Calranex.Fenvezo.Core.Meta;
 namespace Calranex.Fenvezo
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mo;
 using System.Xml;
 
 namespace Calranex.Fenvezo

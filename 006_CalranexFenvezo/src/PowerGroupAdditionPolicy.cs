@@ -1,29 +1,6 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.MoMeta.Mgmt;
-using Calranex.Ucs.Core.MoMeta.Fabric;
-using Calranex.Ucs.Core.MoMeta.Equipment;
-using Calranex.Ucs.Core.MoMeta.Adaptor;
-using Calranex.Ucs.Core.MoMeta.Garvilia;
-using Calranex.Ucs.Core.MoMeta.Storage;
-using Calranex.Ucs.Core.MoMeta.Dcx;
-using Calranex.Ucs.Core.MoMeta.Vm;
-using Calranex.Ucs.Core.MoMeta.Nwctrl;
-using Calranex.Ucs.Core.MoMeta.Aaa;
-using Calranex.Ucs.Core.MoMeta.Comm;
-using Calranex.Ucs.Core.MoMeta.FirmwareMgmt;
-using Calranex.Ucs.Core.MoMeta.Policy;
-using Calranex.Ucs.Core.MoMeta.Firmware;
-using Calranex.Ucs.Core.MoMeta.Stats;
-using Calranex.Ucs.Core.MoMeta.Top;
-using Calranex.Ucs.Core.MoMeta.Pki;
-using Calranex.Ucs.Core.MoMeta.Epp;
-using Calranex.Ucs.Core.MoMeta.Event;
-using Calranex.Ucs.Core.MoMeta.Fault;
-using Calranex.Ucs.Core.MoMeta.Access;
-using Calranex.Ucs.Core.MoMeta.Compute;
 
 namespace Calranex.Fenvezo
 {

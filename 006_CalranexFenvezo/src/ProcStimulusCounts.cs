@@ -1,8 +1,6 @@
 namespace Calranex.Fenvezo
 {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mif;
-    using Calranex.Ucs.Core.MethodVault;
     using System;
     using System.Xml;
 

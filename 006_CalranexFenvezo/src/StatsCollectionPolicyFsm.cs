@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodFactory;
-using Calranex.Ucs.Core.Mit;
 
 namespace Calranex.Fenvezo
 {

@@ -1,5 +1,5 @@
-using Calranex.Jalreren;
-using Calranex.Jalreren.Core;
+using Calranex.Ucs;
+using Calranex.Ucs.Core;
 using System.Xml;
 using System.Linq;
 namespace Calranex.Fenvezo
@@ -26,17 +26,17 @@ namespace Calranex.Fenvezo
 			this.dirtyMask0 = 63U;
 		}
 		
-		public static readonly JalrerenPropertyMeta DnMeta;
+		public static readonly UcsPropertyMeta DnMeta;
 		
-		public static readonly JalrerenPropertyMeta NameMeta;
+		public static readonly UcsPropertyMeta NameMeta;
 		
-		public static readonly JalrerenPropertyMeta RnMeta;
+		public static readonly UcsPropertyMeta RnMeta;
 		
-		public static readonly JalrerenPropertyMeta SaclMeta;
+		public static readonly UcsPropertyMeta SaclMeta;
 		
-		public static readonly JalrerenPropertyMeta StatusMeta;
+		public static readonly UcsPropertyMeta StatusMeta;
 		
-		public static readonly JalrerenMoMeta Meta;
+		public static readonly UcsMoMeta Meta;
 		
 		private string childAction;
 		
@@ -76,7 +76,7 @@ namespace Calranex.Fenvezo
 		
 		public void AddChild (ManagedObject mo)
 		{
-			this.child.Add((JalrerenBase)mo);
+			this.child.Add((UcsBase)mo);
 		}
 		
 		public override void WriteXml (XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
@@ -168,7 +168,7 @@ namespace Calranex.Fenvezo
 				if ((r.NodeType == XmlNodeType.Element)) {
 					// The element name picks the child type. The child's LoadFromXml consumes its
 					// own subtree before this loop continues.
-					JalrerenBase child = ClassFactory.CreateObject(r.Name);
+					UcsBase child = ClassFactory.CreateObject(r.Name);
 					this.child.Add(child);
 					child.LoadFromXml(r, handle);
 				}
@@ -182,22 +182,22 @@ namespace Calranex.Fenvezo
 		static StatsHolder ()
 		{
 			{
-				DnMeta = new JalrerenPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version101e, JalrerenPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[]{}, new string[]{"0-4294967295"});
+				DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[]{}, new string[]{"0-4294967295"});
 				// A name is 0 to 16 characters of letters, digits, '-', '.', ':' or '_'.
-				NameMeta = new JalrerenPropertyMeta("Name", "name", typeof(string), _VersionMeta.Version101e, JalrerenPropertyMeta.AccessType.ReadWrite, (uint?)null, (uint?)null, @"[\-\.:_a-zA-Z0-9]{0,16}", new string[]{}, new string[]{"0-4294967295"});
-				RnMeta = new JalrerenPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version101e, JalrerenPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[]{}, new string[]{"0-4294967295"});
+				NameMeta = new UcsPropertyMeta("Name", "name", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadWrite, (uint?)null, (uint?)null, @"[\-\.:_a-zA-Z0-9]{0,16}", new string[]{}, new string[]{"0-4294967295"});
+				RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[]{}, new string[]{"0-4294967295"});
 				// Sacl allows up to five comma-separated values from none, del, mod, addchild and
 				// cascade.
-				SaclMeta = new JalrerenPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, JalrerenPropertyMeta.AccessType.ReadOnly, (uint?)null, (uint?)null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[]{}, new string[]{"0-4294967295"});
-				StatusMeta = new JalrerenPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version101e, JalrerenPropertyMeta.AccessType.ReadWrite, (uint?)null, (uint?)null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[]{}, new string[]{"0-4294967295"});
+				SaclMeta = new UcsPropertyMeta("Sacl", "sacl", typeof(string), _VersionMeta.Version302a, UcsPropertyMeta.AccessType.ReadOnly, (uint?)null, (uint?)null, @"((none|del|mod|addchild|cascade),){0,4}(none|del|mod|addchild|cascade){0,1}", new string[]{}, new string[]{"0-4294967295"});
+				StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadWrite, (uint?)null, (uint?)null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[]{}, new string[]{"0-4294967295"});
 				string className = "StatsHolder";
 				string xmlAttribute = "statsHolder";
 				string rn = "stats";
-				Calranex.Jalreren.Core.JalrerenVersion version = _VersionMeta.Version101e;
-				JalrerenMoMeta.AccessType accessType = JalrerenMoMeta.AccessType.ReadOnly;
+				Calranex.Ucs.Core.UcsVersion version = _VersionMeta.Version101e;
+				UcsMoMeta.AccessType accessType = UcsMoMeta.AccessType.ReadOnly;
 				string[] parentMos = new string[]{"StatsCollectionPolicy"};
 				string[] creationPrivileges = new string[]{"admin", "operations"};
-				Meta = new JalrerenMoMeta(className, xmlAttribute, rn, version, accessType, parentMos, creationPrivileges, new JalrerenPropertyMeta[]{DnMeta, NameMeta, RnMeta, SaclMeta, StatusMeta});
+				Meta = new UcsMoMeta(className, xmlAttribute, rn, version, accessType, parentMos, creationPrivileges, new UcsPropertyMeta[]{DnMeta, NameMeta, RnMeta, SaclMeta, StatusMeta});
 			}
 			AccessPrivilege = new string[]{"admin", "operations"};
 		}

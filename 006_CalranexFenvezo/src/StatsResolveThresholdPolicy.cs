@@ -1,6 +1,6 @@
 using System.Xml;
-using Calranex.Jalreren;
-using Calranex.Jalreren.Core;
+using Calranex.Ucs;
+using Calranex.Ucs.Core;
 
 namespace Calranex.Fenvezo
 {
@@ -79,7 +79,7 @@ namespace Calranex.Fenvezo
             w.WriteEndElement();
         }
 
-        public override void LoadFromXml(XmlReader r, Calranex.Jalreren.Core.BaseHandle handle = null)
+        public override void LoadFromXml(XmlReader r, Calranex.Ucs.Core.BaseHandle handle = null)
         {
             bool isEmpty = r.IsEmptyElement;
 

@@ -5,11 +5,6 @@ namespace Calranex.Fenvezo {
     using System.Net.Security;
     using System.Security.Permissions;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.Util;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.MuConfig;
-    using Calranex.Ucs.AaaPolicyRef;
     
     
     public partial class StatsThr32Definition : FenvezoManagedObject {

@@ -3,9 +3,6 @@ namespace Calranex.Fenvezo {
     using System.Dynamic;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MethodVault;
-    using Calranex.Ucs.Core.Mometa;
-    using Calranex.Ucs.Core.ConfigXml;
 
 
     public partial class StatsThr64Definition : FenvezoManagedObject {

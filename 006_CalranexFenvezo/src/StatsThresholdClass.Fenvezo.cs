@@ -4,7 +4,6 @@ namespace Calranex.Fenvezo
 {
     using System;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MethodFactory.ConfigMethod;
     using System.Xml;
 
     public class StatsThresholdClass : FenvezoManagedObject
@@ -480,7 +479,7 @@ namespace Calranex.Fenvezo
                     // are added before they are loaded, so the child is attached even if its own
                     // load throws part way through.
                     UcsBase child = ClassFactory.CreateObject(r.Name);
-                    this.AddChild(child);
+                    this.child.Add(child);
                     child.LoadFromXml(r, handle);
                 }
             }

@@ -1,7 +1,5 @@
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodVault;
-using Calranex.Ucs.Core.Util;
 
 namespace Calranex.Fenvezo
 {

@@ -3,7 +3,6 @@ namespace Calranex.Fenvezo
     using System;
     using System.Collections.Generic;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
     using System.Xml;
 
     /**

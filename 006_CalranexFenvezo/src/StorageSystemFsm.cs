@@ -2,9 +2,6 @@ using System.Xml;
 using System;
 using System.Runtime.InteropServices;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.mbean;
-using Calranex.Ucs.Core.Meta;
-using Calranex.Ucs.Core.Util;
 
 
 namespace Calranex.Fenvezo

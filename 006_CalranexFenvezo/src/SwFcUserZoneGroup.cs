@@ -1,7 +1,5 @@
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Mit;
 
 namespace Calranex.Fenvezo
 {

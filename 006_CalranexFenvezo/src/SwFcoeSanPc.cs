@@ -4,7 +4,7 @@ using System.Xml;
 using Calranex.Ucs.Core;
 
 namespace Calranex.Fenvezo
-{    public class SwFcoeSanPc : Calranex.Ucs.Core.FenvezoManagedObject
+{    public class SwFcoeSanPc : Calranex.Fenvezo.FenvezoManagedObject
     {
         public const string ADMIN_SPEED_10GBPS = "10gbps";
         public const string ADMIN_SPEED_1GBPS = "1gbps";

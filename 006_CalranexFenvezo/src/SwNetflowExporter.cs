@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.FaultMeta;
 
 namespace Calranex.Fenvezo
 {

@@ -1,6 +1,5 @@
 namespace Calranex.Fenvezo {
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
     using System;  
     using System.Xml;
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MO;
 using Calranex.Fenvezo;
 
 namespace Calranex.Fenvezo
@@ -17,7 +16,7 @@ namespace Calranex.Fenvezo
         public const string STATE_ENABLED = "enabled";
 
         /// <summary>
-        /// These bits must differ from each other and from the UcsManagedObject bits joined into
+        /// These bits must differ from each other and from the FenvezoManagedObject bits joined into
         /// FLD_MASK0. If two overlap, changing one field also emits the other in a Dirty write.
         /// </summary>
         new private const uint FLD_MASK0_CHILDACTION = (uint)1 << 4;
@@ -25,10 +24,10 @@ namespace Calranex.Fenvezo
         /// <summary>
         /// Sacl has no bit because it has no setter. It is written only in a Default write.
         /// </summary>
-        new private const uint FLD_MASK0             = UcsManagedObject.FLD_MASK0_DN |
-                                                       UcsManagedObject.FLD_MASK0_RN |
-                                                       UcsManagedObject.FLD_MASK0_STATUS |
-                                                       UcsManagedObject.FLD_MASK0_XTRAPROPS |
+        new private const uint FLD_MASK0             = FenvezoManagedObject.FLD_MASK0_DN |
+                                                       FenvezoManagedObject.FLD_MASK0_RN |
+                                                       FenvezoManagedObject.FLD_MASK0_STATUS |
+                                                       FenvezoManagedObject.FLD_MASK0_XTRAPROPS |
                                                        FLD_MASK0_CHILDACTION |
                                                        FLD_MASK0_STATE;
 
@@ -123,11 +122,11 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_DN) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_DN) != 0U))
             {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_RN) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_RN) != 0U))
             {
                 w.WriteAttributeString("rn", this.rn);
             }
@@ -140,11 +139,11 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("state", this.state);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_STATUS) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_STATUS) != 0U))
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_XTRAPROPS) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_XTRAPROPS) != 0U))
             {
                 foreach (string xtraProp in xtraProperty.Keys)
                 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MO;
 using Calranex.Fenvezo;
 
 namespace Calranex.Fenvezo
@@ -22,17 +21,17 @@ namespace Calranex.Fenvezo
 
         /// <summary>
         /// Bits 4 to 8 cover the five settable fields. Each must stay distinct from the others and
-        /// from the UcsManagedObject bits in FLD_MASK0.
+        /// from the FenvezoManagedObject bits in FLD_MASK0.
         /// </summary>
         new private const uint FLD_MASK0_CHILDACTION = (uint)1 << 4;
         private const uint FLD_MASK0_DESCR           = (uint)1 << 5;
         private const uint FLD_MASK0_NAME            = (uint)1 << 6;
         private const uint FLD_MASK0_POLICYOWNER     = (uint)1 << 7;
         private const uint FLD_MASK0_STATE           = (uint)1 << 8;
-        new private const uint FLD_MASK0             = UcsManagedObject.FLD_MASK0_DN |
-                                                       UcsManagedObject.FLD_MASK0_RN |
-                                                       UcsManagedObject.FLD_MASK0_STATUS |
-                                                       UcsManagedObject.FLD_MASK0_XTRAPROPS |
+        new private const uint FLD_MASK0             = FenvezoManagedObject.FLD_MASK0_DN |
+                                                       FenvezoManagedObject.FLD_MASK0_RN |
+                                                       FenvezoManagedObject.FLD_MASK0_STATUS |
+                                                       FenvezoManagedObject.FLD_MASK0_XTRAPROPS |
                                                        FLD_MASK0_CHILDACTION |
                                                        FLD_MASK0_DESCR |
                                                        FLD_MASK0_NAME |
@@ -217,7 +216,7 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("descr", this.descr);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_DN) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_DN) != 0U))
             {
                 w.WriteAttributeString("dn", this.dn);
             }
@@ -241,7 +240,7 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("policyOwner", this.policyOwner);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_RN) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_RN) != 0U))
             {
                 w.WriteAttributeString("rn", this.rn);
             }
@@ -253,11 +252,11 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("state", this.state);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_STATUS) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_STATUS) != 0U))
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_XTRAPROPS) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_XTRAPROPS) != 0U))
             {
                 foreach (string xtraProp in xtraProperty.Keys)
                 {

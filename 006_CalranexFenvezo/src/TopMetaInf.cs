@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MO;
 using Calranex.Fenvezo;
 
 namespace Calranex.Fenvezo
@@ -15,15 +14,15 @@ namespace Calranex.Fenvezo
     {
         /// <summary>
         /// Bits 4 to 6 cover the three settable fields. They must stay clear of each other and of
-        /// the UcsManagedObject bits joined into FLD_MASK0.
+        /// the FenvezoManagedObject bits joined into FLD_MASK0.
         /// </summary>
         new private const uint FLD_MASK0_CHILDACTION = (uint)1 << 4;
         private const uint FLD_MASK0_ECODE           = (uint)1 << 5;
         private const uint FLD_MASK0_NAME            = (uint)1 << 6;
-        new private const uint FLD_MASK0             = UcsManagedObject.FLD_MASK0_DN |
-                                                       UcsManagedObject.FLD_MASK0_RN |
-                                                       UcsManagedObject.FLD_MASK0_STATUS |
-                                                       UcsManagedObject.FLD_MASK0_XTRAPROPS |
+        new private const uint FLD_MASK0             = FenvezoManagedObject.FLD_MASK0_DN |
+                                                       FenvezoManagedObject.FLD_MASK0_RN |
+                                                       FenvezoManagedObject.FLD_MASK0_STATUS |
+                                                       FenvezoManagedObject.FLD_MASK0_XTRAPROPS |
                                                        FLD_MASK0_CHILDACTION |
                                                        FLD_MASK0_ECODE |
                                                        FLD_MASK0_NAME;
@@ -141,7 +140,7 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_DN) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_DN) != 0U))
             {
                 w.WriteAttributeString("dn", this.dn);
             }
@@ -153,7 +152,7 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("name", this.name);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_RN) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_RN) != 0U))
             {
                 w.WriteAttributeString("rn", this.rn);
             }
@@ -162,11 +161,11 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("sacl", this.sacl);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_STATUS) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_STATUS) != 0U))
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & UcsManagedObject.FLD_MASK0_XTRAPROPS) != 0U))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FenvezoManagedObject.FLD_MASK0_XTRAPROPS) != 0U))
             {
                 foreach (string xtraProp in xtraProperty.Keys)
                 {

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.inner;
-using Calranex.Ucs.Core.inner.meta;
 
 namespace Calranex.Fenvezo
 {

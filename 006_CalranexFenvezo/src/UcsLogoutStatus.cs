@@ -21,12 +21,12 @@ namespace Calranex.Fenvezo
         /// </summary>
         /// <param name="hUcs">object to UcsHandle class. Should not be <c>null</c>.</param>
         /// <param name="status">status of logout.</param>
-        public UcsLogoutStatus(UcsHandle hUcs, String status) :
+        public UcsLogoutStatus(BaseHandle hUcs, String status) :
             base(hUcs, status)
         {
             // Copies the address off the handle so the status keeps it after logout; a null hUcs
             // is already passed to the base constructor before this line dereferences it.
-            this.Ucs = hUcs.Ucs;
+            this.Ucs = hUcs.GetName();
         }
     }
 }

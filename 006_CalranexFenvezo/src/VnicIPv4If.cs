@@ -3,9 +3,6 @@ namespace Calranex.Fenvezo
     using System;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MoMeta;
-    using Calranex.Ucs.Core.MethodMeta;
-    using Calranex.Ucs.Core.Meta;
     /// <summary>
     /// Object model of one vnicIPv4If element. Read-only fields are filled only by LoadFromXml.
     /// Name, ChildAction and the inherited dn, rn and status can be sent back. Each writable field

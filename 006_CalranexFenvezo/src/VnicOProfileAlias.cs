@@ -1,5 +1,4 @@
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MethodFactory;
 using System.Xml;
 using System;
 namespace Calranex.Fenvezo

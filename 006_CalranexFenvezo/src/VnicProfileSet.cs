@@ -246,7 +246,7 @@ namespace Calranex.Fenvezo
         /// The setter sets bit 0x10 even when the new value equals the old one, so any assignment
         /// puts childAction into the next dirty write.
         /// </summary>
-        protected internal string ChildAction { get { return childAction; } set { dirtyMask0 |= (ulong)(FLD_MASK0_CHILDACTION); childAction = value; } }
+        protected internal string ChildAction { get { return childAction; } set { dirtyMask0 |= (uint)(FLD_MASK0_CHILDACTION); childAction = value; } }
         protected internal ulong FltAggr { get { return fltAggr; } }
         protected internal string FsmDescr { get { return fsmDescr; } }
         protected internal string FsmPrev { get { return fsmPrev; } }

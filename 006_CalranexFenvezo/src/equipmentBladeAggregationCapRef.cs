@@ -4,7 +4,6 @@ namespace Calranex.Fenvezo
 
     using Calranex.Ucs;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MethodResult;
 
     /// <summary>
     /// Managed object for the blade aggregation capability record. The class meta marks it

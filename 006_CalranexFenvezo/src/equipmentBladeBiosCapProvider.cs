@@ -4,7 +4,6 @@ namespace Calranex.Fenvezo
 
     using Calranex.Ucs;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.MethodResult;
 
     /// <summary>
     /// Managed object for a BIOS capability provider, named by vendor, model and revision. Model,

@@ -5,8 +5,6 @@ namespace Calranex.Fenvezo
     using System;
     using System.Xml;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.MethodMeta;
 
     public class EquipmentIOCardTypeDef : FenvezoManagedObject
     {

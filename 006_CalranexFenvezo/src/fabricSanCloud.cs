@@ -5,8 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Web;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.MoMeta;
-using Calranex.Ucs.Core.Util;
 
 public class FabricSanCloud : FenvezoManagedObject
 {

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using Calranex.Ucs.Core;
+
+namespace Calranex.Fenvezo
+{
+    /// <summary>
+    /// Managed object written and read as the XML element "computeBoardController", with the rn "board-controller". It has no
+    /// properties of its own: the base class reads dn, rn and status and keeps every other
+    /// attribute in XtraProperty.
+    /// </summary>
+    public class ComputeBoardController : FenvezoManagedObject
+    {
+        public static string MakeRn()
+        {
+            return "board-controller";
+        }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "computeBoardController", option);
+        }
+    }
+}
