@@ -23,7 +23,7 @@ namespace Calranex.Zalvero {
             string dnDesc = "Dn";
             string dnPropName = "dn";
             System.Type dnType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion dnVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion dnVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType dnAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> dnMinLen = 0u;
             System.Nullable<uint> dnMaxLen = 255u;
@@ -34,7 +34,7 @@ namespace Calranex.Zalvero {
             string passwordPolicyRulesDesc = "PasswordPolicyRules";
             string passwordPolicyRulesPropName = "passwordPolicyRules";
             System.Type passwordPolicyRulesType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion passwordPolicyRulesVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion passwordPolicyRulesVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType passwordPolicyRulesAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> passwordPolicyRulesMinLen = 0u;
             // The rules text may be up to 2500 characters, far above the 510 limit on other text
@@ -47,7 +47,7 @@ namespace Calranex.Zalvero {
             string rnDesc = "Rn";
             string rnPropName = "rn";
             System.Type rnType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion rnVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion rnVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType rnAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> rnMinLen = 0u;
             System.Nullable<uint> rnMaxLen = 255u;
@@ -58,7 +58,7 @@ namespace Calranex.Zalvero {
             string statusDesc = "Status";
             string statusPropName = "status";
             System.Type statusType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion statusVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion statusVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType statusAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> statusMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> statusMaxLen = default(System.Nullable<uint>);
@@ -78,7 +78,7 @@ namespace Calranex.Zalvero {
             string userPasswordPolicyDesc = "UserPasswordPolicy";
             string userPasswordPolicyPropName = "userPasswordPolicy";
             System.Type userPasswordPolicyType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion userPasswordPolicyVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion userPasswordPolicyVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType userPasswordPolicyAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> userPasswordPolicyMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> userPasswordPolicyMaxLen = default(System.Nullable<uint>);
@@ -97,7 +97,7 @@ namespace Calranex.Zalvero {
             // The rn is the fixed text "policy" with no naming property. A given parent can
             // therefore hold only one object of this class.
             string metaClassRn = "policy";
-            Calranex.Ucs.Core.UcsVersion metaClassVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion metaClassVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsMoMeta.AccessType metaClassAccess = Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadWrite;
             string[] metaClassParents = new string [0];
             // Only admin and user are listed. The read-only role, which the other classes allow,

@@ -143,17 +143,17 @@ namespace Calranex.Zalvero
         /// Values are checked against this list before sending. Both capitalised and lower-case
         /// spellings are listed, so either form is accepted.
         /// </summary>
-        public static readonly UcsPropertyMeta DhcpISCSIMeta = new Calranex.Ucs.Core.UcsPropertyMeta("DhcpISCSI", "dhcpISCSI", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+        public static readonly UcsPropertyMeta DhcpISCSIMeta = new Calranex.Ucs.Core.UcsPropertyMeta("DhcpISCSI", "dhcpISCSI", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                                                                                                                                                                                                           "Disabled",
                                                                                                                                                                                                           "Enabled",
                                                                                                                                                                                                           "disabled",
                                                                                                                                                                                                           "enabled"}, new string[] {
                                                                                                                                                                                                           "0-4294967295"});
         
-        public static readonly UcsPropertyMeta DhcpIdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("DhcpId", "dhcpId", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_DHCPNETWORKSETTINGS, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta DhcpIdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("DhcpId", "dhcpId", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_DHCPNETWORKSETTINGS, null, new string[0], new string[] {
                                                                                                                                                                                                                                                                                       "0-4294967295"});
         
-        public static readonly UcsPropertyMeta DhcpNetworkSettingsMeta = new Calranex.Ucs.Core.UcsPropertyMeta("DhcpNetworkSettings", "dhcpNetworkSettings", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+        public static readonly UcsPropertyMeta DhcpNetworkSettingsMeta = new Calranex.Ucs.Core.UcsPropertyMeta("DhcpNetworkSettings", "dhcpNetworkSettings", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                                                                                                                                                                                                                                                                       "Disabled",
                                                                                                                                                                                                                                                                       "Enabled",
                                                                                                                                                                                                                                                                       "disabled",
@@ -164,13 +164,13 @@ namespace Calranex.Zalvero
         /// The allowed range is 60-300, but the field is a plain uint and the setter does not check
         /// it. Any range check has to happen through this meta.
         /// </summary>
-        public static readonly UcsPropertyMeta DhcpTimeoutMeta = new Calranex.Ucs.Core.UcsPropertyMeta("DhcpTimeout", "dhcpTimeout", typeof(uint), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta DhcpTimeoutMeta = new Calranex.Ucs.Core.UcsPropertyMeta("DhcpTimeout", "dhcpTimeout", typeof(uint), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
                                                                                                                                                                                                             "60-300"});
         
-        public static readonly UcsPropertyMeta DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, 255, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, 255, null, new string[0], new string[] {
                                                                                                                                                                                                                                "0-4294967295"});
         
-        public static readonly UcsPropertyMeta InitiatorChapNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorChapName", "initiatorChapName", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[a-zA-Z0-9]{0,50}", new string[0], new string[] {
+        public static readonly UcsPropertyMeta InitiatorChapNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorChapName", "initiatorChapName", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[a-zA-Z0-9]{0,50}", new string[0], new string[] {
                                                                                                                                                                                                           "0-4294967295"});
         
         /// <summary>
@@ -178,107 +178,107 @@ namespace Calranex.Zalvero
         /// letters and digits. The setter does not enforce the pattern. The secret is written out
         /// as-is whenever its bit is set or the option is not DirtyOnly.
         /// </summary>
-        public static readonly UcsPropertyMeta InitiatorChapSecretMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorChapSecret", "initiatorChapSecret", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[!\"#%&\'\\(\\)\\*\\+,\\-\\./:;<>@\\[\\\\\\]\\^_`\\{\\|\\}~a-zA-Z0-9]{0,50}", new string[0], new string[] {
+        public static readonly UcsPropertyMeta InitiatorChapSecretMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorChapSecret", "initiatorChapSecret", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[!\"#%&\'\\(\\)\\*\\+,\\-\\./:;<>@\\[\\\\\\]\\^_`\\{\\|\\}~a-zA-Z0-9]{0,50}", new string[0], new string[] {
                                                                                                                                                                                                           "0-4294967295"});
         
-        public static readonly UcsPropertyMeta InitiatorGatewayMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorGateway", "initiatorGateway", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
+        public static readonly UcsPropertyMeta InitiatorGatewayMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorGateway", "initiatorGateway", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
                                                                                                                                                                                                                                                                                                                                                 "0-4294967295"});
         
-        public static readonly UcsPropertyMeta InitiatorIPAddressMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorIPAddress", "initiatorIPAddress", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
+        public static readonly UcsPropertyMeta InitiatorIPAddressMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorIPAddress", "initiatorIPAddress", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
                                                                                                                                                                                                                                                                                                                                                 "0-4294967295"});
         
         /// <summary>
         /// iSCSI names may hold digits, letters, '.', ':' and '-', with at most 223 characters.
         /// </summary>
-        public static readonly UcsPropertyMeta InitiatorNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorName", "initiatorName", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[0-9a-zA-Z\\.:-]{0,223}", new string[0], new string[] {
+        public static readonly UcsPropertyMeta InitiatorNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorName", "initiatorName", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[0-9a-zA-Z\\.:-]{0,223}", new string[0], new string[] {
                                                                                                                                                                                                                "0-4294967295"});
         
-        public static readonly UcsPropertyMeta InitiatorPrimaryDnsMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorPrimaryDns", "initiatorPrimaryDns", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
+        public static readonly UcsPropertyMeta InitiatorPrimaryDnsMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorPrimaryDns", "initiatorPrimaryDns", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
                                                                                                                                                                                                                                                                                                                                                     "0-4294967295"});
         
         /// <summary>
         /// The values allowed here match the two INITIATOR_PRIORITY_ constants, so those constants
         /// can be passed straight to the InitiatorPriority setter.
         /// </summary>
-        public static readonly UcsPropertyMeta InitiatorPriorityMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorPriority", "initiatorPriority", typeof(string), Calranex.Ucs.Core._VersionMeta.Version209c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+        public static readonly UcsPropertyMeta InitiatorPriorityMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorPriority", "initiatorPriority", typeof(string), _VersionMeta.Version209c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                                                                                                                                                                                                                                                      "primary",
                                                                                                                                                                                                                                                      "secondary"}, new string[] {
                                                                                                                                                                                                                                                      "0-4294967295"});
         
-        public static readonly UcsPropertyMeta InitiatorSecondaryDnsMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorSecondaryDns", "initiatorSecondaryDns", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
+        public static readonly UcsPropertyMeta InitiatorSecondaryDnsMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorSecondaryDns", "initiatorSecondaryDns", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
                                                                                                                                                                                                                                                                                                                                                       "0-4294967295"});
         
-        public static readonly UcsPropertyMeta InitiatorSubnetMaskMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorSubnetMask", "initiatorSubnetMask", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
+        public static readonly UcsPropertyMeta InitiatorSubnetMaskMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorSubnetMask", "initiatorSubnetMask", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
                                                                                                                                                                                                                                                                                                                                                  "0-4294967295"});
         
         /// <summary>
         /// TCP timeout, busy retry count and link-up timeout are limited to 0-255 by their metas.
         /// The uint fields themselves accept any value up to 4294967295.
         /// </summary>
-        public static readonly UcsPropertyMeta InitiatorTCPTimeoutMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorTCPTimeout", "initiatorTCPTimeout", typeof(uint), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta InitiatorTCPTimeoutMeta = new Calranex.Ucs.Core.UcsPropertyMeta("InitiatorTCPTimeout", "initiatorTCPTimeout", typeof(uint), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
                                                                                                                                                                                                                   "0-255"});
         
-        public static readonly UcsPropertyMeta IpVerMeta = new Calranex.Ucs.Core.UcsPropertyMeta("IpVer", "ipVer", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read, null, null, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta IpVerMeta = new Calranex.Ucs.Core.UcsPropertyMeta("IpVer", "ipVer", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read, null, null, null, new string[0], new string[] {
                                                                                                                                                                                                                           "0-4294967295"});
         
-        public static readonly UcsPropertyMeta LinkBusyRetryCountMeta = new Calranex.Ucs.Core.UcsPropertyMeta("LinkBusyRetryCount", "linkBusyRetryCount", typeof(uint), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta LinkBusyRetryCountMeta = new Calranex.Ucs.Core.UcsPropertyMeta("LinkBusyRetryCount", "linkBusyRetryCount", typeof(uint), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
                                                                                                                                                                                                                       "0-255"});
         
-        public static readonly UcsPropertyMeta LinkupTimeoutMeta = new Calranex.Ucs.Core.UcsPropertyMeta("LinkupTimeout", "linkupTimeout", typeof(uint), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta LinkupTimeoutMeta = new Calranex.Ucs.Core.UcsPropertyMeta("LinkupTimeout", "linkupTimeout", typeof(uint), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
                                                                                                                                                                                                                 "0-255"});
         
         /// <summary>
         /// A boot LUN fits in 0-65535 here. The field is still a uint, so a larger value is sent
         /// unchanged unless the meta check rejects it.
         /// </summary>
-        public static readonly UcsPropertyMeta PrimaryTargetBootLunMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetBootLun", "primaryTargetBootLun", typeof(uint), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta PrimaryTargetBootLunMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetBootLun", "primaryTargetBootLun", typeof(uint), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
                                                                                                                                                                                                                            "0-65535"});
         
-        public static readonly UcsPropertyMeta PrimaryTargetChapNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetChapName", "primaryTargetChapName", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[a-zA-Z0-9]{0,50}", new string[0], new string[] {
+        public static readonly UcsPropertyMeta PrimaryTargetChapNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetChapName", "primaryTargetChapName", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[a-zA-Z0-9]{0,50}", new string[0], new string[] {
                                                                                                                                                                                                                                               "0-4294967295"});
         
-        public static readonly UcsPropertyMeta PrimaryTargetChapSecretMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetChapSecret", "primaryTargetChapSecret", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[!\"#%&\'\\(\\)\\*\\+,\\-\\./:;<>@\\[\\\\\\]\\^_`\\{\\|\\}~a-zA-Z0-9]{0,50}", new string[0], new string[] {
+        public static readonly UcsPropertyMeta PrimaryTargetChapSecretMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetChapSecret", "primaryTargetChapSecret", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[!\"#%&\'\\(\\)\\*\\+,\\-\\./:;<>@\\[\\\\\\]\\^_`\\{\\|\\}~a-zA-Z0-9]{0,50}", new string[0], new string[] {
                                                                                                                                                                                                                                                  "0-4294967295"});
         
-        public static readonly UcsPropertyMeta PrimaryTargetIPAddressMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetIPAddress", "primaryTargetIPAddress", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
+        public static readonly UcsPropertyMeta PrimaryTargetIPAddressMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetIPAddress", "primaryTargetIPAddress", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
                                                                                                                                                                                                                                                                                                                                                       "0-4294967295"});
         
-        public static readonly UcsPropertyMeta PrimaryTargetNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetName", "primaryTargetName", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[0-9a-zA-Z\\.:-]{0,223}", new string[0], new string[] {
+        public static readonly UcsPropertyMeta PrimaryTargetNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetName", "primaryTargetName", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[0-9a-zA-Z\\.:-]{0,223}", new string[0], new string[] {
                                                                                                                                                                                                                      "0-4294967295"});
         
         /// <summary>
         /// The target ports are read-only. There is no setter and no dirty bit, so a port can only
         /// come from the controller through LoadFromXml.
         /// </summary>
-        public static readonly UcsPropertyMeta PrimaryTargetPortMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetPort", "primaryTargetPort", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read, null, null, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta PrimaryTargetPortMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PrimaryTargetPort", "primaryTargetPort", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read, null, null, null, new string[0], new string[] {
                                                                                                                                                                                                                                "0-4294967295"});
         
-        public static readonly UcsPropertyMeta RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, 255, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, 255, null, new string[0], new string[] {
                                                                                                                                                                                                                                "0-4294967295"});
         
-        public static readonly UcsPropertyMeta SecondaryTargetBootLunMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetBootLun", "secondaryTargetBootLun", typeof(uint), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta SecondaryTargetBootLunMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetBootLun", "secondaryTargetBootLun", typeof(uint), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[0], new string[] {
                                                                                                                                                                                                                               "0-65535"});
         
-        public static readonly UcsPropertyMeta SecondaryTargetChapNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetChapName", "secondaryTargetChapName", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[a-zA-Z0-9]{0,50}", new string[0], new string[] {
+        public static readonly UcsPropertyMeta SecondaryTargetChapNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetChapName", "secondaryTargetChapName", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[a-zA-Z0-9]{0,50}", new string[0], new string[] {
                                                                                                                                                                                                                                                  "0-4294967295"});
         
-        public static readonly UcsPropertyMeta SecondaryTargetChapSecretMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetChapSecret", "secondaryTargetChapSecret", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[!\"#%&\'\\(\\)\\*\\+,\\-\\./:;<>@\\[\\\\\\]\\^_`\\{\\|\\}~a-zA-Z0-9]{0,50}", new string[0], new string[] {
+        public static readonly UcsPropertyMeta SecondaryTargetChapSecretMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetChapSecret", "secondaryTargetChapSecret", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[!\"#%&\'\\(\\)\\*\\+,\\-\\./:;<>@\\[\\\\\\]\\^_`\\{\\|\\}~a-zA-Z0-9]{0,50}", new string[0], new string[] {
                                                                                                                                                                                                                                                     "0-4294967295"});
         
-        public static readonly UcsPropertyMeta SecondaryTargetIPAddressMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetIPAddress", "secondaryTargetIPAddress", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
+        public static readonly UcsPropertyMeta SecondaryTargetIPAddressMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetIPAddress", "secondaryTargetIPAddress", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0, FLD_MASK0_INITIATORCHAPNAME, "(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)", new string[0], new string[] {
                                                                                                                                                                                                                                                                                                                                                          "0-4294967295"});
         
-        public static readonly UcsPropertyMeta SecondaryTargetNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetName", "secondaryTargetName", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[0-9a-zA-Z\\.:-]{0,223}", new string[0], new string[] {
+        public static readonly UcsPropertyMeta SecondaryTargetNameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetName", "secondaryTargetName", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, "[0-9a-zA-Z\\.:-]{0,223}", new string[0], new string[] {
                                                                                                                                                                                                                         "0-4294967295"});
         
-        public static readonly UcsPropertyMeta SecondaryTargetPortMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetPort", "secondaryTargetPort", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read, null, null, null, new string[0], new string[] {
+        public static readonly UcsPropertyMeta SecondaryTargetPortMeta = new Calranex.Ucs.Core.UcsPropertyMeta("SecondaryTargetPort", "secondaryTargetPort", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read, null, null, null, new string[0], new string[] {
                                                                                                                                                                                                                                   "0-4294967295"});
         
         /// <summary>
         /// The status values include the empty string along with created, deleted, modified and
         /// removed.
         /// </summary>
-        public static readonly UcsPropertyMeta StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+        public static readonly UcsPropertyMeta StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version151f, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                                                                                                                                                                                                                                 "",
                                                                                                                                                                                                                                 "created",
                                                                                                                                                                                                                                 "deleted",
@@ -291,7 +291,7 @@ namespace Calranex.Zalvero
         /// by MakeRn. The order of the property list here has no effect on the attribute order in
         /// WriteXml, which is fixed by that method.
         /// </summary>
-        public static readonly UcsMoMeta Meta = new Calranex.Ucs.Core.UcsMoMeta("AdaptorEthISCSIProfile", "adaptorEthISCSIProfile", "ethiscsi", Calranex.Ucs.Core._VersionMeta.Version151f, Calranex.Ucs.Core.UcsMoMeta.AccessType.Read, new string[0], new string[] {
+        public static readonly UcsMoMeta Meta = new Calranex.Ucs.Core.UcsMoMeta("AdaptorEthISCSIProfile", "adaptorEthISCSIProfile", "ethiscsi", _VersionMeta.Version151f, Calranex.Ucs.Core.UcsMoMeta.AccessType.Read, new string[0], new string[] {
                                                                                                                                                                                     "admin",
                                                                                                                                                                                     "read-only",
                                                                                                                                                                                     "user"}, new Calranex.Ucs.Core.UcsPropertyMeta[] {
@@ -1114,7 +1114,7 @@ namespace Calranex.Zalvero
                     // handle of another BaseHandle type would fail this cast. The child is added
                     // to the list before it is loaded, so it stays attached even if its own load
                     // throws partway.
-                    UcsBase child = ClassFactory.CreateObject(r.Name, ((handle != null) ? ((ZalveroHandle)(handle)).ModelType : ModelType.Standalone));
+                    UcsBase child = ClassFactory.CreateObject(r.Name, ((handle != null) ? ((ZalveroHandle)(handle)).ModelType : ModelType.Classic));
                     this.child.Add(child);
                     child.LoadFromXml(r, handle);
                 }

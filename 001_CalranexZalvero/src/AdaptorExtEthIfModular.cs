@@ -6,7 +6,7 @@ namespace Calranex.Zalvero
 	/// Metadata for an external Ethernet port of a network adapter, identified under its parent by
 	/// a port number.
 	/// </summary>
-	public class AdaptorExtEthIfModular : Calranex.Ucs.Core.ZalveroManagedObject
+	public class AdaptorExtEthIfModular : ZalveroManagedObject
 	{
 		public AdaptorExtEthIfModular()
 		{

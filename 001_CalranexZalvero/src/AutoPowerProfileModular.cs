@@ -39,7 +39,7 @@ namespace Calranex.Zalvero {
             string allowThrottleDesc = "AllowThrottle";
             string allowThrottlePropName = "allowThrottle";
             System.Type allowThrottleType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion allowThrottleVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion allowThrottleVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType allowThrottleAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> allowThrottleMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> allowThrottleMaxLen = default(System.Nullable<uint>);
@@ -56,7 +56,7 @@ namespace Calranex.Zalvero {
             string corrActionDesc = "CorrAction";
             string corrActionPropName = "corrAction";
             System.Type corrActionType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion corrActionVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion corrActionVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType corrActionAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> corrActionMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> corrActionMaxLen = default(System.Nullable<uint>);
@@ -72,7 +72,7 @@ namespace Calranex.Zalvero {
             string corrTimeDesc = "CorrTime";
             string corrTimePropName = "corrTime";
             System.Type corrTimeType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion corrTimeVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion corrTimeVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType corrTimeAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             // CorrTime has no enum list, so any text up to 510 characters passes. Its only numeric
             // bound is the full 32-bit unsigned range.
@@ -85,7 +85,7 @@ namespace Calranex.Zalvero {
             string dnDesc = "Dn";
             string dnPropName = "dn";
             System.Type dnType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion dnVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion dnVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType dnAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> dnMinLen = 0u;
             System.Nullable<uint> dnMaxLen = 255u;
@@ -96,7 +96,7 @@ namespace Calranex.Zalvero {
             string powerLimitServer1Desc = "PowerLimitServer1";
             string powerLimitServer1PropName = "powerLimitServer1";
             System.Type powerLimitServer1Type = typeof(string);
-            Calranex.Ucs.Core.UcsVersion powerLimitServer1Version = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion powerLimitServer1Version = _VersionMeta.Version2013e;
             // Both power limits are Read, so clients can see the limit for server 1 and server 2
             // but cannot set either one.
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType powerLimitServer1Access = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
@@ -109,7 +109,7 @@ namespace Calranex.Zalvero {
             string powerLimitServer2Desc = "PowerLimitServer2";
             string powerLimitServer2PropName = "powerLimitServer2";
             System.Type powerLimitServer2Type = typeof(string);
-            Calranex.Ucs.Core.UcsVersion powerLimitServer2Version = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion powerLimitServer2Version = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType powerLimitServer2Access = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> powerLimitServer2MinLen = 0u;
             System.Nullable<uint> powerLimitServer2MaxLen = 510u;
@@ -120,7 +120,7 @@ namespace Calranex.Zalvero {
             string priorServerIdDesc = "PriorServerId";
             string priorServerIdPropName = "priorServerId";
             System.Type priorServerIdType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion priorServerIdVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion priorServerIdVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType priorServerIdAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> priorServerIdMinLen = 0u;
             System.Nullable<uint> priorServerIdMaxLen = 510u;
@@ -134,7 +134,7 @@ namespace Calranex.Zalvero {
             string priorityDesc = "Priority";
             string priorityPropName = "priority";
             System.Type priorityType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion priorityVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion priorityVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType priorityAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> priorityMinLen = 0u;
             System.Nullable<uint> priorityMaxLen = 510u;
@@ -149,7 +149,7 @@ namespace Calranex.Zalvero {
             string profileEnabledDesc = "ProfileEnabled";
             string profileEnabledPropName = "profileEnabled";
             System.Type profileEnabledType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion profileEnabledVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion profileEnabledVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType profileEnabledAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> profileEnabledMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> profileEnabledMaxLen = default(System.Nullable<uint>);
@@ -164,7 +164,7 @@ namespace Calranex.Zalvero {
             string profileTypeDesc = "ProfileType";
             string profileTypePropName = "profileType";
             System.Type profileTypeType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion profileTypeVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion profileTypeVersion = _VersionMeta.Version2013e;
             // ProfileType is Read and has no enum list, so its values are not restricted by this
             // metadata.
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType profileTypeAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
@@ -177,7 +177,7 @@ namespace Calranex.Zalvero {
             string rnDesc = "Rn";
             string rnPropName = "rn";
             System.Type rnType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion rnVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion rnVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType rnAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> rnMinLen = 0u;
             System.Nullable<uint> rnMaxLen = 255u;
@@ -188,7 +188,7 @@ namespace Calranex.Zalvero {
             string statusDesc = "Status";
             string statusPropName = "status";
             System.Type statusType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion statusVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion statusVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType statusAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> statusMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> statusMaxLen = default(System.Nullable<uint>);
@@ -206,7 +206,7 @@ namespace Calranex.Zalvero {
             string suspendPeriodDesc = "SuspendPeriod";
             string suspendPeriodPropName = "suspendPeriod";
             System.Type suspendPeriodType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion suspendPeriodVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion suspendPeriodVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType suspendPeriodAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> suspendPeriodMinLen = 0u;
             // SuspendPeriod is free text up to 510 characters. No unit or format is fixed by this
@@ -221,7 +221,7 @@ namespace Calranex.Zalvero {
             // The fixed rn "auto-prof" has no naming slot, so each parent holds at most one
             // profile.
             string metaClassRn = "auto-prof";
-            Calranex.Ucs.Core.UcsVersion metaClassVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion metaClassVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsMoMeta.AccessType metaClassAccess = Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadWrite;
             string[] metaClassParents = new string [0];
             string[] metaClassContains = new string [] {

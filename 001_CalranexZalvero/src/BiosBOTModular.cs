@@ -27,7 +27,7 @@ namespace Calranex.Zalvero {
         /// All properties of the boot order table are read-only, matching the object-level ReadOnly
         /// access below.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta DnMeta = new Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0x0u, 255, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0x0u, 255, null, new string[] {
                     }, new string[] {
                             "0-4294967295"}
                 );
@@ -35,7 +35,7 @@ namespace Calranex.Zalvero {
         /// <summary>
         /// Rn is bounded from 0 to 255, the same as Dn.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta RnMeta = new Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0x0u, 255, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0x0u, 255, null, new string[] {
                     }, new string[] {
                             "0-4294967295"}
                 );
@@ -45,7 +45,7 @@ namespace Calranex.Zalvero {
         /// comma-terminated flags followed by at most one more, so "created,modified" matches. The
         /// empty string also matches, because every part is optional.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta StatusMeta = new Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {
                     }, new string[] {
                             "0-4294967295"}
                 );
@@ -55,7 +55,7 @@ namespace Calranex.Zalvero {
         /// The admin, read-only and user privileges all apply, but the ReadOnly access type means
         /// no privilege can change this object.
         /// </summary>
-        public static readonly Ucs.Core.UcsMoMeta Meta = new Ucs.Core.UcsMoMeta("BiosBOT", "biosBOT", "bdgep", _VersionMeta.Version2013e, Ucs.Core.UcsMoMeta.AccessType.ReadOnly, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsMoMeta Meta = new Calranex.Ucs.Core.UcsMoMeta("BiosBOT", "biosBOT", "bdgep", _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadOnly, new string[] {
                     "BiosBootDevGrp", 
                     "BiosBootDevPrecision", 
                     "BiosBootMode"}
@@ -63,7 +63,7 @@ namespace Calranex.Zalvero {
                     "admin", 
                     "read-only", 
                     "user"}
-                , new Ucs.Core.UcsPropertyMeta[] {
+                , new Calranex.Ucs.Core.UcsPropertyMeta[] {
                     DnMeta, 
                     RnMeta, 
                     StatusMeta}

@@ -5,7 +5,7 @@ namespace Calranex.Zalvero
 	/// <summary>
 	/// Read-only metadata for one entry in the BIOS boot order, named by its position.
 	/// </summary>
-	public class BiosBootDevModular : Calranex.Ucs.Core.ZalveroManagedObject
+	public class BiosBootDevModular : ZalveroManagedObject
 	{
 		public BiosBootDevModular()
 		{

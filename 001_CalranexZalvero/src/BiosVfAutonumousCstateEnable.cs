@@ -200,7 +200,7 @@ public class BiosVfAutonumousCstateEnable : ZalveroManagedObject
             {
                 UcsBase n;
                 // Without a handle, children are created for the standalone model.
-                n = ClassFactory.CreateObject(r.Name, handle != null ? ((ZalveroHandle)handle).ModelType : ModelType.Standalone);
+                n = ClassFactory.CreateObject(r.Name, handle != null ? ((ZalveroHandle)handle).ModelType : ModelType.Classic);
                 child.Add(n);
                 n.LoadFromXml(r, handle);
             }

@@ -188,7 +188,7 @@ public class BiosVfBootOptionRetry : ZalveroManagedObject
             {
                 UcsBase n;
                 // A null handle selects the standalone model for the child classes.
-                n = ClassFactory.CreateObject(r.Name, handle != null ? ((ZalveroHandle)handle).ModelType : ModelType.Standalone);
+                n = ClassFactory.CreateObject(r.Name, handle != null ? ((ZalveroHandle)handle).ModelType : ModelType.Classic);
                 child.Add(n);
                 n.LoadFromXml(r, handle);
             }

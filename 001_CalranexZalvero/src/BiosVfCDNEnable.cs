@@ -174,7 +174,7 @@ public class BiosVfCDNEnable : ZalveroManagedObject
             if (r.NodeType == XmlNodeType.Element)
             {
                 UcsBase n;
-                n = ClassFactory.CreateObject(r.Name, handle != null ? ((ZalveroHandle)handle).ModelType : ModelType.Standalone);
+                n = ClassFactory.CreateObject(r.Name, handle != null ? ((ZalveroHandle)handle).ModelType : ModelType.Classic);
                 child.Add(n);
                 n.LoadFromXml(r, handle);
             }

@@ -38,19 +38,19 @@ namespace Calranex.Zalvero
 		/// </summary>
 		private const uint FLD_MASK0 = (1u << 0) | (1u << 1) | (1u << 2) | (1u << 3) | (1u << 4);
 		
-		public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] { @"0-4294967295" });
+		public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] { @"0-4294967295" });
 
-		public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] { @"0-4294967295" });
+		public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] { @"0-4294967295" });
 
-		public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed" }, new string[] { @"0-4294967295" });
+		public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed" }, new string[] { @"0-4294967295" });
 
 		/// <summary>
 		/// Allowed values for vpLvDDRMode are the four VP_LV_DDRMODE_* constants. Nothing in this
 		/// class checks them on assignment.
 		/// </summary>
-		public static readonly UcsPropertyMeta VpLvDDRModeMeta = new UcsPropertyMeta("VpLvDDRMode", "vpLvDDRMode", typeof(string), VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {VP_LV_DDRMODE_AUTO, VP_LV_DDRMODE_PERFORMANCE_MODE, VP_LV_DDRMODE_PLATFORM_DEFAULT, VP_LV_DDRMODE_POWER_SAVING_MODE }, new string[] { @"0-4294967295" });
+		public static readonly UcsPropertyMeta VpLvDDRModeMeta = new UcsPropertyMeta("VpLvDDRMode", "vpLvDDRMode", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {VP_LV_DDRMODE_AUTO, VP_LV_DDRMODE_PERFORMANCE_MODE, VP_LV_DDRMODE_PLATFORM_DEFAULT, VP_LV_DDRMODE_POWER_SAVING_MODE }, new string[] { @"0-4294967295" });
 
-		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfLvDIMMSupport", "biosVfLvDIMMSupport", "LvDIMM-Support", VersionMeta.Version151f, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpLvDDRModeMeta }
+		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfLvDIMMSupport", "biosVfLvDIMMSupport", "LvDIMM-Support", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpLvDDRModeMeta }
 		);
 		
 		/// <summary>

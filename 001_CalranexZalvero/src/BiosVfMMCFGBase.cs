@@ -46,22 +46,22 @@ namespace Calranex.Zalvero
 		/// </summary>
 		private const uint FLD_MASK0 = (1u << 0) | (1u << 1) | (1u << 2) | (1u << 3) | (1u << 4);
 		
-		public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] { @"0-4294967295" });
+		public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] { @"0-4294967295" });
 
-		public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] { @"0-4294967295" });
+		public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] { @"0-4294967295" });
 
-		public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed" }, new string[] { @"0-4294967295" });
+		public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed" }, new string[] { @"0-4294967295" });
 
 		/// <summary>
 		/// Allowed values are the six VP_MMCFGBASE_* strings. They contain spaces and "Auto" is
 		/// capitalised, so they must be sent exactly as written.
 		/// </summary>
-		public static readonly UcsPropertyMeta VpMMCFGBaseMeta = new UcsPropertyMeta("VpMMCFGBase", "vpMMCFGBase", typeof(string), VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {VP_MMCFGBASE_1_GB, VP_MMCFGBASE_2_GB, VP_MMCFGBASE_2_5_GB, VP_MMCFGBASE_3_GB, VP_MMCFGBASE_AUTO, VP_MMCFGBASE_PLATFORM_DEFAULT }, new string[] { @"0-4294967295" });
+		public static readonly UcsPropertyMeta VpMMCFGBaseMeta = new UcsPropertyMeta("VpMMCFGBase", "vpMMCFGBase", typeof(string), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {VP_MMCFGBASE_1_GB, VP_MMCFGBASE_2_GB, VP_MMCFGBASE_2_5_GB, VP_MMCFGBASE_3_GB, VP_MMCFGBASE_AUTO, VP_MMCFGBASE_PLATFORM_DEFAULT }, new string[] { @"0-4294967295" });
 
 		/// <summary>
 		/// Unlike the LvDIMM option, only the admin role is listed for this object.
 		/// </summary>
-		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfMMCFGBase", "biosVfMMCFGBase", "MMCFG-Base", VersionMeta.Version201a, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] { "admin" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpMMCFGBaseMeta }
+		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfMMCFGBase", "biosVfMMCFGBase", "MMCFG-Base", _VersionMeta.Version201a, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] { "admin" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpMMCFGBaseMeta }
 		);
 		
 		/// <summary>

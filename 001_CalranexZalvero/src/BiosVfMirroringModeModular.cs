@@ -31,7 +31,7 @@ namespace Calranex.Zalvero {
         /// Dn is bounded from 0 to 255. It is marked ReadWrite here, while the remarks tag dn as a
         /// naming property.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta DnMeta = new Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0u, 255, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0u, 255, null, new string[] {
                     }, new string[] {
                             "0-4294967295"}
                 );
@@ -40,7 +40,7 @@ namespace Calranex.Zalvero {
         /// Rn uses the same 0 to 255 bounds as Dn. Changing one without the other makes the two
         /// naming properties disagree.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta RnMeta = new Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0u, 255, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0u, 255, null, new string[] {
                     }, new string[] {
                             "0-4294967295"}
                 );
@@ -49,7 +49,7 @@ namespace Calranex.Zalvero {
         /// The allowed statuses include the empty string, so an unflagged object is valid. This is
         /// a fixed list, unlike the pattern used for the boot order table.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta StatusMeta = new Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                         "", 
                         "created", 
                         "deleted", 
@@ -63,7 +63,7 @@ namespace Calranex.Zalvero {
         /// Only these three lowercase values are accepted, with no capitalised variants as in
         /// onboard storage. platform-default is the default named in the remarks.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta VpMirroringModeMeta = new Ucs.Core.UcsPropertyMeta("VpMirroringMode", "vpMirroringMode", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta VpMirroringModeMeta = new Calranex.Ucs.Core.UcsPropertyMeta("VpMirroringMode", "vpMirroringMode", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                         "inter-socket", 
                         "intra-socket", 
                         "platform-default"}
@@ -76,12 +76,12 @@ namespace Calranex.Zalvero {
         /// property array must include VpMirroringModeMeta for the mode to appear in the object's
         /// metadata.
         /// </summary>
-        public static readonly Ucs.Core.UcsMoMeta Meta = new Ucs.Core.UcsMoMeta("BiosVfMirroringMode", "biosVfMirroringMode", "Mirroring-Mode", _VersionMeta.Version2013e, Ucs.Core.UcsMoMeta.AccessType.ReadWrite, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsMoMeta Meta = new Calranex.Ucs.Core.UcsMoMeta("BiosVfMirroringMode", "biosVfMirroringMode", "Mirroring-Mode", _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadWrite, new string[] {
                 }, new string[] {
                     "admin", 
                     "read-only", 
                     "user"}
-                , new Ucs.Core.UcsPropertyMeta[] {
+                , new Calranex.Ucs.Core.UcsPropertyMeta[] {
                     DnMeta, 
                     RnMeta, 
                     StatusMeta, 

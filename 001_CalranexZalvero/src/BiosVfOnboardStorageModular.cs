@@ -31,7 +31,7 @@ namespace Calranex.Zalvero {
         /// Dn is bounded from 0 to 255, matching the Min/Max listed for dn in the remarks. The same
         /// bounds are repeated in each settings class below.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta DnMeta = new Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0u, 255, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0u, 255, null, new string[] {
                     }, new string[] {
                             "0-4294967295"}
                 );
@@ -40,7 +40,7 @@ namespace Calranex.Zalvero {
         /// Rn uses the same 0 to 255 bounds as Dn. Changing one without the other makes the two
         /// naming properties disagree.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta RnMeta = new Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0u, 255, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0x0u, 255, null, new string[] {
                     }, new string[] {
                             "0-4294967295"}
                 );
@@ -49,7 +49,7 @@ namespace Calranex.Zalvero {
         /// The empty string is an allowed status, so an object that carries no change flag still
         /// validates.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta StatusMeta = new Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                         "", 
                         "created", 
                         "deleted", 
@@ -64,7 +64,7 @@ namespace Calranex.Zalvero {
         /// remarks list only the lowercase ones. Removing either pair would reject values in that
         /// spelling. platform-default is the default named in the remarks.
         /// </summary>
-        public static readonly Ucs.Core.UcsPropertyMeta VpOnboardSCUStorageSupportMeta = new Ucs.Core.UcsPropertyMeta("VpOnboardSCUStorageSupport", "vpOnboardSCUStorageSupport", typeof(string), _VersionMeta.Version2013e, Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta VpOnboardSCUStorageSupportMeta = new Calranex.Ucs.Core.UcsPropertyMeta("VpOnboardSCUStorageSupport", "vpOnboardSCUStorageSupport", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                         "Disabled", 
                         "Enabled", 
                         "disabled", 
@@ -79,10 +79,10 @@ namespace Calranex.Zalvero {
         /// property array must list every meta above, or that property is absent from the object's
         /// metadata.
         /// </summary>
-        public static readonly Ucs.Core.UcsMoMeta Meta = new Ucs.Core.UcsMoMeta("BiosVfOnboardStorage", "biosVfOnboardStorage", "Onboard-Storage", _VersionMeta.Version2013e, Ucs.Core.UcsMoMeta.AccessType.ReadWrite, new string[] {
+        public static readonly Calranex.Ucs.Core.UcsMoMeta Meta = new Calranex.Ucs.Core.UcsMoMeta("BiosVfOnboardStorage", "biosVfOnboardStorage", "Onboard-Storage", _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadWrite, new string[] {
                 }, new string[] {
                     "admin"}
-                , new Ucs.Core.UcsPropertyMeta[] {
+                , new Calranex.Ucs.Core.UcsPropertyMeta[] {
                     DnMeta, 
                     RnMeta, 
                     StatusMeta, 

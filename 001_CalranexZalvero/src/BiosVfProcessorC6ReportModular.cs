@@ -6,7 +6,7 @@ namespace Calranex.Zalvero
 	/// Metadata for the processor C6 report BIOS setting; the fixed name "Processor-C6-Report"
 	/// means one instance per parent.
 	/// </summary>
-	public class BiosVfProcessorC6ReportModular : Calranex.Ucs.Core.ZalveroManagedObject
+	public class BiosVfProcessorC6ReportModular : ZalveroManagedObject
 	{
 		public BiosVfProcessorC6ReportModular()
 		{

@@ -35,7 +35,7 @@ namespace Calranex.Zalvero
         /// not a request.
         /// </summary>
         public override ExternalMethod ErrorResponse(uint errorCode, string errorDescr) {
-            ExternalMethod resp = new ConfigConfMo();
+            ConfigConfMo resp = new ConfigConfMo();
             resp.errorCode = errorCode;
             resp.errorDescr = errorDescr;
             resp.response = "yes";

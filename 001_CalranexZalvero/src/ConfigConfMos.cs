@@ -26,7 +26,7 @@ namespace Calranex.Zalvero
         #region Methods Declaration
         
         public override ExternalMethod ErrorResponse(uint errorCode, string errorDescr) {
-            ExternalMethod resp = new ConfigConfMos();
+            ConfigConfMos resp = new ConfigConfMos();
             resp.errorCode = errorCode;
             resp.errorDescr = errorDescr;
             // The constant holds "yes", the same value ConfigConfMo sets on its error reply.

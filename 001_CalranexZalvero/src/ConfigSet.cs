@@ -84,11 +84,19 @@ namespace Calranex.Zalvero
             String classId = null;            
             classId = GetCFilterClassId(inFilter);
             bool skipRead = false;
-            // ReadToFollowing moves only to elements of that class name; skipRead avoids reading
-            // past a node that WriteNode already advanced over.
-            while (skipRead || r.ReadToFollowing(classId))
+            int depth = r.Depth;
+            // An empty outConfigs has no end tag to stop at and nothing to copy.
+            if (r.IsEmptyElement)
             {
-                if (r.NodeType == XmlNodeType.EndElement)
+                w.WriteEndElement();
+                return;
+            }
+            // Walks the nodes up to the end tag of outConfigs; skipRead avoids reading past a node
+            // that WriteNode already advanced to.
+            while (skipRead || r.Read())
+            {
+                skipRead = false;
+                if (r.NodeType == XmlNodeType.EndElement && r.Depth == depth)
                 {                    
                     w.WriteEndElement();
                     return;
@@ -107,10 +115,6 @@ namespace Calranex.Zalvero
                         // WriteNode copies the whole subtree and leaves the reader after it.
                         w.WriteNode(r, true);
                         skipRead = true;
-                    }
-                    else
-                    {
-                        skipRead = false;
                     }
                         
                 }
@@ -153,16 +157,16 @@ namespace Calranex.Zalvero
                     if (result) return false;
                     return true;
                 case "Calranex.Zalvero.EqFilter":
-                       // An absent attribute gives null, so the Equals call throws.
-                       string val = r.GetAttribute((filter as EqFilter).Property);
+                       // An attribute the element lacks counts as an empty value.
+                       string val = r.GetAttribute((filter as EqFilter).Property) ?? string.Empty;
                        if (val.Equals((filter as EqFilter).Value)) return true;
                        return false;
                 case "Calranex.Zalvero.NeFilter":
-                       string val2 = r.GetAttribute((filter as NeFilter).Property);
+                       string val2 = r.GetAttribute((filter as NeFilter).Property) ?? string.Empty;
                        if (!val2.Equals((filter as NeFilter).Value)) return true;
                        return false;
                 case "Calranex.Zalvero.WcardFilter":
-                       string val3 = r.GetAttribute((filter as WcardFilter).Property);
+                       string val3 = r.GetAttribute((filter as WcardFilter).Property) ?? string.Empty;
                        // The wildcard value is used as a .NET regular expression, matching
                        // anywhere in the attribute.
                        if (System.Text.RegularExpressions.Regex.IsMatch(val3, (filter as WcardFilter).Value)) return true;

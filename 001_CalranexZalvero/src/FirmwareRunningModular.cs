@@ -33,7 +33,7 @@ namespace Calranex.Zalvero {
             System.Type deploymentType = typeof(string);
             // Every property and the class itself use the same UcsVersion. A new property given a
             // different version would stand apart from the rest of this class.
-            Calranex.Ucs.Core.UcsVersion deploymentVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion deploymentVersion = _VersionMeta.Version2013e;
             // Naming access: the value of Deployment fills the "[Deployment]" slot in the rn
             // pattern below. Renaming this property or changing its access would break that
             // pattern.
@@ -55,7 +55,7 @@ namespace Calranex.Zalvero {
             string descriptionDesc = "Description";
             string descriptionPropName = "description";
             System.Type descriptionType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion descriptionVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion descriptionVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType descriptionAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             // A minimum length of 0 means an empty description still passes the length check.
             System.Nullable<uint> descriptionMinLen = 0u;
@@ -67,7 +67,7 @@ namespace Calranex.Zalvero {
             string dnDesc = "Dn";
             string dnPropName = "dn";
             System.Type dnType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion dnVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion dnVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType dnAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> dnMinLen = 0u;
             // Dn and rn are capped at 255 characters, while free-text values here are capped at
@@ -80,7 +80,7 @@ namespace Calranex.Zalvero {
             string rnDesc = "Rn";
             string rnPropName = "rn";
             System.Type rnType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion rnVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion rnVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType rnAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> rnMinLen = 0u;
             System.Nullable<uint> rnMaxLen = 255u;
@@ -91,7 +91,7 @@ namespace Calranex.Zalvero {
             string statusDesc = "Status";
             string statusPropName = "status";
             System.Type statusType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion statusVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion statusVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType statusAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> statusMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> statusMaxLen = default(System.Nullable<uint>);
@@ -107,7 +107,7 @@ namespace Calranex.Zalvero {
             string typeDesc = "Type";
             string typePropName = "type";
             System.Type typeType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion typeVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion typeVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType typeAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> typeMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> typeMaxLen = default(System.Nullable<uint>);
@@ -129,7 +129,7 @@ namespace Calranex.Zalvero {
             string versionDesc = "Version";
             string versionPropName = "version";
             System.Type versionType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion versionVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion versionVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType versionAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> versionMinLen = 0u;
             System.Nullable<uint> versionMaxLen = 510u;
@@ -142,7 +142,7 @@ namespace Calranex.Zalvero {
             // For example, a Deployment of "kernel" gives the rn "fw-kernel". Any Deployment value
             // outside the enum list cannot form an rn.
             string metaClassRn = "fw-[Deployment]";
-            Calranex.Ucs.Core.UcsVersion metaClassVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion metaClassVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsMoMeta.AccessType metaClassAccess = Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadOnly;
             // An empty parents list is passed as an array with no elements, not as null.
             string[] metaClassParents = new string [0];

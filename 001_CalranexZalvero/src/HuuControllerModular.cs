@@ -6,7 +6,7 @@ namespace Calranex.Zalvero
 	/// Metadata for the single firmware-update controller; its fixed name "huu" holds no bracketed
 	/// property, so there is at most one per parent.
 	/// </summary>
-	public class HuuControllerModular : Calranex.Ucs.Core.ZalveroManagedObject
+	public class HuuControllerModular : ZalveroManagedObject
 	{
 		public HuuControllerModular()
 		{

@@ -154,20 +154,20 @@ namespace Calranex.Zalvero
 
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(System.String), Calranex.Zalvero.VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
+        public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(System.String), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(System.String), Calranex.Zalvero.VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
+        public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(System.String), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(System.String), Calranex.Zalvero.VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed"}, new string[] { "0-4294967295" });
+        public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(System.String), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed"}, new string[] { "0-4294967295" });
 
         /// <summary>
         /// The access roles listed here hold the same three names as AccessPrivilege, in a
         /// different order.
         /// </summary>
         [NonSerialized]
-        public static readonly UcsMoMeta Meta = new UcsMoMeta("LsbootLocalStorage", "lsbootLocalStorage", "local-storage", Calranex.Zalvero.VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] {  DnMeta , RnMeta , StatusMeta  });
+        public static readonly UcsMoMeta Meta = new UcsMoMeta("LsbootLocalStorage", "lsbootLocalStorage", "local-storage", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] {  DnMeta , RnMeta , StatusMeta  });
 
         [NonSerialized]
         public static readonly UcsMoMeta ModularMeta = LsbootLocalStorageModular.Meta;

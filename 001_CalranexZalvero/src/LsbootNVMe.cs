@@ -240,7 +240,7 @@ namespace Calranex.Zalvero
 
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(System.String), Calranex.Zalvero.VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
+        public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(System.String), _VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
 
         /// <summary>
         /// The pattern allows 1 to 30 characters, made of letters, digits, '_' and '-', that start
@@ -248,25 +248,25 @@ namespace Calranex.Zalvero
         /// AccessType.Create marks it as a field set when the entry is created.
         /// </summary>
         [NonSerialized]
-        public static readonly UcsPropertyMeta NameMeta = new UcsPropertyMeta("Name", "name", typeof(System.String), Calranex.Zalvero.VersionMeta.Version2013e, UcsPropertyMeta.AccessType.Create, null, null, @"(([a-zA-Z0-9]{1})|([a-zA-Z0-9]{1}[a-zA-Z0-9_\-]{0,28}[a-zA-Z0-9]{1})|([a-zA-Z0-9]{2}))", new string[] {  }, new string[] {  "0-4294967295" });
+        public static readonly UcsPropertyMeta NameMeta = new UcsPropertyMeta("Name", "name", typeof(System.String), _VersionMeta.Version2013e, UcsPropertyMeta.AccessType.Create, null, null, @"(([a-zA-Z0-9]{1})|([a-zA-Z0-9]{1}[a-zA-Z0-9_\-]{0,28}[a-zA-Z0-9]{1})|([a-zA-Z0-9]{2}))", new string[] {  }, new string[] {  "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta OrderMeta = new UcsPropertyMeta("Order", "order", typeof(System.UInt32), Calranex.Zalvero.VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {  }, new string[] {  "1-255" });
+        public static readonly UcsPropertyMeta OrderMeta = new UcsPropertyMeta("Order", "order", typeof(System.UInt32), _VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {  }, new string[] {  "1-255" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(System.String), Calranex.Zalvero.VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
+        public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(System.String), _VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta StateMeta = new UcsPropertyMeta("State", "state", typeof(System.String), Calranex.Zalvero.VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"Disabled", "Enabled", "disabled", "enabled"}, new string[] { "0-4294967295" });
+        public static readonly UcsPropertyMeta StateMeta = new UcsPropertyMeta("State", "state", typeof(System.String), _VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"Disabled", "Enabled", "disabled", "enabled"}, new string[] { "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(System.String), Calranex.Zalvero.VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed"}, new string[] { "0-4294967295" });
+        public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(System.String), _VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed"}, new string[] { "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta TypeMeta = new UcsPropertyMeta("Type", "type", typeof(System.String), Calranex.Zalvero.VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { @"NVME" }, new string[] { "0-4294967295" });
+        public static readonly UcsPropertyMeta TypeMeta = new UcsPropertyMeta("Type", "type", typeof(System.String), _VersionMeta.Version2013e, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { @"NVME" }, new string[] { "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsMoMeta Meta = new UcsMoMeta("LsbootNVMe", "lsbootNVMe", "nvme-[Name]", Calranex.Zalvero.VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] {  DnMeta , NameMeta , OrderMeta , RnMeta , StateMeta , StatusMeta , TypeMeta  });
+        public static readonly UcsMoMeta Meta = new UcsMoMeta("LsbootNVMe", "lsbootNVMe", "nvme-[Name]", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] {  DnMeta , NameMeta , OrderMeta , RnMeta , StateMeta , StatusMeta , TypeMeta  });
 
         [NonSerialized]
         public static readonly UcsMoMeta ModularMeta = LsbootNVMeModular.Meta;

@@ -254,37 +254,37 @@ namespace Calranex.Zalvero
 
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(System.String), Calranex.Zalvero.VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
+        public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(System.String), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
 
         /// <summary>
         /// The trailing {0,1} makes the whole pattern optional, so an empty lun is allowed.
         /// </summary>
         [NonSerialized]
-        public static readonly UcsPropertyMeta LunMeta = new UcsPropertyMeta("Lun", "lun", typeof(System.String), Calranex.Zalvero.VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {  }, new string[] {  "0-4294967295" });
+        public static readonly UcsPropertyMeta LunMeta = new UcsPropertyMeta("Lun", "lun", typeof(System.String), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {  }, new string[] {  "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta NameMeta = new UcsPropertyMeta("Name", "name", typeof(System.String), Calranex.Zalvero.VersionMeta.Version201a, UcsPropertyMeta.AccessType.Create, null, null, @"(([a-zA-Z0-9]{1})|([a-zA-Z0-9]{1}[a-zA-Z0-9_\-]{0,28}[a-zA-Z0-9]{1})|([a-zA-Z0-9]{2}))", new string[] {  }, new string[] {  "0-4294967295" });
+        public static readonly UcsPropertyMeta NameMeta = new UcsPropertyMeta("Name", "name", typeof(System.String), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.Create, null, null, @"(([a-zA-Z0-9]{1})|([a-zA-Z0-9]{1}[a-zA-Z0-9_\-]{0,28}[a-zA-Z0-9]{1})|([a-zA-Z0-9]{2}))", new string[] {  }, new string[] {  "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta OrderMeta = new UcsPropertyMeta("Order", "order", typeof(System.UInt32), Calranex.Zalvero.VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {  }, new string[] {  "1-255" });
+        public static readonly UcsPropertyMeta OrderMeta = new UcsPropertyMeta("Order", "order", typeof(System.UInt32), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {  }, new string[] {  "1-255" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(System.String), Calranex.Zalvero.VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
+        public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(System.String), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {  }, new string[] {  "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta StateMeta = new UcsPropertyMeta("State", "state", typeof(System.String), Calranex.Zalvero.VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"Disabled", "Enabled", "disabled", "enabled"}, new string[] { "0-4294967295" });
+        public static readonly UcsPropertyMeta StateMeta = new UcsPropertyMeta("State", "state", typeof(System.String), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"Disabled", "Enabled", "disabled", "enabled"}, new string[] { "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(System.String), Calranex.Zalvero.VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed"}, new string[] { "0-4294967295" });
+        public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(System.String), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed"}, new string[] { "0-4294967295" });
 
         /// <summary>
         /// The only allowed value is "PCHSTORAGE", the same as TYPE_PCHSTORAGE.
         /// </summary>
         [NonSerialized]
-        public static readonly UcsPropertyMeta TypeMeta = new UcsPropertyMeta("Type", "type", typeof(System.String), Calranex.Zalvero.VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { @"PCHSTORAGE" }, new string[] { "0-4294967295" });
+        public static readonly UcsPropertyMeta TypeMeta = new UcsPropertyMeta("Type", "type", typeof(System.String), _VersionMeta.Version201a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { @"PCHSTORAGE" }, new string[] { "0-4294967295" });
 
         [NonSerialized]
-        public static readonly UcsMoMeta Meta = new UcsMoMeta("LsbootPchStorage", "lsbootPchStorage", "pchstorage-[Name]", Calranex.Zalvero.VersionMeta.Version201a, UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] {  DnMeta , LunMeta , NameMeta , OrderMeta , RnMeta , StateMeta , StatusMeta , TypeMeta  });
+        public static readonly UcsMoMeta Meta = new UcsMoMeta("LsbootPchStorage", "lsbootPchStorage", "pchstorage-[Name]", _VersionMeta.Version201a, UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] {  DnMeta , LunMeta , NameMeta , OrderMeta , RnMeta , StateMeta , StatusMeta , TypeMeta  });
 
         [NonSerialized]
         public static readonly UcsMoMeta ModularMeta = LsbootPchStorageModular.Meta;

@@ -6,7 +6,7 @@ namespace Calranex.Zalvero
 	/// <summary>
 	/// Metadata for a network boot entry, named by a user-chosen name and writable.
 	/// </summary>
-	public class LsbootPxeModular : Calranex.Ucs.Core.ZalveroManagedObject
+	public class LsbootPxeModular : ZalveroManagedObject
 	{
 		public LsbootPxeModular()
 		{

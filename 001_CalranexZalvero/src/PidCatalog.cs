@@ -98,7 +98,7 @@ namespace Calranex.Zalvero
                 // Child elements are built from their tag name, using the handle's model type or
                 // the standalone model when no handle is given, then load themselves from the same
                 // reader so it advances past each subtree.
-                UcsBase child = ClassFactory.CreateObject(r.Name, handle == null ? ModelType.Standalone : ((ZalveroHandle)handle).ModelType);
+                UcsBase child = ClassFactory.CreateObject(r.Name, handle == null ? ModelType.Classic : ((ZalveroHandle)handle).ModelType);
                 this.child.Add(child);
                 child.LoadFromXml(r, handle);
             }

@@ -132,7 +132,7 @@ namespace Calranex.Zalvero
                 // Each child element becomes an object chosen by its tag name and the handle's
                 // model type, falling back to standalone without a handle. It is added before
                 // loading, so a child that fails partway stays in the list partly filled.
-                UcsBase child = ClassFactory.CreateObject(r.Name, handle == null ? ModelType.Standalone : ((ZalveroHandle)handle).ModelType);
+                UcsBase child = ClassFactory.CreateObject(r.Name, handle == null ? ModelType.Classic : ((ZalveroHandle)handle).ModelType);
                 this.child.Add(child);
                 child.LoadFromXml(r, handle);
             }

@@ -36,7 +36,7 @@ namespace Calranex.Zalvero {
             string adminActionDesc = "AdminAction";
             string adminActionPropName = "adminAction";
             System.Type adminActionType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion adminActionVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion adminActionVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType adminActionAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> adminActionMinLen = 0u;
             System.Nullable<uint> adminActionMaxLen = 510u;
@@ -57,7 +57,7 @@ namespace Calranex.Zalvero {
             string dnDesc = "Dn";
             string dnPropName = "dn";
             System.Type dnType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion dnVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion dnVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType dnAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> dnMinLen = 0u;
             System.Nullable<uint> dnMaxLen = 255u;
@@ -68,7 +68,7 @@ namespace Calranex.Zalvero {
             string idDesc = "Id";
             string idPropName = "id";
             System.Type idType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion idVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion idVersion = _VersionMeta.Version2013e;
             // Id is a naming property. Its value fills the "[Id]" slot in the rn pattern.
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType idAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Naming;
             System.Nullable<uint> idMinLen = default(System.Nullable<uint>);
@@ -83,7 +83,7 @@ namespace Calranex.Zalvero {
             string modelDesc = "Model";
             string modelPropName = "model";
             System.Type modelType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion modelVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion modelVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType modelAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> modelMinLen = 0u;
             System.Nullable<uint> modelMaxLen = 510u;
@@ -94,7 +94,7 @@ namespace Calranex.Zalvero {
             string pciSlotDesc = "PciSlot";
             string pciSlotPropName = "pciSlot";
             System.Type pciSlotType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion pciSlotVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion pciSlotVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType pciSlotAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> pciSlotMinLen = 0u;
             System.Nullable<uint> pciSlotMaxLen = 510u;
@@ -105,7 +105,7 @@ namespace Calranex.Zalvero {
             string presenceDesc = "Presence";
             string presencePropName = "presence";
             System.Type presenceType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion presenceVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion presenceVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType presenceAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> presenceMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> presenceMaxLen = default(System.Nullable<uint>);
@@ -131,7 +131,7 @@ namespace Calranex.Zalvero {
             string raidSupportDesc = "RaidSupport";
             string raidSupportPropName = "raidSupport";
             System.Type raidSupportType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion raidSupportVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion raidSupportVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType raidSupportAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> raidSupportMinLen = 0u;
             System.Nullable<uint> raidSupportMaxLen = 510u;
@@ -142,7 +142,7 @@ namespace Calranex.Zalvero {
             string rnDesc = "Rn";
             string rnPropName = "rn";
             System.Type rnType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion rnVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion rnVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType rnAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> rnMinLen = 0u;
             System.Nullable<uint> rnMaxLen = 255u;
@@ -153,7 +153,7 @@ namespace Calranex.Zalvero {
             string serialDesc = "Serial";
             string serialPropName = "serial";
             System.Type serialType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion serialVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion serialVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType serialAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> serialMinLen = 0u;
             System.Nullable<uint> serialMaxLen = 510u;
@@ -164,7 +164,7 @@ namespace Calranex.Zalvero {
             string statusDesc = "Status";
             string statusPropName = "status";
             System.Type statusType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion statusVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion statusVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType statusAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite;
             System.Nullable<uint> statusMinLen = default(System.Nullable<uint>);
             System.Nullable<uint> statusMaxLen = default(System.Nullable<uint>);
@@ -181,7 +181,7 @@ namespace Calranex.Zalvero {
             string typeDesc = "Type";
             string typePropName = "type";
             System.Type typeType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion typeVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion typeVersion = _VersionMeta.Version2013e;
             // Type is a naming property with no enum list and no regex. It fills the "[Type]"
             // slot, so no rule here limits which characters can end up in the rn.
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType typeAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Naming;
@@ -194,7 +194,7 @@ namespace Calranex.Zalvero {
             string vendorDesc = "Vendor";
             string vendorPropName = "vendor";
             System.Type vendorType = typeof(string);
-            Calranex.Ucs.Core.UcsVersion vendorVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion vendorVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsPropertyMeta.AccessType vendorAccess = Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Read;
             System.Nullable<uint> vendorMinLen = 0u;
             System.Nullable<uint> vendorMaxLen = 510u;
@@ -207,7 +207,7 @@ namespace Calranex.Zalvero {
             // Type comes first and Id second. For a Type t and the Id "slot_1", the rn is
             // "storage-t-slot_1".
             string metaClassRn = "storage-[Type]-[Id]";
-            Calranex.Ucs.Core.UcsVersion metaClassVersion = Calranex.Ucs.Core.VersionMeta.Version2013e;
+            Calranex.Ucs.Core.UcsVersion metaClassVersion = _VersionMeta.Version2013e;
             Calranex.Ucs.Core.UcsMoMeta.AccessType metaClassAccess = Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadWrite;
             // This list names other managed-object classes, unlike the empty lists in the other
             // three classes. Each entry is a class name, such as "FirmwareRunning".

@@ -488,7 +488,7 @@ namespace Calranex.Zalvero {
                     // Without a handle the children are created as ZalveroModel objects. With a
                     // handle, its ModelType decides, and the handle must then be an ZalveroHandle or
                     // the cast throws.
-                    Calranex.Ucs.Core.UcsBase child = Calranex.Zalvero.ClassFactory.CreateObject(r.Name, ((handle != null) ? ((Calranex.Zalvero.ZalveroHandle)handle).ModelType : Calranex.Ucs.Core.ModelType.ZalveroModel));
+                    Calranex.Ucs.Core.UcsBase child = Calranex.Zalvero.ClassFactory.CreateObject(r.Name, ((handle != null) ? ((Calranex.Zalvero.ZalveroHandle)handle).ModelType : Calranex.Zalvero.ModelType.ZalveroModel));
                     this.child.Add(child);
                     // The same handle is passed down, so children take the same model type and
                     // handle as this object.
@@ -507,47 +507,47 @@ namespace Calranex.Zalvero {
         }
         
         static StorageFlexFlashOperationalProfile() {
-            AdminActionMeta = new Calranex.Ucs.Core.UcsPropertyMeta("AdminAction", "adminAction", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, null, new string[] {
+            AdminActionMeta = new Calranex.Ucs.Core.UcsPropertyMeta("AdminAction", "adminAction", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, null, new string[] {
                         "clear-errors"}, new string[] {
                         "0-4294967295"});
-            ControllerMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Controller", "controller", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.RequiresInit, 0, 510, null, new string[] {
+            ControllerMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Controller", "controller", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.RequiresInit, 0, 510, null, new string[] {
                     }, new string[] {
                         "0-4294967295"});
-            DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {
+            DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {
                     }, new string[] {
                         "0-4294967295"});
             // The pattern accepts an empty value or a decimal integer from 0 to 255 with no
             // leading zeros. For example, "7" and "255" match, while "07" and "256" do not. The
             // same pattern is used for all six threshold properties.
-            IoReadErrorThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("IoReadErrorThreshold", "ioReadErrorThreshold", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
+            IoReadErrorThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("IoReadErrorThreshold", "ioReadErrorThreshold", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
                     }, new string[] {
                         "0-4294967295"});
-            IoWriteErrorThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("IoWriteErrorThreshold", "ioWriteErrorThreshold", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
+            IoWriteErrorThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("IoWriteErrorThreshold", "ioWriteErrorThreshold", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
                     }, new string[] {
                         "0-4294967295"});
-            OperatingModeMeta = new Calranex.Ucs.Core.UcsPropertyMeta("OperatingMode", "operatingMode", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.RequiresInit, 0, 510, null, new string[] {
+            OperatingModeMeta = new Calranex.Ucs.Core.UcsPropertyMeta("OperatingMode", "operatingMode", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.RequiresInit, 0, 510, null, new string[] {
                     }, new string[] {
                         "0-4294967295"});
-            RaidPrimaryMemberMeta = new Calranex.Ucs.Core.UcsPropertyMeta("RaidPrimaryMember", "raidPrimaryMember", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, null, new string[] {
+            RaidPrimaryMemberMeta = new Calranex.Ucs.Core.UcsPropertyMeta("RaidPrimaryMember", "raidPrimaryMember", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, null, new string[] {
                         "slot-1", 
                         "slot-2"}, new string[] {
                         "0-4294967295"});
-            RaidSecondaryRoleMeta = new Calranex.Ucs.Core.UcsPropertyMeta("RaidSecondaryRole", "raidSecondaryRole", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, null, new string[] {
+            RaidSecondaryRoleMeta = new Calranex.Ucs.Core.UcsPropertyMeta("RaidSecondaryRole", "raidSecondaryRole", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, null, new string[] {
                         "active", 
                         "initializing"}, new string[] {
                         "0-4294967295"});
-            RdErrCountSlot1ThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("RdErrCountSlot1Threshold", "rdErrCountSlot1Threshold", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
+            RdErrCountSlot1ThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("RdErrCountSlot1Threshold", "rdErrCountSlot1Threshold", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
                     }, new string[] {
                         "0-4294967295"});
-            RdErrCountSlot2ThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("RdErrCountSlot2Threshold", "rdErrCountSlot2Threshold", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
+            RdErrCountSlot2ThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("RdErrCountSlot2Threshold", "rdErrCountSlot2Threshold", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
                     }, new string[] {
                         "0-4294967295"});
-            RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {
+            RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {
                     }, new string[] {
                         "0-4294967295"});
             // Status gets null for both bounds and for the pattern, unlike the other properties.
             // Its allowed values include the empty string alongside the four named states.
-            StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
+            StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {
                         "", 
                         "created", 
                         "deleted", 
@@ -556,18 +556,18 @@ namespace Calranex.Zalvero {
                         "0-4294967295"});
             // VirtualDrivesEnabled is the only property with an upper bound of 30. Most others use
             // 510, and dn and rn use 255.
-            VirtualDrivesEnabledMeta = new Calranex.Ucs.Core.UcsPropertyMeta("VirtualDrivesEnabled", "virtualDrivesEnabled", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 30, null, new string[] {
+            VirtualDrivesEnabledMeta = new Calranex.Ucs.Core.UcsPropertyMeta("VirtualDrivesEnabled", "virtualDrivesEnabled", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 30, null, new string[] {
                     }, new string[] {
                         "0-4294967295"});
-            WrErrCountSlot1ThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("WrErrCountSlot1Threshold", "wrErrCountSlot1Threshold", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
+            WrErrCountSlot1ThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("WrErrCountSlot1Threshold", "wrErrCountSlot1Threshold", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
                     }, new string[] {
                         "0-4294967295"});
-            WrErrCountSlot2ThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("WrErrCountSlot2Threshold", "wrErrCountSlot2Threshold", typeof(string), Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
+            WrErrCountSlot2ThresholdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("WrErrCountSlot2Threshold", "wrErrCountSlot2Threshold", typeof(string), _VersionMeta.Version202c, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadWrite, 0, 510, @"([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5]){0,1}", new string[] {
                     }, new string[] {
                         "0-4294967295"});
             // The property list must name every *Meta field declared above. The third argument,
             // "oper-profile", matches the value returned by MakeRn.
-            Meta = new Calranex.Ucs.Core.UcsMoMeta("StorageFlexFlashOperationalProfile", "storageFlexFlashOperationalProfile", "oper-profile", Calranex.Zalvero._VersionMeta.Version202c, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadWrite, new string[] {
+            Meta = new Calranex.Ucs.Core.UcsMoMeta("StorageFlexFlashOperationalProfile", "storageFlexFlashOperationalProfile", "oper-profile", _VersionMeta.Version202c, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadWrite, new string[] {
                     }, new string[] {
                         "admin", 
                         "read-only", 

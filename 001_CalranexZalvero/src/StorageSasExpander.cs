@@ -72,28 +72,28 @@ namespace Calranex.Zalvero {
         static StorageSasExpander() {
             // The 0U and 510U arguments are what the property docs report as "between 0 to 510";
             // the range string on the last line is the same for every string property here.
-            CurrentFwVersionMeta = new Calranex.Ucs.Core.UcsPropertyMeta("CurrentFwVersion", "currentFwVersion", typeof(string), global::_VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
+            CurrentFwVersionMeta = new Calranex.Ucs.Core.UcsPropertyMeta("CurrentFwVersion", "currentFwVersion", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
-            DescriptionMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Description", "description", typeof(string), global::_VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
+            DescriptionMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Description", "description", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
-            DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), global::_VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 255U, null, new string[] {
+            DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 255U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
             // Id is the only Naming property, which makes it part of the rn. Its range 0-999
             // applies only to this uint, not to the strings.
-            IdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Id", "id", typeof(uint), global::_VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Naming, null, null, null, new string[] {
+            IdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Id", "id", typeof(uint), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Naming, null, null, null, new string[] {
                         }, new string[] {
                             @"0-999"});
-            NameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Name", "name", typeof(string), global::_VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
+            NameMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Name", "name", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
-            RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), global::_VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 255U, null, new string[] {
+            RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 255U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
             // Status is limited to these five values, including the empty string.
-            StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), global::_VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
+            StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
                         "", 
                         "created", 
                         "deleted", 
@@ -101,7 +101,7 @@ namespace Calranex.Zalvero {
                         "removed"}, new string[] {
                             @"0-4294967295"});
             // "MgmtController" is listed as the only parent class, and access is read-only.
-            Meta = new Calranex.Ucs.Core.UcsMoMeta("StorageSasExpander", "storageSasExpander", "sas-expander-[Id]", global::_VersionMeta.Version2013e, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadOnly, new string[] {
+            Meta = new Calranex.Ucs.Core.UcsMoMeta("StorageSasExpander", "storageSasExpander", "sas-expander-[Id]", _VersionMeta.Version2013e, Calranex.Ucs.Core.UcsMoMeta.AccessType.ReadOnly, new string[] {
                         "MgmtController"}, new string[] {
                             "read-only"}, new Calranex.Ucs.Core.UcsPropertyMeta[] {
                         CurrentFwVersionMeta, 

@@ -80,43 +80,43 @@ namespace Calranex.Zalvero {
         /// placed first would hold nulls.
         /// </summary>
         static StorageUnusedLocalDisk() {
-            CoercedSizeMeta = new Calranex.Ucs.Core.UcsPropertyMeta("CoercedSize", "coercedSize", typeof(string), global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
+            CoercedSizeMeta = new Calranex.Ucs.Core.UcsPropertyMeta("CoercedSize", "coercedSize", typeof(string), _VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
-            DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 255U, null, new string[] {
+            DnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 255U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
-            HealthMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Health", "health", typeof(string), global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
+            HealthMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Health", "health", typeof(string), _VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
             // This Naming property is a string limited to 0 to 510 in length, so ids are not
             // restricted to numbers.
-            IdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Id", "id", typeof(string), global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Naming, 0U, 510U, null, new string[] {
+            IdMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Id", "id", typeof(string), _VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.Naming, 0U, 510U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
-            MediaTypeMeta = new Calranex.Ucs.Core.UcsPropertyMeta("MediaType", "mediaType", typeof(string), global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
+            MediaTypeMeta = new Calranex.Ucs.Core.UcsPropertyMeta("MediaType", "mediaType", typeof(string), _VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
-            PdStatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PdStatus", "pdStatus", typeof(string), global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
+            PdStatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("PdStatus", "pdStatus", typeof(string), _VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
-            RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 255U, null, new string[] {
+            RnMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 255U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
             // Status accepts only these five values, including the empty string.
-            StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
+            StatusMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {
                         "", 
                         "created", 
                         "deleted", 
                         "modified", 
                         "removed"}, new string[] {
                             @"0-4294967295"});
-            VendorMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Vendor", "vendor", typeof(string), global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
+            VendorMeta = new Calranex.Ucs.Core.UcsPropertyMeta("Vendor", "vendor", typeof(string), _VersionMeta.Version201a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.ReadOnly, 0U, 510U, null, new string[] {
                         }, new string[] {
                             @"0-4294967295"});
             // OutputOnly access and an empty parent list, unlike the expander's read-only access
             // with its single parent. The roles here are admin, read-only and user.
-            Meta = new Calranex.Ucs.Core.UcsMoMeta("StorageUnusedLocalDisk", "storageUnusedLocalDisk", "pd-[Id]", global::_VersionMeta.Version201a, Calranex.Ucs.Core.UcsMoMeta.AccessType.OutputOnly, new string[] {
+            Meta = new Calranex.Ucs.Core.UcsMoMeta("StorageUnusedLocalDisk", "storageUnusedLocalDisk", "pd-[Id]", _VersionMeta.Version201a, Calranex.Ucs.Core.UcsMoMeta.AccessType.OutputOnly, new string[] {
                         }, new string[] {
                             "admin",
                             "read-only",

@@ -590,8 +590,9 @@ namespace Calranex.Zalvero
                    }
                 }
                webRequest.ServicePoint.Expect100Continue = false;
-               // UseUnsafeHeaderParsing is internal API must be invoke by reflection
-               Assembly assembly = Assembly.GetAssembly(typeof(SettingsSection));
+               // UseUnsafeHeaderParsing is internal API must be invoke by reflection; .NET has no
+               // such type beside HttpWebRequest, so there the lookup below finds nothing.
+               Assembly assembly = Assembly.GetAssembly(typeof(HttpWebRequest));
                if (assembly != null)
                {
                   Type settingsSectionType = assembly.GetType("System.Net.Configuration.SettingsSectionInternal");
@@ -1121,8 +1122,7 @@ namespace Calranex.Zalvero
          if (cookie != null) Logout(dumpXml);
 
          // U98536 : set default security protocol
-         System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 |
-                                                           SecurityProtocolType.Tls |
+         System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls |
                                                            SecurityProtocolType.Tls11 |
                                                            SecurityProtocolType.Tls12;
          

@@ -9,7 +9,7 @@ namespace Calranex.Zalvero
     /// <summary>
     /// Keeps the status of a logout from an ZALVERO handle.
     /// </summary>
-    public class ZalveroLogoutStatus : Ucs.Core.BaseLogoutStatus
+    public class ZalveroLogoutStatus : Calranex.Ucs.Core.BaseLogoutStatus
     {
         #region constructor
 

@@ -1,0 +1,10 @@
+namespace Calranex.Zalvero
+{
+    /// <summary>
+    /// The aaaLdapRoleGroup object. The base class reads its dn, rn and status and keeps every other
+    /// attribute in XtraProperty.
+    /// </summary>
+    public class AaaLdapRoleGroup : ZalveroManagedObject
+    {
+    }
+}

@@ -1,0 +1,118 @@
+using System;
+using System.Xml;
+using Calranex.Ucs.Core;
+
+namespace Calranex.Zalvero
+{
+	/// <summary>
+	/// The server's BIOS default settings; the settings themselves are its child objects.
+	/// </summary>
+	public class BiosPlatformDefaults : ZalveroManagedObject
+	{
+		public static readonly UcsPropertyMeta DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+		public static readonly UcsPropertyMeta RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+		public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+
+		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosPlatformDefaults", "biosPlatformDefaults", "bios-defaults", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] { "BiosVfASPMSupport", "BiosVfAdjacentCacheLinePrefetch", "BiosVfAltitude", "BiosVfAssertNMIOnPERR", "BiosVfAssertNMIOnSERR", "BiosVfBootOptionRetry", "BiosVfCDNEnable", "BiosVfCDNSupport", "BiosVfCPUEnergyPerformance", "BiosVfCPUFrequencyFloor", "BiosVfCPUPerformance", "BiosVfCPUPowerManagement", "BiosVfCkeLowPolicy", "BiosVfCmciEnable", "BiosVfConsoleRedirection", "BiosVfCoreMultiProcessing", "BiosVfDCUPrefetch", "BiosVfDRAMClockThrottling", "BiosVfDemandScrub", "BiosVfDirectCacheAccess", "BiosVfDramRefreshRate", "BiosVfEnhancedIntelSpeedStepTech", "BiosVfExecuteDisableBit", "BiosVfExtendedAPIC", "BiosVfFRB2Enable", "BiosVfHardwarePrefetch", "BiosVfIOHResource", "BiosVfIntelHyperThreadingTech", "BiosVfIntelTurboBoostTech", "BiosVfIntelVTForDirectedIO", "BiosVfIntelVirtualizationTechnology", "BiosVfLOMPortOptionROM", "BiosVfLegacyUSBSupport", "BiosVfLvDIMMSupport", "BiosVfMMCFGBase", "BiosVfMemoryInterleave", "BiosVfMemoryMappedIOAbove4GB", "BiosVfMirroringMode", "BiosVfNUMAOptimized", "BiosVfOSBootWatchdogTimer", "BiosVfOSBootWatchdogTimerPolicy", "BiosVfOSBootWatchdogTimerTimeout", "BiosVfOnboardNIC", "BiosVfOnboardStorage", "BiosVfOnboardStorageSWStack", "BiosVfOutOfBandMgmtPort", "BiosVfPCIOptionROMs", "BiosVfPCISlotOptionROMEnable", "BiosVfPOSTErrorPause", "BiosVfPStateCoordType", "BiosVfPackageCStateLimit", "BiosVfPatrolScrub", "BiosVfPatrolScrubDuration", "BiosVfPchUsb30Mode", "BiosVfPciRomClp", "BiosVfPowerOnPasswordSupport", "BiosVfProcessorC1E", "BiosVfProcessorC3Report", "BiosVfProcessorC6Report", "BiosVfProcessorCState", "BiosVfPwrPerfTuning", "BiosVfQPIConfig", "BiosVfQpiSnoopMode", "BiosVfSataModeSelect", "BiosVfSelectMemoryRASConfiguration", "BiosVfSerialPortAEnable", "BiosVfSparingMode", "BiosVfSrIov", "BiosVfTPMSupport", "BiosVfFENVEZOBootOrderRuleControl", "BiosVfUSBBootConfig", "BiosVfUSBEmulation", "BiosVfUSBPortsConfig", "BiosVfVgaPriority", "BiosVfWorkLoadConfig" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta });
+
+		public static readonly UcsMoMeta ModularMeta = BiosPlatformDefaultsModular.Meta;
+
+		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
+
+		#region Property Map
+		private const uint FLD_MASK0 = 0xfu;
+		#endregion Property Map
+
+
+		public override void MarkDirty()
+		{
+			dirtyMask0 = FLD_MASK0;
+		}
+
+		public void AddChild(ManagedObject mo)
+		{
+			child.Add(mo);
+		}
+
+		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+		{
+			WriteXml(w, "biosPlatformDefaults", option);
+		}
+
+		/// <summary>
+		/// Read-only attributes go out only with All; dn, rn, status, the settable attributes and the
+		/// extra attributes also with a Dirty write when their bit is set.
+		/// </summary>
+		public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+		{
+			if (option == WriteXmlOption.Dirty && !this.IsDirty()) return;
+			w.WriteStartElement(localName);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & DnMask) != 0) w.WriteAttributeString("dn", dn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & RnMask) != 0) w.WriteAttributeString("rn", rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & StatusMask) != 0) w.WriteAttributeString("status", status);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & XtraPropMask) != 0)
+			{
+				foreach (string key in xtraProperty.Keys)
+				{
+					w.WriteAttributeString(CoreUtils.FirstCharLower(key), xtraProperty[key]);
+				}
+			}
+			childWriteXml(w, option);
+			w.WriteEndElement();
+		}
+
+		/// <summary>
+		/// Reads the attributes, keeping unknown ones (and values that fail to parse) in XtraProperty,
+		/// then the child elements up to the matching end tag.
+		/// </summary>
+		public override void LoadFromXml(XmlReader r, BaseHandle handle = null)
+		{
+			bool isEmptyElement = r.IsEmptyElement;
+			SetHandle(handle);
+			while (r.MoveToNextAttribute())
+			{
+				try
+				{
+					switch (r.Name)
+					{
+						case "dn":
+							this.dn = r.Value;
+							break;
+						case "rn":
+							this.rn = r.Value;
+							break;
+						case "status":
+							this.status = r.Value;
+							break;
+						default:
+							this.xtraProperty[CoreUtils.FirstCharUpper(r.Name)] = r.Value;
+							break;
+					}
+				}
+				catch (Exception)
+				{
+					this.xtraProperty[CoreUtils.FirstCharUpper(r.Name)] = r.Value;
+				}
+			}
+			if (isEmptyElement) return;
+			while (r.Read())
+			{
+				if (r.NodeType == XmlNodeType.EndElement) return;
+				if (r.NodeType == XmlNodeType.Element)
+				{
+					UcsBase c = ClassFactory.CreateObject(r.Name, (handle is ZalveroHandle) ? ((ZalveroHandle)handle).ModelType : ModelType.Classic);
+					this.child.Add(c);
+					c.LoadFromXml(r, handle);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The relative name "bios-defaults".
+		/// </summary>
+		public static string MakeRn()
+		{
+			return "bios-defaults";
+		}
+	}
+}
