@@ -9,11 +9,7 @@ using System.Threading;
 
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.MethodVault;
 using Calranex.Zalvero;
-using Calranex.Zalvero.MethodVault;
-using Calranex.Zalvero.CommVault;
-using Calranex.Zalvero.Cmdlets.IpmiTool;
 
 namespace Calranex.Zalvero.Cmdlets
 {
@@ -664,6 +660,8 @@ namespace Calranex.Zalvero.Cmdlets
                 // Waits until every queued logout has been added to the queue before results are
                 // read.
                 WaitTasks(taskCounter);
+                // A task queues its completion before its result is added, so the results are awaited too.
+                SpinWait.SpinUntil(() => handleQueue.Count >= taskCounter);
             }
             // With parallel tasks the results come out in the order the logouts finished, not the
             // order of the handles.

@@ -1,10 +1,249 @@
 namespace Calranex.Zalvero.Cmdlets {
+    using Calranex.Ucs.Core;
     using Calranex.Ucs.Core.Cmdlets;
     using System;
     using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.IO;
+    using System.Management.Automation;
+    using System.Text.RegularExpressions;
     
     public partial class CmdletUtils {
         
+        /// <summary>
+        /// Logical groups with more children than this are split into nested groups of this size.
+        /// </summary>
+        private const int MAX_FILTER_COMPONENTS = 10;
+
+        /// <summary>
+        /// The cmdlet metadata of every class, keyed by class id (case-insensitive).
+        /// </summary>
+        public static SortedDictionary<string, CmdletMeta> CmdletMetaDict { get; private set; }
+
+        /// <summary>
+        /// A path without [ ] * ? is joined to the current location with no existence check. A
+        /// wildcard path must resolve to exactly one file, or ArgumentException is thrown.
+        /// </summary>
+        public static string ResolvePath(PSCmdlet cmdlet, string path) {
+            if (!Regex.IsMatch(path, "[\\[\\]\\*\\?]")) {
+                return Path.Combine(cmdlet.SessionState.Path.CurrentLocation.Path, path);
+            }
+            ProviderInfo provider = null;
+            Collection<string> resolved = cmdlet.GetResolvedProviderPathFromPSPath(path, out provider);
+            if (resolved.Count == 0) {
+                throw new ArgumentException(string.Format("Cannot perform operation because the wildcard path {0} did not resolve to a file.", path));
+            }
+            if (resolved.Count > 1) {
+                throw new ArgumentException(string.Format("Cannot perform operation because the wildcard path {0} resolved to more than one file. This command cannot operate on multiple files.", path));
+            }
+            return resolved[0];
+        }
+
+        public static string FirstCharLower(string value) {
+            return CoreUtils.FirstCharLower(value);
+        }
+
+        /// <summary>
+        /// Parses -Filter text (Sydatra.Parsing grammar) into the library's filters for the class.
+        /// Operators follow PowerShell: plain and i-prefixed ones ignore case, c-prefixed ones
+        /// keep it; -like patterns and -match expressions become regular-expression (wcard)
+        /// filters. A malformed text raises the grammar's SymbolException or RuleException.
+        /// </summary>
+        public static AbstractFilter ConvertToAbstractFilter(string filter, string classId) {
+            return ConvertToAbstractFilter(Sydatra.Parsing.FilterParser.Parse(filter), classId);
+        }
+
+        private static AbstractFilter ConvertToAbstractFilter(Sydatra.Parsing.ASTNode node, string classId) {
+            if (node is Sydatra.Parsing.LogicalNode) {
+                Sydatra.Parsing.LogicalNode logical = node as Sydatra.Parsing.LogicalNode;
+                AbstractFilter group = logical.Operator == "-and" ? (AbstractFilter)new AndFilter() : new OrFilter();
+                AddFilterChild(group, ConvertToAbstractFilter(logical.Left, classId));
+                AddFilterChild(group, ConvertToAbstractFilter(logical.Right, classId));
+                return group;
+            }
+            if (node is Sydatra.Parsing.NotNode) {
+                return Not(ConvertToAbstractFilter((node as Sydatra.Parsing.NotNode).Operand, classId));
+            }
+            Sydatra.Parsing.CompareNode compare = node as Sydatra.Parsing.CompareNode;
+            string property = compare.Property;
+            string op = compare.Operator.Substring(1);
+            bool caseSensitive = op.StartsWith("c") && op != "cbw";
+            if ((op.StartsWith("i") && op != "in") || caseSensitive) {
+                op = op.Substring(1);
+            }
+            string ignoreCase = caseSensitive ? "" : "(?i)";
+            switch (op) {
+                case "eq":
+                    if (caseSensitive) {
+                        return new EqFilter { Class = classId, Property = property, Value = compare.Value };
+                    }
+                    return new WcardFilter { Class = classId, Property = property, Value = ignoreCase + "^" + Regex.Escape(compare.Value) + "$" };
+                case "ne":
+                    if (caseSensitive) {
+                        return new NeFilter { Class = classId, Property = property, Value = compare.Value };
+                    }
+                    return Not(new WcardFilter { Class = classId, Property = property, Value = ignoreCase + "^" + Regex.Escape(compare.Value) + "$" });
+                case "gt":
+                    return new GtFilter { Class = classId, Property = property, Value = compare.Value };
+                case "ge":
+                    return new GeFilter { Class = classId, Property = property, Value = compare.Value };
+                case "lt":
+                    return new LtFilter { Class = classId, Property = property, Value = compare.Value };
+                case "le":
+                    return new LeFilter { Class = classId, Property = property, Value = compare.Value };
+                case "like":
+                case "notlike": {
+                    // PowerShell wildcards: * any run of characters, ? one character.
+                    string pattern = ignoreCase + "^" + Regex.Escape(compare.Value).Replace("\\*", ".*").Replace("\\?", ".") + "$";
+                    AbstractFilter wcard = new WcardFilter { Class = classId, Property = property, Value = pattern };
+                    return op == "like" ? wcard : Not(wcard);
+                }
+                case "match":
+                case "notmatch": {
+                    AbstractFilter wcard = new WcardFilter { Class = classId, Property = property, Value = ignoreCase + compare.Value };
+                    return op == "match" ? wcard : Not(wcard);
+                }
+                case "in":
+                case "notin": {
+                    OrFilter anyOf = new OrFilter();
+                    foreach (string value in compare.Values) {
+                        anyOf.AddChild(caseSensitive ? (AbstractFilter)new EqFilter { Class = classId, Property = property, Value = value }
+                            : new WcardFilter { Class = classId, Property = property, Value = ignoreCase + "^" + Regex.Escape(value) + "$" });
+                    }
+                    return op == "in" ? (AbstractFilter)anyOf : Not(anyOf);
+                }
+                case "anybit":
+                    return new AnybitFilter { Class = classId, Property = property, Value = compare.Values };
+                case "allbits":
+                    return new AllbitsFilter { Class = classId, Property = property, Value = compare.Values };
+                case "cbw":
+                    return new BwFilter { Class = classId, Property = property, FirstValue = compare.Values[0], SecondValue = compare.Values[1] };
+            }
+            throw new Sydatra.Parsing.RuleException(string.Format("Operator {0} is not supported.", compare.Operator));
+        }
+
+        private static AbstractFilter Not(AbstractFilter filter) {
+            NotFilter not = new NotFilter();
+            not.AddChild(filter);
+            return not;
+        }
+
+        /// <summary>
+        /// Points every comparison of a filter tree at the class and turns each property name
+        /// into the XML attribute the class's metadata gives it (modular metadata first when the
+        /// handle is modular); logical groups left with no child are dropped and groups with one
+        /// child are replaced by it.
+        /// </summary>
+        public static void FixFilter(AbstractFilter filter, string classId, bool isModular) {
+            if (filter == null) {
+                return;
+            }
+            UcsMoMeta moMeta = isModular ? Utils.FindMoMetaByXmlTag(classId, true) : null;
+            UcsMoMeta classicMeta = Utils.FindMoMetaByXmlTag(classId, false);
+            FixFilter(filter, classId, moMeta, classicMeta);
+        }
+
+        private static void FixFilter(UcsBase filter, string classId, UcsMoMeta moMeta, UcsMoMeta classicMeta) {
+            System.Reflection.PropertyInfo propertyInfo = filter.GetType().GetProperty("Property");
+            if (propertyInfo != null) {
+                // A comparison: Class and Property are set on it.
+                filter.GetType().GetProperty("Class").SetValue(filter, classId);
+                string name = propertyInfo.GetValue(filter) as string;
+                if (!string.IsNullOrEmpty(name)) {
+                    UcsPropertyMeta propMeta = FindPropertyMeta(moMeta, name) ?? FindPropertyMeta(classicMeta, name);
+                    propertyInfo.SetValue(filter, propMeta != null ? propMeta.XmlAttribute : FirstCharLower(name));
+                }
+                return;
+            }
+            foreach (UcsBase aChild in new List<UcsBase>(filter.GetChild())) {
+                FixFilter(aChild, classId, moMeta, classicMeta);
+                if (aChild is AndFilter || aChild is OrFilter) {
+                    if (aChild.GetChildCount() == 0) {
+                        filter.RemoveChild(aChild);
+                    } else if (aChild.GetChildCount() == 1 && (filter is AndFilter || filter is OrFilter)) {
+                        // For AND and OR the order of children does not matter.
+                        filter.RemoveChild(aChild);
+                        foreach (AbstractFilter grandChild in aChild.GetChild<AbstractFilter>()) {
+                            AddFilterChild(filter, grandChild);
+                        }
+                    }
+                }
+            }
+        }
+
+        private static UcsPropertyMeta FindPropertyMeta(UcsMoMeta moMeta, string name) {
+            if (moMeta == null) {
+                return null;
+            }
+            UcsPropertyMeta propMeta = moMeta.FindPropertyByName(name) ?? moMeta.FindPropertyByXmlAttribute(name);
+            if (propMeta == null) {
+                // Names are matched regardless of case, as PowerShell property names are.
+                foreach (UcsPropertyMeta aProp in moMeta.PropertyMetaList ?? new UcsPropertyMeta[0]) {
+                    if (string.Equals(aProp.Name, name, StringComparison.OrdinalIgnoreCase) || string.Equals(aProp.XmlAttribute, name, StringComparison.OrdinalIgnoreCase)) {
+                        return aProp;
+                    }
+                }
+            }
+            return propMeta;
+        }
+
+        private static void AddFilterChild(UcsBase parent, AbstractFilter aChild) {
+            if (parent is AndFilter) {
+                (parent as AndFilter).AddChild(aChild);
+            } else if (parent is OrFilter) {
+                (parent as OrFilter).AddChild(aChild);
+            } else if (parent is NotFilter) {
+                (parent as NotFilter).AddChild(aChild);
+            } else if (parent is FilterFilter) {
+                (parent as FilterFilter).AddChild(aChild);
+            }
+        }
+
+        /// <summary>
+        /// An AND or OR group with more than MAX_FILTER_COMPONENTS children is split into nested
+        /// groups of the same kind, none over the limit; anything else is returned as is.
+        /// </summary>
+        public static AbstractFilter HandleFilterMaxComponentLimit(BaseHandle hUcs, AbstractFilter filter) {
+            if (!(filter is AndFilter || filter is OrFilter) || filter.GetChildCount() <= MAX_FILTER_COMPONENTS) {
+                return filter;
+            }
+            List<AbstractFilter> groups = new List<AbstractFilter>();
+            AbstractFilter group = null;
+            foreach (AbstractFilter aChild in filter.GetChild<AbstractFilter>()) {
+                if (group == null || group.GetChildCount() == MAX_FILTER_COMPONENTS) {
+                    group = filter is AndFilter ? (AbstractFilter)new AndFilter() : new OrFilter();
+                    groups.Add(group);
+                }
+                AddFilterChild(group, aChild);
+            }
+            AbstractFilter result = filter is AndFilter ? (AbstractFilter)new AndFilter() : new OrFilter();
+            foreach (AbstractFilter aGroup in groups) {
+                AddFilterChild(result, aGroup.GetChildCount() == 1 ? FirstChild(aGroup) : aGroup);
+            }
+            return HandleFilterMaxComponentLimit(hUcs, result);
+        }
+
+        private static AbstractFilter FirstChild(AbstractFilter filter) {
+            foreach (AbstractFilter aChild in filter.GetChild<AbstractFilter>()) {
+                return aChild;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Writes the objects of type T that a class query returned (with -Hierarchy their
+        /// descendants are held inside them), or the query's error.
+        /// </summary>
+        public static void HandleConfigResolveClass<T>(UcsTask task, BaseHandle hUcs, ConfigResolveClass method, UcsControlBlock cb) where T : ManagedObject {
+            if (method.ErrorCode != 0) {
+                cb.WriteUcsErrorMethod(task, hUcs, method);
+                return;
+            }
+            foreach (T mo in method.OutConfigs.GetChild<T>()) {
+                cb.WriteUcsObject(task, mo, true);
+            }
+        }
+
         /// <summary>
         /// The static constructor builds the whole metadata table once, before any member of
         /// CmdletUtils is first used. If any Add call throws, for example on a duplicate key, the

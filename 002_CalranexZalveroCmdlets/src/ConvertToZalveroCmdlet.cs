@@ -479,7 +479,7 @@ namespace Calranex.Zalvero.Cmdlets
                         String keyCmdlet = splitCmdlet[0];
                         switch (keyCmdlet.ToUpper())
                         {
-                            case "ADD-IMCSNMPUSER":
+                            case "ADD-ZALVEROSNMPUSER":
                                 // The clear command goes on the parent node, so existing entries
                                 // are cleared before the children are re-added. It is recorded
                                 // even when the Add itself is dropped below.
@@ -489,22 +489,22 @@ namespace Calranex.Zalvero.Cmdlets
                                 if (!fullConfigCmdlet.Contains(" -Name "))
                                     command = null;
                                 break;
-                            case "ADD-IMCSNMPTRAP":
+                            case "ADD-ZALVEROSNMPTRAP":
                                 AddCustomClearCmdlet(moNode.ParentNode, fullConfigCmdlet, keyCmdlet, "Id", moNode.Attributes["id"].Value);
                                 if (fullConfigCmdlet.Contains(" -Hostname \"0.0.0.0\" "))
                                     command = null;
                                 break;
-                            case "ADD-IMCLOCALUSER":
+                            case "ADD-ZALVEROLOCALUSER":
                                 AddCustomClearCmdlet(moNode.ParentNode, fullConfigCmdlet, keyCmdlet, "Id", moNode.Attributes["id"].Value);
                                 if (!fullConfigCmdlet.Contains(" -Name "))
                                     command = null;
                                 break;
-                            case "ADD-IMCSYSLOGCLIENT":
+                            case "ADD-ZALVEROSYSLOGCLIENT":
                                 AddCustomClearCmdlet(moNode.ParentNode, fullConfigCmdlet, keyCmdlet, "Name", moNode.Attributes["name"].Value);
                                 if (fullConfigCmdlet.Contains(" -Hostname \"0.0.0.0\" "))
                                     command = null;
                                 break;
-                            case "ADD-IMCLDAPGROUPMAP":
+                            case "ADD-ZALVEROLDAPGROUPMAP":
                                 AddCustomClearCmdlet(moNode.ParentNode, fullConfigCmdlet, keyCmdlet, "Id", moNode.Attributes["id"].Value);
                                 // An LDAP group map is dropped only when both Domain and Name are
                                 // absent.
@@ -1759,7 +1759,7 @@ namespace Calranex.Zalvero.Cmdlets
                 {
                     // Well-known nouns get readable names. For example, "ZalveroBiosSettings" gives
                     // "$biosSettings ". Every other noun gets "$mo_1 ", "$mo_2 " and so on.
-                    mo = noun.Substring(3); //Remove Zalvero word
+                    mo = noun.Substring("Zalvero".Length); //Remove Zalvero word
                     mo = string.Format("${0} ", char.ToLowerInvariant(mo[0]) + mo.Substring(1));
                 }
                 else

@@ -2,16 +2,10 @@ using System.Management.Automation;
 using System.Collections;
 using System.Linq;
 using Calranex.Ucs.Core;
-using Calranex.Ucs.Core.Mo;
-using Calranex.Ucs.Core.Comm;
-using Calranex.Ucs.Core.Meta;
-using Calranex.Ucs.Core.Filter;
 using Calranex.Zalvero;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.Cmdlets.Validate;
-using Calranex.Ucs.Core.Cmdlets.Support;
 
 
 #pragma warning restore 1591

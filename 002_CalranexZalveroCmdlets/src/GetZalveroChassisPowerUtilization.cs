@@ -8,7 +8,6 @@ namespace Calranex.Zalvero.Cmdlets
     using System.Net.NetworkInformation;
     using System.Net.WebSockets;
     using System.Management;
-    using System.Management.Instrumentation;
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using System.Security;
@@ -16,8 +15,6 @@ namespace Calranex.Zalvero.Cmdlets
     using System.Security.Cryptography.X509Certificates;
     using Calranex.Ucs.Core;
     using Calranex.Ucs.Core.Cmdlets;
-    using Calranex.Ucs.Core.IManagedObject;
-    using Calranex.Ucs.Core.Mo;
     using Calranex.Zalvero;
     using Calranex.Zalvero.Cmdlets;
     

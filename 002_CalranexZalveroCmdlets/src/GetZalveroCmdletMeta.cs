@@ -174,9 +174,9 @@ namespace Calranex.Zalvero.Cmdlets {
                 case PARAM_SET_NOUN:
                     bool nounFound = false;
                     // The prefix is added and a doubled one collapsed, so "Server", "ZalveroServer"
-                    // and "zalveroServer" all become "ZalveroServer"/"Imcserver" before a case-insensitive
+                    // and "zalveroServer" all become "ZalveroServer" before a case-insensitive
                     // match.
-                    noun = Regex.Replace(("Zalvero" + noun), "^Zalvero([iI][mM][cC])", "Zalvero");
+                    noun = Regex.Replace(("Zalvero" + noun), "^Zalvero([zZ][aA][lL][vV][eE][rR][oO])", "Zalvero");
                     foreach (var aCmdletMeta in CmdletUtils.CmdletMetaDict.Values) {
                         // Every matching noun is written, so one noun shared by several verbs
                         // yields several results.

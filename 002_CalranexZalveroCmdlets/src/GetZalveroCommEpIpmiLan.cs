@@ -9,7 +9,6 @@ namespace Calranex.Zalvero.Cmdlets
     using System.Net.WebSockets;
     using System.Management;
     using System.Text.RegularExpressions;
-    using System.Management.Instrumentation;
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using System.Security;
@@ -17,8 +16,6 @@ namespace Calranex.Zalvero.Cmdlets
     using System.Security.Cryptography.X509Certificates;
     using Calranex.Ucs.Core;
     using Calranex.Ucs.Core.Cmdlets;
-    using Calranex.Ucs.Core.IManagedObject;
-    using Calranex.Ucs.Core.Mo;
     using Calranex.Zalvero;
     using Calranex.Zalvero.Cmdlets;
     

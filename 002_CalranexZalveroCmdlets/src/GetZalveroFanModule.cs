@@ -7,43 +7,26 @@ namespace Calranex.Zalvero.Cmdlets
     using System.Text.RegularExpressions;
     using Calranex.Ucs;
     using Calranex.Ucs.Core;
-    using Calranex.Ucs.Core.Mo;
-    using Calranex.Ucs.Core.Comm;
-    using Calranex.Ucs.Core.Util;
     using Calranex.Ucs.Core.Cmdlets;
-    using Calranex.Ucs.Core.Meta;
 
     using Calranex.Zalvero;
     using Calranex.Zalvero.Cmdlets;
-    using Calranex.Zalvero.Cmdlets.Adaptor;
-    using Calranex.Zalvero.Cmdlets.Bios;
-    using Calranex.Zalvero.Cmdlets.Garvilia;
-    using Calranex.Zalvero.Cmdlets.Equipment;
-    using Calranex.Zalvero.Cmdlets.Firmware;
-    using Calranex.Zalvero.Cmdlets.Graphics;
-    using Calranex.Zalvero.Cmdlets.Management;
-    using Calranex.Zalvero.Cmdlets.Management.DebugGroup;
-    using Calranex.Zalvero.Cmdlets.Memory;
-    using Calranex.Zalvero.Cmdlets.Power;
-    using Calranex.Zalvero.Cmdlets.Sel;
-    using Calranex.Zalvero.Cmdlets.Sensor;
-    using Calranex.Zalvero.Cmdlets.Storage;
-    using Calranex.Zalvero.Cmdlets.Fault;
-    using Calranex.Zalvero.Cmdlets.Network;
-    using Calranex.Zalvero.Cmdlets.Policy;
-    using Calranex.Zalvero.Cmdlets.Vmedia;
 
 
     /// <summary>
     /// Gets the Fan Module managed object.
     /// </summary>
     [OutputType(typeof(EquipmentFanModule), typeof(ManagedObject))]
-    [Cmdlet("Get", ZalveroCmdletNoun.ZalveroFanModule, DefaultParameterSetName = "All")]
+    [Cmdlet("Get", NounsFenvezo.ZalveroFanModule, DefaultParameterSetName = "All")]
     public class GetZalveroFanModule : ZalveroConnCmdlet
     {
         #region cmdlet constants
         private const string VERB = "Get";
-        private const string NOUN = ZalveroCmdletNoun.ZalveroFanModule;
+        private const string NOUN = NounsFenvezo.ZalveroFanModule;
+        private const string ParamSetAll = "All";
+        private const string ParamSetChassis = "Chassis";
+        private const string ParamSetRackUnit = "RackUnit";
+        private const string ParamSetServerNode = "ServerNode";
         #endregion
 
         /// <summary>

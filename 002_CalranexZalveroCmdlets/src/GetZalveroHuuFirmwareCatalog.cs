@@ -14,8 +14,8 @@ namespace Calranex.Zalvero.Cmdlets {
     /// <para>This example gets firmware catalog management post discovery</para>
     /// </example>
     [Cmdlet (
-        VerbName    = "Get",
-        NounName    = "ZalveroHuuFirmwareCatalog",
+        "Get",
+        "ZalveroHuuFirmwareCatalog",
         DefaultParameterSetName = "All")]
     [OutputType(
         typeof(HuuFirmwareCatalog),

@@ -14,8 +14,8 @@ namespace Calranex.Zalvero.Cmdlets {
     /// <para>This example gets the HUU Firmware Catalog Component </para>
     /// </example>
     [Cmdlet (
-        VerbName    = "Get",
-        NounName    = "ZalveroHuuFirmwareCatalogComponent",
+        "Get",
+        "ZalveroHuuFirmwareCatalogComponent",
         DefaultParameterSetName = "All")]
     [OutputType(
         typeof(HuuFirmwareCatalogComponent),

@@ -1,23 +1,35 @@
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.Util;
 using Calranex.Zalvero;
-using Calranex.Zalvero.Dmi;
 using Calranex.Zalvero.Cmdlets;
-using Calranex.Zalvero.Cmdlets.Dmi;
 using System;
 using System.Collections;
 using System.Management.Automation;
 using System.Text.RegularExpressions;
 namespace Calranex.Zalvero.Cmdlets
 {
-	[Cmdlet(VerbsCommon.Get, "ZalveroIodSnapshotStatus", DefaultParameterSetName = ARGS_PARAM_SET_ALL)]
+	[Cmdlet(VerbsCommon.Get, "ZalveroIodSnapshotStatus", DefaultParameterSetName = GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_SET_ALL)]
 	[OutputType(typeof(IodSnapshotStatus), typeof(ManagedObject))]
 	public class GetZalveroIodSnapshotStatus : ZalveroConnCmdlet
 	{
 	   private const string VERB = "Get";
        private const string NOUN = "ZalveroIodSnapshotStatus";
+       private const string ARGS_KEYWORD_IOD_CONTROLLER = "IodController";
+       private const string ARGS_KEYWORD_CURRENT_STATUS = "CurrentStatus";
+       private const string ARGS_KEYWORD_CURRENT_TIME = "CurrentTime";
+       private const string ARGS_KEYWORD_DN = "Dn";
+       private const string ARGS_KEYWORD_IOD_IMAGE_VERSION = "IodImageVersion";
+       private const string ARGS_KEYWORD_REMOTE_SHARE_FILE = "RemoteShareFile";
+       private const string ARGS_KEYWORD_REMOTE_SHARE_IP = "RemoteShareIp";
+       private const string ARGS_KEYWORD_REMOTE_SHARE_PATH = "RemoteSharePath";
+       private const string ARGS_KEYWORD_RUNNING_TIME = "RunningTime";
+       private const string ARGS_KEYWORD_SNAPSHOT_CANCEL_OP = "SnapshotCancelOp";
+       private const string ARGS_KEYWORD_SNAPSHOT_REPORT = "SnapshotReport";
+       private const string ARGS_KEYWORD_START_TIME = "StartTime";
+       private const string ARGS_KEYWORD_HIERARCHY = "Hierarchy";
+       private const string ARGS_KEYWORD_FILTER = "Filter";
+       private const string ARGS_KEYWORD_XTRA_PROPERTY = "XtraProperty";
 		
 
 #region Processing methods
@@ -43,47 +55,47 @@ namespace Calranex.Zalvero.Cmdlets
 				AndFilter andFilter = new AndFilter();
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_CURRENT_STATUS))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.CURRENT_STATUS, Value = args.CurrentStatus.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.CurrentStatusMeta.XmlAttribute, Value = args.CurrentStatus.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_CURRENT_TIME))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.CURRENT_TIME, Value = args.CurrentTime.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.CurrentTimeMeta.XmlAttribute, Value = args.CurrentTime.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_DN))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.DN, Value = args.Dn.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.DnMeta.XmlAttribute, Value = args.Dn.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_IOD_IMAGE_VERSION))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.IOD_IMAGE_VERSION, Value = args.IodImageVersion.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.IodImageVersionMeta.XmlAttribute, Value = args.IodImageVersion.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_REMOTE_SHARE_FILE))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.REMOTE_SHARE_FILE, Value = args.RemoteShareFile.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.RemoteShareFileMeta.XmlAttribute, Value = args.RemoteShareFile.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_REMOTE_SHARE_IP))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.REMOTE_SHARE_IP, Value = args.RemoteShareIp.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.RemoteShareIpMeta.XmlAttribute, Value = args.RemoteShareIp.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_REMOTE_SHARE_PATH))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.REMOTE_SHARE_PATH, Value = args.RemoteSharePath.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.RemoteSharePathMeta.XmlAttribute, Value = args.RemoteSharePath.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_RUNNING_TIME))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.RUNNING_TIME, Value = args.RunningTime.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.RunningTimeMeta.XmlAttribute, Value = args.RunningTime.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_SNAPSHOT_CANCEL_OP))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.SNAPSHOT_CANCEL_OP, Value = args.SnapshotCancelOp.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.SnapshotCancelOpMeta.XmlAttribute, Value = args.SnapshotCancelOp.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_SNAPSHOT_REPORT))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.SNAPSHOT_REPORT, Value = args.SnapshotReport.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.SnapshotReportMeta.XmlAttribute, Value = args.SnapshotReport.ToString()});
 				}
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_START_TIME))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.START_TIME, Value = args.StartTime.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.StartTimeMeta.XmlAttribute, Value = args.StartTime.ToString()});
 				}
 
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_XTRA_PROPERTY))
@@ -95,7 +107,7 @@ namespace Calranex.Zalvero.Cmdlets
 							// Keys are used as property names with their first letter lowered, so
 							// "RemoteShareIp" becomes "remoteShareIp". A null value is matched as
 							// the empty string, and null or empty keys are skipped.
-							andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.ClassId, Property = CmdletUtils.FirstCharLower(param), Value = (args.XtraProperty[param] == null ? "" : args.XtraProperty[param].ToString())});
+							andFilter.AddChild(new EqFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = CmdletUtils.FirstCharLower(param), Value = (args.XtraProperty[param] == null ? "" : args.XtraProperty[param].ToString())});
 						}
 					}
 				}
@@ -108,16 +120,16 @@ namespace Calranex.Zalvero.Cmdlets
 					// "sys/x" becomes "^sys\/x/" or similar; Regex.Escape escapes regex
 					// metacharacters in the Dn. The trailing "/" stops a sibling such as "sys/xy"
 					// from matching.
-					andFilter.AddChild(new WcardFilter(){Class = IodSnapshotStatus.ClassId, Property = IodSnapshotStatus.ConstMo.DN, Value = "^" + System.Text.RegularExpressions.Regex.Escape(parentDnStr) + "/"});					
+					andFilter.AddChild(new WcardFilter(){Class = IodSnapshotStatus.Meta.XmlTag, Property = IodSnapshotStatus.DnMeta.XmlAttribute, Value = "^" + System.Text.RegularExpressions.Regex.Escape(parentDnStr) + "/"});					
 				}
 
 				if (args.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_FILTER))
 				{
-					AbstractFilter filterFilter = CmdletUtils.ConvertToAbstractFilter(args.Filter, IodSnapshotStatus.ClassId);
+					AbstractFilter filterFilter = CmdletUtils.ConvertToAbstractFilter(args.Filter, IodSnapshotStatus.Meta.XmlTag);
 					// The free filter text is converted for this class, then passed through
 					// FixFilter along with whether the connected model is STANDARD. It is added as
 					// one more ANDed condition.
-					CmdletUtils.FixFilter(filterFilter, IodSnapshotStatus.ClassId, ((ZalveroHandle)hUcs).ModelType == ModelType.STANDARD);
+					CmdletUtils.FixFilter(filterFilter, IodSnapshotStatus.Meta.XmlTag, ((ZalveroHandle)hUcs).ModelType == ModelType.STANDARD);
 					andFilter.AddChild(filterFilter);
 				}
 
@@ -156,7 +168,7 @@ namespace Calranex.Zalvero.Cmdlets
 			// applies to the whole combined query. This assumes cmdletArgs holds at least one
 			// element.
 			GetZalveroIodSnapshotStatusArgs cmdletArg = (GetZalveroIodSnapshotStatusArgs)cmdletArgs[0];
-			ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, IodSnapshotStatus.ClassId, filter_, (cmdletArg.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_HIERARCHY) ? ARG_VALUE_TRUE : ARG_VALUE_FALSE), cb.DumpXml);
+			ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, IodSnapshotStatus.Meta.XmlTag, filter_, (cmdletArg.IsBound(GetZalveroIodSnapshotStatusArgs.ARGS_PARAM_HIERARCHY) ? ARG_VALUE_TRUE : ARG_VALUE_FALSE), cb.DumpXml);
 			CmdletUtils.HandleConfigResolveClass<IodSnapshotStatus>(task, hUcs, configResolveClass, cb);
 
 		}
@@ -251,7 +263,7 @@ namespace Calranex.Zalvero.Cmdlets
 		public string RunningTime { get; set; }
 		
 		#region BooleanAttribute
-		[BooleanAttribute(true, true)]
+		[BooleanAttribute(true, true, false, false)]
 		[Parameter]
 		[ValidateSet("No", "Yes", "false", "no", "true", "yes", IgnoreCase = false)]
 		public string SnapshotCancelOp { get; set; }
@@ -259,7 +271,7 @@ namespace Calranex.Zalvero.Cmdlets
 		
 			
 		#region BooleanAttribute
-		[BooleanAttribute(true, true)]
+		[BooleanAttribute(true, true, false, false)]
 		[Parameter]
 		[ValidateSet("No", "Yes", "false", "no", "true", "yes", IgnoreCase = false)]
 		public string SnapshotReport { get; set; }

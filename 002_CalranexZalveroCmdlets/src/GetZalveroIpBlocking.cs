@@ -1,23 +1,30 @@
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.Util;
 using Calranex.Zalvero;
-using Calranex.Zalvero.Dmi;
 using Calranex.Zalvero.Cmdlets;
-using Calranex.Zalvero.Cmdlets.Dmi;
 using System;
 using System.Collections;
 using System.Management.Automation;
 using System.Text.RegularExpressions;
 namespace Calranex.Zalvero.Cmdlets
 {
-	[Cmdlet(VerbsCommon.Get, "ZalveroIpBlocking", DefaultParameterSetName = ARGS_PARAM_SET_ALL)]
+	[Cmdlet(VerbsCommon.Get, "ZalveroIpBlocking", DefaultParameterSetName = GetZalveroIpBlockingArgs.ARGS_PARAM_SET_ALL)]
 	[OutputType(typeof(IpBlocking), typeof(ManagedObject))]
 	public class GetZalveroIpBlocking : ZalveroConnCmdlet
 	{
 	   private const string VERB = "Get";
        private const string NOUN = "ZalveroIpBlocking";
+       private const string ARGS_KEYWORD_MGMT_IF = "MgmtIf";
+       private const string ARGS_KEYWORD_DESCRIPTION = "Description";
+       private const string ARGS_KEYWORD_DN = "Dn";
+       private const string ARGS_KEYWORD_ENABLE = "Enable";
+       private const string ARGS_KEYWORD_FAIL_COUNT = "FailCount";
+       private const string ARGS_KEYWORD_FAIL_WINDOW = "FailWindow";
+       private const string ARGS_KEYWORD_PENALTY_TIME = "PenaltyTime";
+       private const string ARGS_KEYWORD_HIERARCHY = "Hierarchy";
+       private const string ARGS_KEYWORD_FILTER = "Filter";
+       private const string ARGS_KEYWORD_XTRA_PROPERTY = "XtraProperty";
 		
 
 #region Processing methods
@@ -43,28 +50,28 @@ namespace Calranex.Zalvero.Cmdlets
 				AndFilter andFilter = new AndFilter();
 				if (args.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_DESCRIPTION))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IpBlocking.ClassId, Property = IpBlocking.ConstMo.DESCRIPTION, Value = args.Description.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IpBlocking.Meta.XmlTag, Property = IpBlocking.DescriptionMeta.XmlAttribute, Value = args.Description.ToString()});
 				}
 				if (args.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_DN))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IpBlocking.ClassId, Property = IpBlocking.ConstMo.DN, Value = args.Dn.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IpBlocking.Meta.XmlTag, Property = IpBlocking.DnMeta.XmlAttribute, Value = args.Dn.ToString()});
 				}
 				if (args.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_ENABLE))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IpBlocking.ClassId, Property = IpBlocking.ConstMo.ENABLE, Value = args.Enable.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IpBlocking.Meta.XmlTag, Property = IpBlocking.EnableMeta.XmlAttribute, Value = args.Enable.ToString()});
 				}
 				if (args.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_FAIL_COUNT))
 				{
 					// Numeric values are compared as text, so a FailCount of 5 becomes "5".
-					andFilter.AddChild(new EqFilter(){Class = IpBlocking.ClassId, Property = IpBlocking.ConstMo.FAIL_COUNT, Value = args.FailCount.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IpBlocking.Meta.XmlTag, Property = IpBlocking.FailCountMeta.XmlAttribute, Value = args.FailCount.ToString()});
 				}
 				if (args.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_FAIL_WINDOW))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IpBlocking.ClassId, Property = IpBlocking.ConstMo.FAIL_WINDOW, Value = args.FailWindow.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IpBlocking.Meta.XmlTag, Property = IpBlocking.FailWindowMeta.XmlAttribute, Value = args.FailWindow.ToString()});
 				}
 				if (args.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_PENALTY_TIME))
 				{
-					andFilter.AddChild(new EqFilter(){Class = IpBlocking.ClassId, Property = IpBlocking.ConstMo.PENALTY_TIME, Value = args.PenaltyTime.ToString()});
+					andFilter.AddChild(new EqFilter(){Class = IpBlocking.Meta.XmlTag, Property = IpBlocking.PenaltyTimeMeta.XmlAttribute, Value = args.PenaltyTime.ToString()});
 				}
 
 				if (args.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_XTRA_PROPERTY))
@@ -76,7 +83,7 @@ namespace Calranex.Zalvero.Cmdlets
 							// The key's first letter is lowered to form the property name, so
 							// "PenaltyTime" becomes "penaltyTime". A null value is matched as "",
 							// and empty keys are ignored.
-							andFilter.AddChild(new EqFilter(){Class = IpBlocking.ClassId, Property = CmdletUtils.FirstCharLower(param), Value = (args.XtraProperty[param] == null ? "" : args.XtraProperty[param].ToString())});
+							andFilter.AddChild(new EqFilter(){Class = IpBlocking.Meta.XmlTag, Property = CmdletUtils.FirstCharLower(param), Value = (args.XtraProperty[param] == null ? "" : args.XtraProperty[param].ToString())});
 						}
 					}
 				}
@@ -86,13 +93,13 @@ namespace Calranex.Zalvero.Cmdlets
 					// Restricts results to objects under the piped MgmtIf. The escaped Dn is
 					// anchored with "^" and ends in "/", so only descendants match, not objects
 					// whose Dn merely starts with the same text.
-					andFilter.AddChild(new WcardFilter(){Class = IpBlocking.ClassId, Property = IpBlocking.ConstMo.DN, Value = "^" + System.Text.RegularExpressions.Regex.Escape(parentDnStr) + "/"});					
+					andFilter.AddChild(new WcardFilter(){Class = IpBlocking.Meta.XmlTag, Property = IpBlocking.DnMeta.XmlAttribute, Value = "^" + System.Text.RegularExpressions.Regex.Escape(parentDnStr) + "/"});					
 				}
 
 				if (args.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_FILTER))
 				{
-					AbstractFilter filterFilter = CmdletUtils.ConvertToAbstractFilter(args.Filter, IpBlocking.ClassId);
-					CmdletUtils.FixFilter(filterFilter, IpBlocking.ClassId, ((ZalveroHandle)hUcs).ModelType == ModelType.STANDARD);
+					AbstractFilter filterFilter = CmdletUtils.ConvertToAbstractFilter(args.Filter, IpBlocking.Meta.XmlTag);
+					CmdletUtils.FixFilter(filterFilter, IpBlocking.Meta.XmlTag, ((ZalveroHandle)hUcs).ModelType == ModelType.STANDARD);
 					andFilter.AddChild(filterFilter);
 				}
 
@@ -127,7 +134,7 @@ namespace Calranex.Zalvero.Cmdlets
 			// Hierarchy comes only from the first argument set and applies to the whole query. At
 			// least one set must exist.
 			GetZalveroIpBlockingArgs cmdletArg = (GetZalveroIpBlockingArgs)cmdletArgs[0];
-			ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, IpBlocking.ClassId, filter_, (cmdletArg.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_HIERARCHY) ? ARG_VALUE_TRUE : ARG_VALUE_FALSE), cb.DumpXml);
+			ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, IpBlocking.Meta.XmlTag, filter_, (cmdletArg.IsBound(GetZalveroIpBlockingArgs.ARGS_PARAM_HIERARCHY) ? ARG_VALUE_TRUE : ARG_VALUE_FALSE), cb.DumpXml);
 			CmdletUtils.HandleConfigResolveClass<IpBlocking>(task, hUcs, configResolveClass, cb);
 
 		}
@@ -182,7 +189,7 @@ namespace Calranex.Zalvero.Cmdlets
 		#endregion
 		
 		#region BooleanAttribute
-		[BooleanAttribute(true, true)]
+		[BooleanAttribute(true, true, false, false)]
 		[Parameter]
 		[ValidateSet("No", "Yes", "false", "no", "true", "yes", IgnoreCase = false)]
 		public string Enable { get; set; }

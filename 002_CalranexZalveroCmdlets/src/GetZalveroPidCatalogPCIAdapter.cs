@@ -237,8 +237,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_DESCRIPTION))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PidCatalogPCIAdapter.ClassId;
-                    eqFilter.Property = PidCatalogPCIAdapter.DESCRIPTION;
+                    eqFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
+                    eqFilter.Property = PidCatalogPCIAdapter.DescriptionMeta.XmlAttribute;
                     eqFilter.Value = args.Description.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -246,8 +246,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_DEVICE))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PidCatalogPCIAdapter.ClassId;
-                    eqFilter.Property = PidCatalogPCIAdapter.DEVICE;
+                    eqFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
+                    eqFilter.Property = PidCatalogPCIAdapter.DeviceMeta.XmlAttribute;
                     eqFilter.Value = args.Device.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -255,8 +255,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_DN))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PidCatalogPCIAdapter.ClassId;
-                    eqFilter.Property = PidCatalogPCIAdapter.DN;
+                    eqFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
+                    eqFilter.Property = PidCatalogPCIAdapter.DnMeta.XmlAttribute;
                     eqFilter.Value = args.Dn.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -264,8 +264,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_PID))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PidCatalogPCIAdapter.ClassId;
-                    eqFilter.Property = PidCatalogPCIAdapter.PID;
+                    eqFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
+                    eqFilter.Property = PidCatalogPCIAdapter.PidMeta.XmlAttribute;
                     eqFilter.Value = args.Pid.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -273,8 +273,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_SLOT))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PidCatalogPCIAdapter.ClassId;
-                    eqFilter.Property = PidCatalogPCIAdapter.SLOT;
+                    eqFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
+                    eqFilter.Property = PidCatalogPCIAdapter.SlotMeta.XmlAttribute;
                     eqFilter.Value = args.Slot.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -282,8 +282,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_SUBDEVICE))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PidCatalogPCIAdapter.ClassId;
-                    eqFilter.Property = PidCatalogPCIAdapter.SUBDEVICE;
+                    eqFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
+                    eqFilter.Property = PidCatalogPCIAdapter.SubdeviceMeta.XmlAttribute;
                     eqFilter.Value = args.Subdevice.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -291,8 +291,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_SUBVENDOR))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PidCatalogPCIAdapter.ClassId;
-                    eqFilter.Property = PidCatalogPCIAdapter.SUBVENDOR;
+                    eqFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
+                    eqFilter.Property = PidCatalogPCIAdapter.SubvendorMeta.XmlAttribute;
                     eqFilter.Value = args.Subvendor.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -300,8 +300,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_VENDOR))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PidCatalogPCIAdapter.ClassId;
-                    eqFilter.Property = PidCatalogPCIAdapter.VENDOR;
+                    eqFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
+                    eqFilter.Property = PidCatalogPCIAdapter.VendorMeta.XmlAttribute;
                     eqFilter.Value = args.Vendor.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -313,7 +313,7 @@ namespace Calranex.Zalvero.Cmdlets
                         if (!string.IsNullOrEmpty(key))
                         {
                             eqFilter = new EqFilter();
-                            eqFilter.Class = PidCatalogPCIAdapter.ClassId;
+                            eqFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
                             // Extra keys are matched as property names with the first character
                             // lowered, so "Foo" queries "foo". Null or empty keys are skipped, and
                             // a null value is sent as an empty string.
@@ -327,8 +327,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (!string.IsNullOrEmpty(dnParent))
                 {
                     wcardFilter = new WcardFilter();
-                    wcardFilter.Class = PidCatalogPCIAdapter.ClassId;
-                    wcardFilter.Property = PidCatalogPCIAdapter.DN;
+                    wcardFilter.Class = PidCatalogPCIAdapter.Meta.XmlTag;
+                    wcardFilter.Property = PidCatalogPCIAdapter.DnMeta.XmlAttribute;
                     // The parent Dn is regex-escaped and anchored, and a trailing slash is
                     // required. For a parent "a/b", "a/b/x" matches but "a/bc" and "a/b" itself do
                     // not.
@@ -339,10 +339,10 @@ namespace Calranex.Zalvero.Cmdlets
                 // Args Filter
                 if (args.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_FILTER))
                 {
-                    var customFilter = CmdletUtils.ConvertToAbstractFilter(args.Filter, PidCatalogPCIAdapter.ClassId);
+                    var customFilter = CmdletUtils.ConvertToAbstractFilter(args.Filter, PidCatalogPCIAdapter.Meta.XmlTag);
                     // The custom filter is adjusted differently when the handle's model type is
                     // Rack_M5. The handle is cast to ZalveroHandle here.
-                    CmdletUtils.FixFilter(customFilter, PidCatalogPCIAdapter.ClassId, (((ZalveroHandle)hUcs).ModelType == ModelType.Rack_M5));
+                    CmdletUtils.FixFilter(customFilter, PidCatalogPCIAdapter.Meta.XmlTag, (((ZalveroHandle)hUcs).ModelType == ModelType.Rack_M5));
                     innerFilter.AddChild(customFilter);
                 }
 
@@ -382,7 +382,7 @@ namespace Calranex.Zalvero.Cmdlets
             // Hierarchy is read only from the first argument set, so it applies to the whole
             // combined request. This assumes cmdletArgs holds at least one entry.
             GetZalveroPidCatalogPCIAdapterArgs args2 = cmdletArgs[0] as GetZalveroPidCatalogPCIAdapterArgs;
-            ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, PidCatalogPCIAdapter.ClassId, filterFilter, args2.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
+            ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, PidCatalogPCIAdapter.Meta.XmlTag, filterFilter, args2.IsBound(GetZalveroPidCatalogPCIAdapterArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<PidCatalogPCIAdapter>(task, hUcs, configResolveClass, cb);
         }
         #endregion static methods used for task and remote invocations
@@ -578,8 +578,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPlatformEventFiltersArgs.ARGS_PARAM_ACTION))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PlatformEventFilters.ClassId;
-                    eqFilter.Property = PlatformEventFilters.ACTION;
+                    eqFilter.Class = PlatformEventFilters.Meta.XmlTag;
+                    eqFilter.Property = PlatformEventFilters.ActionMeta.XmlAttribute;
                     eqFilter.Value = args.Action.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -587,8 +587,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPlatformEventFiltersArgs.ARGS_PARAM_DN))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PlatformEventFilters.ClassId;
-                    eqFilter.Property = PlatformEventFilters.DN;
+                    eqFilter.Class = PlatformEventFilters.Meta.XmlTag;
+                    eqFilter.Property = PlatformEventFilters.DnMeta.XmlAttribute;
                     eqFilter.Value = args.Dn.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -596,8 +596,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPlatformEventFiltersArgs.ARGS_PARAM_EVENT))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PlatformEventFilters.ClassId;
-                    eqFilter.Property = PlatformEventFilters.EVENT;
+                    eqFilter.Class = PlatformEventFilters.Meta.XmlTag;
+                    eqFilter.Property = PlatformEventFilters.EventMeta.XmlAttribute;
                     eqFilter.Value = args.Event.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -605,8 +605,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (args.IsBound(GetZalveroPlatformEventFiltersArgs.ARGS_PARAM_ID))
                 {
                     eqFilter = new EqFilter();
-                    eqFilter.Class = PlatformEventFilters.ClassId;
-                    eqFilter.Property = PlatformEventFilters.ID;
+                    eqFilter.Class = PlatformEventFilters.Meta.XmlTag;
+                    eqFilter.Property = PlatformEventFilters.IdMeta.XmlAttribute;
                     eqFilter.Value = args.Id.ToString();
                     innerFilter.AddChild(eqFilter);
                 }
@@ -618,7 +618,7 @@ namespace Calranex.Zalvero.Cmdlets
                         if (!string.IsNullOrEmpty(key))
                         {
                             eqFilter = new EqFilter();
-                            eqFilter.Class = PlatformEventFilters.ClassId;
+                            eqFilter.Class = PlatformEventFilters.Meta.XmlTag;
                             // Extra keys are matched as property names with the first character
                             // lowered, so "Foo" queries "foo". Null or empty keys are skipped, and
                             // a null value is sent as an empty string.
@@ -632,8 +632,8 @@ namespace Calranex.Zalvero.Cmdlets
                 if (!string.IsNullOrEmpty(dnParent))
                 {
                     wcardFilter = new WcardFilter();
-                    wcardFilter.Class = PlatformEventFilters.ClassId;
-                    wcardFilter.Property = PlatformEventFilters.DN;
+                    wcardFilter.Class = PlatformEventFilters.Meta.XmlTag;
+                    wcardFilter.Property = PlatformEventFilters.DnMeta.XmlAttribute;
                     // The parent Dn is regex-escaped and anchored, and a trailing slash is
                     // required. For a parent "a/b", "a/b/x" matches but "a/bc" and "a/b" itself do
                     // not.
@@ -644,10 +644,10 @@ namespace Calranex.Zalvero.Cmdlets
                 // Args Filter
                 if (args.IsBound(GetZalveroPlatformEventFiltersArgs.ARGS_PARAM_FILTER))
                 {
-                    var customFilter = CmdletUtils.ConvertToAbstractFilter(args.Filter, PlatformEventFilters.ClassId);
+                    var customFilter = CmdletUtils.ConvertToAbstractFilter(args.Filter, PlatformEventFilters.Meta.XmlTag);
                     // The custom filter is adjusted differently when the handle's model type is
                     // Rack_M5. The handle is cast to ZalveroHandle here.
-                    CmdletUtils.FixFilter(customFilter, PlatformEventFilters.ClassId, (((ZalveroHandle)hUcs).ModelType == ModelType.Rack_M5));
+                    CmdletUtils.FixFilter(customFilter, PlatformEventFilters.Meta.XmlTag, (((ZalveroHandle)hUcs).ModelType == ModelType.Rack_M5));
                     innerFilter.AddChild(customFilter);
                 }
 
@@ -687,7 +687,7 @@ namespace Calranex.Zalvero.Cmdlets
             // Hierarchy is read only from the first argument set, so it applies to the whole
             // combined request. This assumes cmdletArgs holds at least one entry.
             GetZalveroPlatformEventFiltersArgs args2 = cmdletArgs[0] as GetZalveroPlatformEventFiltersArgs;
-            ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, PlatformEventFilters.ClassId, filterFilter, args2.IsBound(GetZalveroPlatformEventFiltersArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
+            ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, PlatformEventFilters.Meta.XmlTag, filterFilter, args2.IsBound(GetZalveroPlatformEventFiltersArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<PlatformEventFilters>(task, hUcs, configResolveClass, cb);
         }
         #endregion static methods used for task and remote invocations

@@ -5,8 +5,6 @@ using Calranex.Zalvero;
 using Calranex.Ucs;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.Cmdlets.Mo;
-using Calranex.Ucs.Core.Cmdlets.Query;
 
 namespace Calranex.Zalvero.Cmdlets
 {

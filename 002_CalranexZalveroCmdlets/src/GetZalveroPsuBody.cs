@@ -7,7 +7,6 @@ using Calranex.Ucs;
 
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Ucs.Core.Cmdlets.Mo;
 
 namespace Calranex.Zalvero.Cmdlets
 {

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using Calranex.Ucs.Core;
 using Calranex.Ucs.Core.Cmdlets;
-using Calranex.Zalvero.Cmdlets.Generated;
 using Calranex.Zalvero;
 
 namespace Calranex.Zalvero.Cmdlets

@@ -23,8 +23,8 @@ namespace Calranex.Zalvero.Cmdlets {
 
         // Retrieved from worker thread.
         protected static void ProcessUcsTask(UcsTask job, BaseHandle hUcs, UcsCmdletArgs[] cmdletArgs, UcsControlBlock cb) {
-            // SIMM resolves exactly rack unit 1; other model types enumerate every server node.
-            if (((ZalveroHandle) hUcs).ModelType == ModelType.SIMM) {
+            // A Classic server resolves exactly rack unit 1; other model types enumerate every server node.
+            if (((ZalveroHandle) hUcs).ModelType == ModelType.Classic) {
                 ConfigResolveDn method = MethodFactory.ConfigResolveDn(hUcs, CoreUtils.MakeDn(new string[] { TopSystem.MakeRn(), ComputeRackUnit.MakeRn("1") }), "false", cb.DumpXml);
                 if (method.ErrorCode == 0) {
                     foreach (ComputeRackUnit computeRackUnit in method.OutConfig.GetChild<ComputeRackUnit>()) {
@@ -58,6 +58,8 @@ namespace Calranex.Zalvero.Cmdlets {
         private static void WriteServerStatus(UcsTask job, BaseHandle hUcs, UcsControlBlock cb, string serverRn, string productName, string userLabel) {
             // Retrieve ZALVERO information.
             ZalveroStatus zalveroStatus = new ZalveroStatus();
+            zalveroStatus.ProductName = productName;
+            zalveroStatus.UserLabel = userLabel;
             // Top-system data is fetched again for every server, so all servers on one handle
             // share Name, Mode and virtual address.
             ConfigResolveDn method = MethodFactory.ConfigResolveDn(hUcs, CoreUtils.MakeDn(new string[] { TopSystem.MakeRn() }), "false", cb.DumpXml);

@@ -437,7 +437,7 @@ namespace Calranex.Zalvero.Cmdlets
                     // The hierarchy flag is read from the first args only, while the filter above
                     // merges every args in the batch. A later args with a different Hierarchy
                     // setting has no effect on the request.
-                    GetZalveroStorageFlexFlashControllerPropsArgs args = (GetZalveroStorageFlexFlashControllerPropsArgs) cmdletArgs[0];
+                    GetZalveroStorageFlexFlashControllerPropsArgs firstArgs = (GetZalveroStorageFlexFlashControllerPropsArgs) cmdletArgs[0];
                     
                     // The class name string must match the one used in every filter above, or the
                     // server compares properties of a different class. cb.DumpXml is passed
@@ -446,7 +446,7 @@ namespace Calranex.Zalvero.Cmdlets
                                                         hUcs, 
                                                         "storageFlexFlashControllerProps", 
                                                         filterFilter,
-                                                        args.IsBound(GetZalveroStorageFlexFlashControllerPropsArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", 
+                                                        firstArgs.IsBound(GetZalveroStorageFlexFlashControllerPropsArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", 
                                                         cb.DumpXml);
                     // Results are typed as StorageFlexFlashControllerProps and delivered through
                     // task by the shared handler.
