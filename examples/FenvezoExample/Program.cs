@@ -16,11 +16,11 @@ namespace FenvezoExample
     {
         public static int Main(string[] args)
         {
-            // The blades of chassis 1 whose model starts with UCSB-B200.
+            // The blades of chassis 1 whose model starts with FVZ-B100.
             FilterFilter filter = new FilterFilter();
             AndFilter and = new AndFilter();
             and.AddChild(new EqFilter { Class = "computeBlade", Property = "chassisId", Value = "1" });
-            and.AddChild(new WcardFilter { Class = "computeBlade", Property = "model", Value = "^UCSB-B200" });
+            and.AddChild(new WcardFilter { Class = "computeBlade", Property = "model", Value = "^FVZ-B100" });
             filter.AddChild(and);
 
             // MethodFactory.ConfigResolveClass builds the same request and sends it through a handle;

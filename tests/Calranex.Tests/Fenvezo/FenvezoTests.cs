@@ -26,11 +26,11 @@ namespace Calranex.Tests.Fenvezo
             var filter = new FilterFilter();
             var and = new AndFilter();
             and.AddChild(new EqFilter { Class = "computeBlade", Property = "chassisId", Value = "1" });
-            and.AddChild(new WcardFilter { Class = "computeBlade", Property = "model", Value = "^B200" });
+            and.AddChild(new WcardFilter { Class = "computeBlade", Property = "model", Value = "^B100" });
             filter.AddChild(and);
             var m = new ConfigResolveClass { Cookie = "c1", ClassId = "computeBlade", InHierarchical = "false", InFilter = filter };
             Assert.Equal("<configResolveClass classId=\"computeBlade\" cookie=\"c1\" inHierarchical=\"false\"><inFilter><and>"
-                + "<eq class=\"computeBlade\" property=\"chassisId\" value=\"1\" /><wcard class=\"computeBlade\" property=\"model\" value=\"^B200\" />"
+                + "<eq class=\"computeBlade\" property=\"chassisId\" value=\"1\" /><wcard class=\"computeBlade\" property=\"model\" value=\"^B100\" />"
                 + "</and></inFilter></configResolveClass>", m.ToXml(WriteXmlOption.Dirty));
             // Unset inputs are left out; a number is always written.
             Assert.Equal("<aaaLogout inDelaySecs=\"0\" />", new AaaLogout().ToXml());
@@ -54,14 +54,14 @@ namespace Calranex.Tests.Fenvezo
         public void ReplyIsReadIntoTypedObjectsKeepingUnknownAttributesAndTags()
         {
             var reply = (ConfigResolveClass)Read("<configResolveClass cookie=\"c1\" response=\"yes\" classId=\"computeBlade\"><outConfigs>"
-                + "<computeBlade dn=\"sys/chassis-1/blade-1\" model=\"B200\" numOfCpus=\"2\" totalMemory=\"65536\" newAttr=\"n\">"
+                + "<computeBlade dn=\"sys/chassis-1/blade-1\" model=\"B100\" numOfCpus=\"2\" totalMemory=\"65536\" newAttr=\"n\">"
                 + "<lsServer dn=\"org-root/ls-web\" name=\"web\" pnDn=\"sys/chassis-1/blade-1\" descr=\"d\"/>"
                 + "<futureThing dn=\"sys/chassis-1/blade-1/future\" level=\"3\"/>"
                 + "</computeBlade></outConfigs></configResolveClass>");
             Assert.Equal(0u, reply.ErrorCode);
             ComputeBlade blade = Assert.Single(reply.OutConfigs.GetChild<ComputeBlade>());
             Assert.Equal("sys/chassis-1/blade-1", blade.Dn);
-            Assert.Equal("B200", blade.Model);
+            Assert.Equal("B100", blade.Model);
             Assert.Equal(2, blade.NumOfCpus);
             Assert.Equal(65536u, blade.TotalMemory);
             Assert.Equal("n", blade.XtraProperty["NewAttr"]);
