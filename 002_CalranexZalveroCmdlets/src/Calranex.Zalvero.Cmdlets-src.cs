@@ -626,7 +626,7 @@ namespace Calranex.Zalvero.Cmdlets
                                 WriteUcsError(ltask, lhUcs, String.Format("{0}: {1}", uEx.ErrorCode, uEx.ErrorDescription));
                             }
                             return null;
-                        }, true);
+                        }, false);
                         ThreadPool.QueueUserWorkItem(delegate (Object param)
                         {
                             // Each result is paired with its handle so the default list can be
@@ -636,6 +636,9 @@ namespace Calranex.Zalvero.Cmdlets
                                 LogoutStatus = task.ProcessTask(),
                                 Handle = hUcs1
                             });
+                            // Completed only once the status is queued, so WaitTasks cannot return
+                            // before every status is there.
+                            this.cb.WriteUcsComplete(task);
                         });
                         taskCounter++;
                     }
@@ -660,8 +663,6 @@ namespace Calranex.Zalvero.Cmdlets
                 // Waits until every queued logout has been added to the queue before results are
                 // read.
                 WaitTasks(taskCounter);
-                // A task queues its completion before its result is added, so the results are awaited too.
-                SpinWait.SpinUntil(() => handleQueue.Count >= taskCounter);
             }
             // With parallel tasks the results come out in the order the logouts finished, not the
             // order of the handles.
