@@ -1,5 +1,10 @@
 using System;
+using System.Collections.ObjectModel;
 using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using System.Net;
+using System.Reflection;
 using XmlApiStandIn;
 
 namespace Calranex.Tests
@@ -38,6 +43,33 @@ namespace Calranex.Tests
                     return path;
             }
             throw new FileNotFoundException("out/" + assembly + " not found; build the module first.");
+        }
+
+        /// <summary>
+        /// A hosted PowerShell session with the module imported and $port (the server's), $c (admin
+        /// with the given password) and $dir (a new empty folder) set.
+        /// </summary>
+        public static PowerShell Session(Assembly module, XmlApiServer server, string password)
+        {
+            PowerShell ps = PowerShell.Create();
+            ps.AddCommand("Import-Module").AddParameter("Assembly", module).Invoke();
+            ps.Runspace.SessionStateProxy.SetVariable("port", server.Port);
+            ps.Runspace.SessionStateProxy.SetVariable("c", new PSCredential("admin", new NetworkCredential("", password).SecurePassword));
+            ps.Runspace.SessionStateProxy.SetVariable("dir", Directory.CreateTempSubdirectory().FullName);
+            return ps;
+        }
+
+        /// <summary>Runs a script in the session, with its error stream cleared first.</summary>
+        public static Collection<PSObject> Run(PowerShell ps, string script)
+        {
+            ps.Commands.Clear();
+            ps.Streams.Error.Clear();
+            return ps.AddScript(script).Invoke();
+        }
+
+        public static string[] Dns(Collection<PSObject> objects)
+        {
+            return objects.Select(o => (string)o.Properties["Dn"].Value).ToArray();
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Net;
 using Calranex.Zalvero.Cmdlets;
 using XmlApiStandIn;
 using Xunit;
+using static Calranex.Tests.StandIn;
 
 namespace Calranex.Tests.ZalveroCmdlets
 {
@@ -18,24 +19,7 @@ namespace Calranex.Tests.ZalveroCmdlets
 
         static PowerShell Session(XmlApiServer server, string password = "password")
         {
-            PowerShell ps = PowerShell.Create();
-            ps.AddCommand("Import-Module").AddParameter("Assembly", typeof(ConnectZalvero).Assembly).Invoke();
-            ps.Runspace.SessionStateProxy.SetVariable("port", server.Port);
-            ps.Runspace.SessionStateProxy.SetVariable("c", new PSCredential("admin", new NetworkCredential("", password).SecurePassword));
-            ps.Runspace.SessionStateProxy.SetVariable("dir", Directory.CreateTempSubdirectory().FullName);
-            return ps;
-        }
-
-        static Collection<PSObject> Run(PowerShell ps, string script)
-        {
-            ps.Commands.Clear();
-            ps.Streams.Error.Clear();
-            return ps.AddScript(script).Invoke();
-        }
-
-        static string[] Dns(Collection<PSObject> objects)
-        {
-            return objects.Select(o => (string)o.Properties["Dn"].Value).ToArray();
+            return StandIn.Session(typeof(ConnectZalvero).Assembly, server, password);
         }
 
         [Fact]
