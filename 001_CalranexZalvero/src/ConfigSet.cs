@@ -40,8 +40,8 @@ namespace Calranex.Zalvero
         }
 
         /// <summary>
-        /// Finds the class ID named in the filter tree; the first Eq, Wcard or Ne leaf met returns
-        /// at once, while a nested And, Or or Not result may be overwritten by later siblings.
+        /// Finds the class ID named in the filter tree; the first comparison leaf met returns at
+        /// once, while a nested And, Or or Not result may be overwritten by later siblings.
         /// </summary>
         private static string GetCFilterClassId(UcsBase inFilter)
         {
@@ -68,6 +68,20 @@ namespace Calranex.Zalvero
                     case "Calranex.Zalvero.NeFilter":
                         classId = (child as NeFilter).Class;
                         return classId;
+                    case "Calranex.Zalvero.GtFilter":
+                        return (child as GtFilter).Class;
+                    case "Calranex.Zalvero.GeFilter":
+                        return (child as GeFilter).Class;
+                    case "Calranex.Zalvero.LtFilter":
+                        return (child as LtFilter).Class;
+                    case "Calranex.Zalvero.LeFilter":
+                        return (child as LeFilter).Class;
+                    case "Calranex.Zalvero.BwFilter":
+                        return (child as BwFilter).Class;
+                    case "Calranex.Zalvero.AllbitsFilter":
+                        return (child as AllbitsFilter).Class;
+                    case "Calranex.Zalvero.AnybitFilter":
+                        return (child as AnybitFilter).Class;
                 }
             }
             return classId;
@@ -171,9 +185,36 @@ namespace Calranex.Zalvero
                        // anywhere in the attribute.
                        if (System.Text.RegularExpressions.Regex.IsMatch(val3, (filter as WcardFilter).Value)) return true;
                        return false;
+                case "Calranex.Zalvero.GtFilter":
+                       return CompareValues(r.GetAttribute((filter as GtFilter).Property), (filter as GtFilter).Value) > 0;
+                case "Calranex.Zalvero.GeFilter":
+                       return CompareValues(r.GetAttribute((filter as GeFilter).Property), (filter as GeFilter).Value) >= 0;
+                case "Calranex.Zalvero.LtFilter":
+                       return CompareValues(r.GetAttribute((filter as LtFilter).Property), (filter as LtFilter).Value) < 0;
+                case "Calranex.Zalvero.LeFilter":
+                       return CompareValues(r.GetAttribute((filter as LeFilter).Property), (filter as LeFilter).Value) <= 0;
+                case "Calranex.Zalvero.BwFilter":
+                       string val4 = r.GetAttribute((filter as BwFilter).Property);
+                       return CompareValues(val4, (filter as BwFilter).FirstValue) >= 0 && CompareValues(val4, (filter as BwFilter).SecondValue) <= 0;
+                case "Calranex.Zalvero.AllbitsFilter":
+                       // Bit values are comma lists: every bit of the filter must be set.
+                       return Array.TrueForAll((filter as AllbitsFilter).Value, b => Array.IndexOf((r.GetAttribute((filter as AllbitsFilter).Property) ?? string.Empty).Split(','), b) >= 0);
+                case "Calranex.Zalvero.AnybitFilter":
+                       return Array.Exists((filter as AnybitFilter).Value, b => Array.IndexOf((r.GetAttribute((filter as AnybitFilter).Property) ?? string.Empty).Split(','), b) >= 0);
             }
           
             return result;
+        }
+
+        /// <summary>
+        /// Orders an attribute value against a filter value: as numbers when both are numbers,
+        /// else as text. An attribute the element lacks counts as an empty value.
+        /// </summary>
+        private static int CompareValues(string attribute, string value)
+        {
+            decimal a, b;
+            if (decimal.TryParse(attribute, out a) && decimal.TryParse(value, out b)) return a.CompareTo(b);
+            return string.CompareOrdinal(attribute ?? string.Empty, value);
         }
 
         public void LoadFromXml(XmlReader r, BaseHandle handle = null, UcsBase inFilter = null)

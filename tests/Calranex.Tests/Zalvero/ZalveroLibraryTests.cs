@@ -32,6 +32,8 @@ namespace Calranex.Tests.Zalvero
                 case "and": { var f = new AndFilter(); f.AddChild(Eq("operability", "operable")); f.AddChild(new WcardFilter { Class = "equipmentPsu", Property = "dn", Value = "-3$" }); return f; }
                 case "or": { var f = new OrFilter(); f.AddChild(Eq("id", "1")); f.AddChild(Eq("id", "2")); return f; }
                 case "not": { var f = new NotFilter(); f.AddChild(Eq("id", "2")); return f; }
+                case "gt": return new GtFilter { Class = "equipmentPsu", Property = "id", Value = "1" };
+                case "bw": return new BwFilter { Class = "equipmentPsu", Property = "id", FirstValue = "2", SecondValue = "3" };
                 case "eq-missing": return Eq("model", "A");
                 default: return new NeFilter { Class = "equipmentPsu", Property = "model", Value = "A" };
             }
@@ -44,6 +46,8 @@ namespace Calranex.Tests.Zalvero
         [InlineData("and", "3")]
         [InlineData("or", "1,2")]
         [InlineData("not", "1,3")]
+        [InlineData("gt", "2,3")]
+        [InlineData("bw", "2,3")]
         [InlineData("eq-missing", "1")]
         [InlineData("ne-missing", "2,3")]
         public void ConfigSetKeepsOnlyTheObjectsTheFilterMatches(string kind, string ids)
