@@ -15,8 +15,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("AaaLdap", "aaaLdap", "ldap-ext", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadWrite, new string[] { "AaaLdapRoleGroup" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta });
 
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0 = 0xfu;
 		#endregion Property Map

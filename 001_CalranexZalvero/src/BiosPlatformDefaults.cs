@@ -15,10 +15,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosPlatformDefaults", "biosPlatformDefaults", "bios-defaults", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] { "BiosVfASPMSupport", "BiosVfAdjacentCacheLinePrefetch", "BiosVfAltitude", "BiosVfAssertNMIOnPERR", "BiosVfAssertNMIOnSERR", "BiosVfBootOptionRetry", "BiosVfCDNEnable", "BiosVfCDNSupport", "BiosVfCPUEnergyPerformance", "BiosVfCPUFrequencyFloor", "BiosVfCPUPerformance", "BiosVfCPUPowerManagement", "BiosVfCkeLowPolicy", "BiosVfCmciEnable", "BiosVfConsoleRedirection", "BiosVfCoreMultiProcessing", "BiosVfDCUPrefetch", "BiosVfDRAMClockThrottling", "BiosVfDemandScrub", "BiosVfDirectCacheAccess", "BiosVfDramRefreshRate", "BiosVfEnhancedIntelSpeedStepTech", "BiosVfExecuteDisableBit", "BiosVfExtendedAPIC", "BiosVfFRB2Enable", "BiosVfHardwarePrefetch", "BiosVfIOHResource", "BiosVfIntelHyperThreadingTech", "BiosVfIntelTurboBoostTech", "BiosVfIntelVTForDirectedIO", "BiosVfIntelVirtualizationTechnology", "BiosVfLOMPortOptionROM", "BiosVfLegacyUSBSupport", "BiosVfLvDIMMSupport", "BiosVfMMCFGBase", "BiosVfMemoryInterleave", "BiosVfMemoryMappedIOAbove4GB", "BiosVfMirroringMode", "BiosVfNUMAOptimized", "BiosVfOSBootWatchdogTimer", "BiosVfOSBootWatchdogTimerPolicy", "BiosVfOSBootWatchdogTimerTimeout", "BiosVfOnboardNIC", "BiosVfOnboardStorage", "BiosVfOnboardStorageSWStack", "BiosVfOutOfBandMgmtPort", "BiosVfPCIOptionROMs", "BiosVfPCISlotOptionROMEnable", "BiosVfPOSTErrorPause", "BiosVfPStateCoordType", "BiosVfPackageCStateLimit", "BiosVfPatrolScrub", "BiosVfPatrolScrubDuration", "BiosVfPchUsb30Mode", "BiosVfPciRomClp", "BiosVfPowerOnPasswordSupport", "BiosVfProcessorC1E", "BiosVfProcessorC3Report", "BiosVfProcessorC6Report", "BiosVfProcessorCState", "BiosVfPwrPerfTuning", "BiosVfQPIConfig", "BiosVfQpiSnoopMode", "BiosVfSataModeSelect", "BiosVfSelectMemoryRASConfiguration", "BiosVfSerialPortAEnable", "BiosVfSparingMode", "BiosVfSrIov", "BiosVfTPMSupport", "BiosVfFENVEZOBootOrderRuleControl", "BiosVfUSBBootConfig", "BiosVfUSBEmulation", "BiosVfUSBPortsConfig", "BiosVfVgaPriority", "BiosVfWorkLoadConfig" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta });
 
-		public static readonly UcsMoMeta ModularMeta = BiosPlatformDefaultsModular.Meta;
-
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0 = 0xfu;
 		#endregion Property Map
@@ -105,14 +101,6 @@ namespace Calranex.Zalvero
 					c.LoadFromXml(r, handle);
 				}
 			}
-		}
-
-		/// <summary>
-		/// The relative name "bios-defaults".
-		/// </summary>
-		public static string MakeRn()
-		{
-			return "bios-defaults";
 		}
 	}
 }

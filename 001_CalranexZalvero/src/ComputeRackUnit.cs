@@ -26,8 +26,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("ComputeRackUnit", "computeRackUnit", "rack-unit-[ServerId]", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] { "AdaptorUnit", "BiosUnit", "ComputeBoard", "EquipmentFanModule", "EquipmentIndicatorLed", "EquipmentLocatorLed", "EquipmentPsu", "FaultInst", "LsbootDef", "MgmtController", "NetworkAdapterUnit", "PciEquipSlot", "SysdebugTechSupportExport" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, MemorySpeedMeta, ModelMeta, NameMeta, NumOfCoresMeta, NumOfCpusMeta, NumOfThreadsMeta, OriginalUuidMeta, RnMeta, SerialMeta, ServerIdMeta, StatusMeta, TotalMemoryMeta, UsrLblMeta });
 
-		public static readonly UcsMoMeta ModularMeta = ComputeRackUnitModular.Meta;
-
 		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
 
 		#region Property Map

@@ -26,10 +26,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("EquipmentFan", "equipmentFan", "fan-[Id]", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] { "FaultInst" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, IdMeta, ModelMeta, ModuleMeta, OperabilityMeta, PowerMeta, PresenceMeta, RnMeta, SerialMeta, StatusMeta, ThermalMeta, TrayMeta, VendorMeta, VoltageMeta });
 
-		public static readonly UcsMoMeta ModularMeta = EquipmentFanModular.Meta;
-
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0 = 0xfu;
 		#endregion Property Map
@@ -226,14 +222,6 @@ namespace Calranex.Zalvero
 					c.LoadFromXml(r, handle);
 				}
 			}
-		}
-
-		/// <summary>
-		/// The relative name "fan-[Id]".
-		/// </summary>
-		public static string MakeRn(string id)
-		{
-			return string.Format("fan-{0}", id);
 		}
 	}
 }

@@ -25,10 +25,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("EquipmentFanModule", "equipmentFanModule", "fan-module-[Tray]-[Id]", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] { "EquipmentFan", "FaultInst" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, IdMeta, ModelMeta, OperabilityMeta, PowerMeta, PresenceMeta, RnMeta, SerialMeta, StatusMeta, ThermalMeta, TrayMeta, VendorMeta, VoltageMeta });
 
-		public static readonly UcsMoMeta ModularMeta = EquipmentFanModuleModular.Meta;
-
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0 = 0xfu;
 		#endregion Property Map
@@ -215,14 +211,6 @@ namespace Calranex.Zalvero
 					c.LoadFromXml(r, handle);
 				}
 			}
-		}
-
-		/// <summary>
-		/// The relative name "fan-module-[Tray]-[Id]".
-		/// </summary>
-		public static string MakeRn(string tray, string id)
-		{
-			return string.Format("fan-module-{0}-{1}", tray, id);
 		}
 	}
 }

@@ -19,10 +19,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("EquipmentIndicatorLed", "equipmentIndicatorLed", "indicator-led-[Id]", _VersionMeta.Version201a, UcsMoMeta.AccessType.ReadOnly, new string[] {  }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { ColorMeta, DnMeta, IdMeta, NameMeta, OperStateMeta, RnMeta, StatusMeta });
 
-		public static readonly UcsMoMeta ModularMeta = EquipmentIndicatorLedModular.Meta;
-
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0 = 0xfu;
 		#endregion Property Map
@@ -149,14 +145,6 @@ namespace Calranex.Zalvero
 					c.LoadFromXml(r, handle);
 				}
 			}
-		}
-
-		/// <summary>
-		/// The relative name "indicator-led-[Id]".
-		/// </summary>
-		public static string MakeRn(string id)
-		{
-			return string.Format("indicator-led-{0}", id);
 		}
 	}
 }

@@ -20,10 +20,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("EquipmentLocatorLed", "equipmentLocatorLed", "locator-led", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { AdminStateMeta, ColorMeta, DnMeta, IdMeta, NameMeta, OperStateMeta, RnMeta, StatusMeta });
 
-		public static readonly UcsMoMeta ModularMeta = EquipmentLocatorLedModular.Meta;
-
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0_ADMINSTATE = 0x10u;
 		private const uint FLD_MASK0 = 0x1fu;
@@ -162,14 +158,6 @@ namespace Calranex.Zalvero
 					c.LoadFromXml(r, handle);
 				}
 			}
-		}
-
-		/// <summary>
-		/// The relative name "locator-led".
-		/// </summary>
-		public static string MakeRn()
-		{
-			return "locator-led";
 		}
 	}
 }

@@ -44,10 +44,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("EquipmentPsu", "equipmentPsu", "psu-[Id]", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] { "FaultInst" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, FwVersionMeta, IdMeta, InputMeta, MaxOutputMeta, ModelMeta, OperabilityMeta, PidMeta, PowerMeta, PresenceMeta, RnMeta, SerialMeta, StatusMeta, ThermalMeta, VendorMeta, VoltageMeta });
 
-		public static readonly UcsMoMeta ModularMeta = EquipmentPsuModular.Meta;
-
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0 = 0xfu;
 		#endregion Property Map
@@ -264,14 +260,6 @@ namespace Calranex.Zalvero
 					c.LoadFromXml(r, handle);
 				}
 			}
-		}
-
-		/// <summary>
-		/// The relative name "psu-[Id]".
-		/// </summary>
-		public static string MakeRn(string id)
-		{
-			return string.Format("psu-{0}", id);
 		}
 	}
 }

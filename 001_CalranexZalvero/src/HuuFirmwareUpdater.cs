@@ -15,8 +15,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("HuuFirmwareUpdater", "huuFirmwareUpdater", "firmwareUpdater", _VersionMeta.Version202c, UcsMoMeta.AccessType.ReadWrite, new string[] { "HuuFirmwareUpdateStatus" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta });
 
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0 = 0xfu;
 		#endregion Property Map
@@ -103,14 +101,6 @@ namespace Calranex.Zalvero
 					c.LoadFromXml(r, handle);
 				}
 			}
-		}
-
-		/// <summary>
-		/// The relative name "firmwareUpdater".
-		/// </summary>
-		public static string MakeRn()
-		{
-			return "firmwareUpdater";
 		}
 	}
 }

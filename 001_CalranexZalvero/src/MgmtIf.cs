@@ -27,8 +27,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("MgmtIf", "mgmtIf", "if-1", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadWrite, new string[] { "IpBlocking", "IpFiltering", "FaultInst" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DhcpEnableMeta, DnMeta, DnsAlternateMeta, DnsPreferredMeta, DnsUsingDhcpMeta, ExtEnabledMeta, ExtGwMeta, ExtIpMeta, ExtMaskMeta, HostnameMeta, MacMeta, RnMeta, StatusMeta, SubjectMeta, V4IPAddrMeta });
 
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0_DHCPENABLE = 0x10u;
 		private const uint FLD_MASK0_DNSALTERNATE = 0x20u;

@@ -4,10 +4,10 @@ namespace Calranex.Zalvero{
    /// </summary>
    /// <remarks>
    /// The other names are spellings the code uses for the same two models: the ones a no-handle
-   /// fallback names mean Classic, the ones the cmdlets compare a handle with ("is it modular?")
-   /// mean Modular. Each value's printed name is the one at the index .NET's binary search over the
-   /// declared order reaches first, so Classic and Modular stand at those places and the values are
-   /// declared in ascending order.
+   /// fallback names and SIMM (one server) mean Classic, the ones the cmdlets compare a handle
+   /// with ("is it modular?") mean Modular. Each value's printed name is the one at the index
+   /// .NET's binary search over the declared order reaches first, so Classic and Modular stand at
+   /// those places and the values are declared in ascending order.
    /// </remarks>
    public enum ModelType {
       ABSTRACT = 0,
@@ -60,6 +60,7 @@ namespace Calranex.Zalvero{
       /// Classic model
       /// </summary>
       Classic = 0,
+      SIMM = 0,
       ZalveroBase = 0,
       ZalveroCore = 0,
       ZalveroLegacy = 0,
@@ -82,18 +83,17 @@ namespace Calranex.Zalvero{
       HYPERVISOR = 1,
       HighLevel = 1,
       MODEL_TYPE_M5 = 1,
-      MODULAR = 1,
       /// <summary>
       /// Modular model
       /// </summary>
       Modular = 1,
+      MODULAR = 1,
       ONET = 1,
       PRODUCT_GENERATION_ZALVERO_BLADE_M3 = 1,
       RACK = 1,
       Rack_M5 = 1,
       S3260 = 1,
       SERVER = 1,
-      SIMM = 1,
       SIMO = 1,
       SINGLE_SERVER = 1,
       STANDALONE = 1,

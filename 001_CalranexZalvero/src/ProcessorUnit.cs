@@ -27,10 +27,6 @@ namespace Calranex.Zalvero
 
 		public static readonly UcsMoMeta Meta = new UcsMoMeta("ProcessorUnit", "processorUnit", "cpu-[Id]", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] { "FaultInst", "ProcessorEnvStats" }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { ArchMeta, CoresMeta, CoresEnabledMeta, DnMeta, IdMeta, ModelMeta, OperStateMeta, PresenceMeta, RnMeta, SocketDesignationMeta, SpeedMeta, StatusMeta, SteppingMeta, ThreadsMeta, VendorMeta });
 
-		public static readonly UcsMoMeta ModularMeta = ProcessorUnitModular.Meta;
-
-		public static string[] AccessPrivilege = { "admin", "user", "read-only" };
-
 		#region Property Map
 		private const uint FLD_MASK0 = 0xfu;
 		#endregion Property Map
@@ -237,14 +233,6 @@ namespace Calranex.Zalvero
 					c.LoadFromXml(r, handle);
 				}
 			}
-		}
-
-		/// <summary>
-		/// The relative name "cpu-[Id]".
-		/// </summary>
-		public static string MakeRn(string id)
-		{
-			return string.Format("cpu-{0}", id);
 		}
 	}
 }

@@ -63,7 +63,7 @@ namespace Calranex.Zalvero
                 }
                 if (r.NodeType == XmlNodeType.Element)
                 {
-                    var c = ClassFactory.CreateObject(r.Name, (handle as ZalveroHandle) != null ? ((ZalveroHandle)handle).ModelType : default(ModelType));
+                    UcsBase c = ClassFactory.CreateObject(r.Name, (handle is ZalveroHandle) ? ((ZalveroHandle)handle).ModelType : ModelType.Classic);
                     this.child.Add(c);
                     c.LoadFromXml(r, handle);
                 }

@@ -23,8 +23,8 @@ namespace Calranex.Zalvero.Cmdlets {
 
         // Retrieved from worker thread.
         protected static void ProcessUcsTask(UcsTask job, BaseHandle hUcs, UcsCmdletArgs[] cmdletArgs, UcsControlBlock cb) {
-            // A Classic server resolves exactly rack unit 1; other model types enumerate every server node.
-            if (((ZalveroHandle) hUcs).ModelType == ModelType.Classic) {
+            // SIMM resolves exactly rack unit 1; other model types enumerate every server node.
+            if (((ZalveroHandle) hUcs).ModelType == ModelType.SIMM) {
                 ConfigResolveDn method = MethodFactory.ConfigResolveDn(hUcs, CoreUtils.MakeDn(new string[] { TopSystem.MakeRn(), ComputeRackUnit.MakeRn("1") }), "false", cb.DumpXml);
                 if (method.ErrorCode == 0) {
                     foreach (ComputeRackUnit computeRackUnit in method.OutConfig.GetChild<ComputeRackUnit>()) {

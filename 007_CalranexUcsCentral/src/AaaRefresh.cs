@@ -17,8 +17,6 @@ namespace Calranex.UcsCentral
         private string outDomains;
         private string outPriv;
         private uint outRefreshPeriod;
-        private string outSessionId;
-        private string outVersion;
 
         public string Cookie { get { return cookie; } set { cookie = value; } }
         public string InCookie { get { return inCookie; } set { inCookie = value; } }
@@ -28,8 +26,6 @@ namespace Calranex.UcsCentral
         public string OutDomains { get { return outDomains; } }
         public string OutPriv { get { return outPriv; } }
         public uint OutRefreshPeriod { get { return outRefreshPeriod; } }
-        public string OutSessionId { get { return outSessionId; } }
-        public string OutVersion { get { return outVersion; } }
 
         public override ExternalMethod ErrorResponse(uint errorCode, string errorDescr)
         {
@@ -73,8 +69,6 @@ namespace Calranex.UcsCentral
                     case "outDomains": outDomains = r.Value; break;
                     case "outPriv": outPriv = r.Value; break;
                     case "outRefreshPeriod": outRefreshPeriod = XmlConvert.ToUInt32(r.Value); break;
-                    case "outSessionId": outSessionId = r.Value; break;
-                    case "outVersion": outVersion = r.Value; break;
                 }
             }
             if (!isEmptyElement)

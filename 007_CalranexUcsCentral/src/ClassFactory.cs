@@ -13,7 +13,6 @@ namespace Calranex.UcsCentral
         {
             switch (xmlTag)
             {
-                case "aaaKeepAlive": return new AaaKeepAlive();
                 case "aaaLogin": return new AaaLogin();
                 case "aaaLogout": return new AaaLogout();
                 case "aaaRefresh": return new AaaRefresh();

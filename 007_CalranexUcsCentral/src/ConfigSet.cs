@@ -8,11 +8,6 @@ namespace Calranex.UcsCentral
     /// </summary>
     public class ConfigSet : UcsBase
     {
-        public void AddChild(ManagedObject mo)
-        {
-            child.Add(mo);
-        }
-
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {
             WriteXml(w, "configSet", option);

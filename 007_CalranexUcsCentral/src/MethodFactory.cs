@@ -58,18 +58,6 @@ namespace Calranex.UcsCentral
             }
         }
 
-        public static AaaKeepAlive AaaKeepAlive(BaseHandle handle, Action<string> dumpXml = null)
-        {
-            lock (handle)
-            {
-                AaaKeepAlive method = new AaaKeepAlive();
-                method.Cookie = handle.Cookie;
-
-                ExternalMethod m = handle.XmlQuery(method, WriteXmlOption.All, dumpXml);
-                return (m != null && m is AaaKeepAlive) ? m as AaaKeepAlive : null;
-            }
-        }
-
         /// <summary>
         /// Asks for every object of classId that passes inFilter (all of them when inFilter is
         /// null). The last four parameters are taken as every caller passes them, with their

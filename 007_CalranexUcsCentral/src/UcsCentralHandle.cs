@@ -275,7 +275,7 @@ namespace Calranex.UcsCentral
                     }
                 }
 
-                string responseXml = Post(Encoding.ASCII.GetBytes(requestXml));
+                string responseXml = Post(Encoding.UTF8.GetBytes(requestXml));
                 if (dumpXml != null)
                 {
                     dumpXml(string.Format("<=={0}:{1}", (methodRequest is AaaLogin) ? name : ucs, responseXml));

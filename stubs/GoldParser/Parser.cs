@@ -15,7 +15,6 @@ namespace GoldParser
         // Symbol numbers of the grammar's terminals.
         public const int SymbolEof = 0;
         public const int SymbolError = 1;
-        public const int SymbolWhitespace = 2;
         public const int SymbolLParan = 3;
         public const int SymbolRParan = 4;
         public const int SymbolComma = 5;
@@ -29,10 +28,6 @@ namespace GoldParser
         public const int SymbolProp = 13;
         public const int SymbolString = 14;
         public const int SymbolValueCompareOp = 15;
-
-        private static readonly string[] symbolNames = new string[] {
-            "EOF", "Error", "Whitespace", "(", ")", ",", "-and", "-cbw", "MultiValueCompareOp",
-            "NonProp", "-not", "Number", "-or", "Prop", "String", "ValueCompareOp" };
 
         private static readonly HashSet<string> valueCompareOps = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
             "-eq", "-ieq", "-ceq", "-ne", "-ine", "-cne",
@@ -224,7 +219,7 @@ namespace GoldParser
         private Symbol Emit(int index, string tokenText, int length)
         {
             Advance(length);
-            tokenSymbol = new Symbol(index, symbolNames[index], tokenText);
+            tokenSymbol = new Symbol(index, tokenText);
             return tokenSymbol;
         }
 

@@ -1,5 +1,5 @@
 // Stand-in for the parser engine behind the -Filter language (outside code that no registry
-// serves): one token the engine read, with its symbol number, symbol name and text.
+// serves): one token the engine read, with its symbol number and text.
 namespace GoldParser
 {
     /// <summary>
@@ -9,24 +9,17 @@ namespace GoldParser
     public class Symbol
     {
         private readonly int index;
-        private readonly string name;
         private readonly string text;
 
-        public Symbol(int index, string name, string text)
+        public Symbol(int index, string text)
         {
             this.index = index;
-            this.name = name;
             this.text = text;
         }
 
         public int Index
         {
             get { return index; }
-        }
-
-        public string Name
-        {
-            get { return name; }
         }
 
         public override string ToString()

@@ -62,7 +62,7 @@ namespace XmlApiStandIn
                 app.MapPost("/nuova", async (HttpContext context) =>
                 {
                     string request = await new StreamReader(context.Request.Body, Encoding.UTF8).ReadToEndAsync();
-                    return Results.Text(store.Handle(request), "text/xml", Encoding.ASCII);
+                    return Results.Text(store.Handle(request), "text/xml", Encoding.UTF8);
                 });
                 // Import-UcsCentralBackup: {uri}/operations/file-<name>/importconfig.txt?Cookie=<cookie>
                 app.MapPost("/operations/{**path}", async (HttpContext context, string path) =>

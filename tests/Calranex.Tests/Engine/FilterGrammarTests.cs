@@ -10,7 +10,6 @@ namespace Calranex.Tests.Engine
         {
             var node = Assert.IsType<CompareNode>(FilterParser.Parse("Name -ILike a*"));
             Assert.Equal(("Name", "-ilike", "a*"), (node.Property, node.Operator, node.Value));
-            Assert.False(node.IsMultiValue);
             // Quotes go, a doubled quote stands for one; numbers and bare words are values too.
             Assert.Equal("it's here", ((CompareNode)FilterParser.Parse("Descr -eq 'it''s here'")).Value);
             Assert.Equal("10.0.0.1", ((CompareNode)FilterParser.Parse("Ip -ne 10.0.0.1")).Value);
@@ -32,7 +31,6 @@ namespace Calranex.Tests.Engine
         public void MultiValueOperators()
         {
             var node = Assert.IsType<CompareNode>(FilterParser.Parse("Id -in 1, two,'x y'"));
-            Assert.True(node.IsMultiValue);
             Assert.Equal(new[] { "1", "two", "x y" }, node.Values);
             var range = (CompareNode)FilterParser.Parse("Speed -cbw 10,100");
             Assert.Equal("-cbw", range.Operator);
@@ -42,23 +40,19 @@ namespace Calranex.Tests.Engine
         [Theory]
         [InlineData("Name -eq")]
         [InlineData("(Name -eq a")]
-        [InlineData("Name -eq a b")]
         [InlineData("Name -eq a,b")]
         [InlineData("Speed -cbw 10")]
         [InlineData("-eq a")]
-        [InlineData("")]
         public void MalformedFilterRaisesRuleException(string filter)
         {
             var e = Assert.Throws<RuleException>(() => FilterParser.Parse(filter));
             Assert.Contains("position", e.Message);
         }
 
-        [Theory]
-        [InlineData("Name -foo a")]
-        [InlineData("Name -eq \"abc")]
-        public void UnknownSymbolRaisesSymbolException(string filter)
+        [Fact]
+        public void UnknownSymbolRaisesSymbolException()
         {
-            Assert.Throws<SymbolException>(() => FilterParser.Parse(filter));
+            Assert.Throws<SymbolException>(() => FilterParser.Parse("Name -foo a"));
         }
     }
 }

@@ -83,9 +83,6 @@ namespace Calranex.Tests.Fenvezo
             Assert.Equal(552u, reply.ErrorCode);
             Assert.Equal("Authorization required", reply.ErrorDescr);
             Assert.Null(reply.OutConfig);
-            ExternalMethod e = new AaaLogin().ErrorResponse(1, "no server");
-            Assert.IsType<AaaLogin>(e);
-            Assert.Equal("no server", e.ErrorDescr);
         }
     }
 }

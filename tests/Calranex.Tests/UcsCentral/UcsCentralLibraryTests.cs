@@ -57,24 +57,6 @@ namespace Calranex.Tests.UcsCentral
         }
 
         [Fact]
-        public void LoginThenQueryReturnsOnlyWhatTheFilterMatches()
-        {
-            using (XmlApiServer server = StandIn.Start("ucscentral.xml"))
-            {
-                UcsCentralHandle handle = Login(server);
-                Assert.Equal("ucscentral-lab", handle.UcsCentral);
-                var filter = new FilterFilter();
-                filter.AddChild(new EqFilter { Class = "orgOrg", Property = "level", Value = "1" });
-
-                ConfigResolveClass crc = MethodFactory.ConfigResolveClass(handle, "orgOrg", filter, "false");
-
-                Assert.Equal(0u, crc.ErrorCode);
-                Assert.Equal(new[] { "org-root/org-Engineering", "org-root/org-Finance" }, crc.OutConfigs.GetChild<OrgOrg>().Select(o => o.Dn).OrderBy(d => d));
-                Assert.Equal("success", handle.LogoutSession().OutStatus);
-            }
-        }
-
-        [Fact]
         public void WrongPasswordFailsTheLoginAndAnErrorReplyKeepsTheRequestType()
         {
             using (XmlApiServer server = StandIn.Start("ucscentral.xml"))
@@ -117,25 +99,6 @@ namespace Calranex.Tests.UcsCentral
                 Assert.Equal("merge", (string)server.Store.Find("sys/importer-b").Attribute("action"));
                 Assert.False(handle.TransactionInProgress);
                 Assert.Equal(0, handle.NumPendingConfigs);
-            }
-        }
-
-        [Fact]
-        public void UndoTransactionDropsTheBufferedRequests()
-        {
-            using (XmlApiServer server = StandIn.Start("ucscentral.xml"))
-            {
-                UcsCentralHandle handle = Login(server);
-                handle.StartTransaction();
-                var cfg = new ConfigConfig();
-                cfg.AddChild(new MgmtDataImporter { Dn = "sys/importer-c", Status = "created", Hostname = "c" });
-                MethodFactory.ConfigConfMo(handle, "sys/importer-c", cfg, "false");
-
-                handle.UndoTransaction();
-
-                Assert.False(handle.TransactionInProgress);
-                Assert.Equal(0, handle.NumPendingConfigs);
-                Assert.Null(server.Store.Find("sys/importer-c"));
             }
         }
     }

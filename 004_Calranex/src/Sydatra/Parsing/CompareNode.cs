@@ -12,15 +12,12 @@ namespace Sydatra.Parsing
 
         private TerminalNode op;
 
-        private TerminalNode[] valueTokens;
-
         private string[] values;
 
-        public CompareNode(TerminalNode property, TerminalNode op, TerminalNode[] valueTokens, string[] values) : base()
+        public CompareNode(TerminalNode property, TerminalNode op, string[] values) : base()
         {
             this.property = property;
             this.op = op;
-            this.valueTokens = valueTokens;
             this.values = values;
         }
 
@@ -55,18 +52,6 @@ namespace Sydatra.Parsing
         }
 
         /// <summary>
-        /// Whether the operator takes a list of values (a MultiValueCompareOp, or -cbw with its two
-        /// bounds).
-        /// </summary>
-        public bool IsMultiValue
-        {
-            get
-            {
-                return this.op.Symbol.Index != (int)SymbolConstants.SYMBOL_VALUECOMPAREOP;
-            }
-        }
-
-        /// <summary>
         /// The values, quotes removed; one for a ValueCompareOp, two (low, high) for -cbw.
         /// </summary>
         public string[] Values
@@ -85,22 +70,6 @@ namespace Sydatra.Parsing
             get
             {
                 return this.values[0];
-            }
-        }
-
-        public TerminalNode PropertyToken
-        {
-            get
-            {
-                return this.property;
-            }
-        }
-
-        public TerminalNode[] ValueTokens
-        {
-            get
-            {
-                return this.valueTokens;
             }
         }
 

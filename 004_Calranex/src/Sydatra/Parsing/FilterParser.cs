@@ -98,7 +98,7 @@ namespace Sydatra.Parsing
                     {
                         texts[i] = Unquote(values[i]);
                     }
-                    return new CompareNode(property, op, values.ToArray(), texts);
+                    return new CompareNode(property, op, texts);
                 }
                 default:
                     throw Unexpected(parser, "a property name, '(' or -not");
