@@ -91,7 +91,7 @@ namespace Calranex.Ucs.Core
         /// <summary>
         /// Downloads a file of the handle's server (url relative to its address) with the session
         /// cookie, reporting progress, and returns when the download has ended; the caller's
-        /// completed handler tells how it ended (and signals the caller's event).
+        /// completed handler tells how it ended and signals its own event (done) on success.
         /// </summary>
         public static void DownloadFile(BaseHandle handle, string url, string path, ManualResetEvent done,
             DownloadProgressChangedEventHandler progress, AsyncCompletedEventHandler completed)
