@@ -231,8 +231,8 @@ namespace Calranex.Zalvero.Cmdlets {
         }
 
         /// <summary>
-        /// Writes the objects of type T that a class query returned (with -Hierarchy their
-        /// descendants are held inside them), or the query's error.
+        /// Writes the objects of type T that a class query returned, each followed by the
+        /// descendants a hierarchical query nests in it, or the query's error.
         /// </summary>
         public static void HandleConfigResolveClass<T>(UcsTask task, BaseHandle hUcs, ConfigResolveClass method, UcsControlBlock cb) where T : ManagedObject {
             if (method.ErrorCode != 0) {
@@ -240,7 +240,14 @@ namespace Calranex.Zalvero.Cmdlets {
                 return;
             }
             foreach (T mo in method.OutConfigs.GetChild<T>()) {
-                cb.WriteUcsObject(task, mo, true);
+                WriteWithDescendants(task, mo, cb);
+            }
+        }
+
+        private static void WriteWithDescendants(UcsTask task, ManagedObject mo, UcsControlBlock cb) {
+            cb.WriteUcsObject(task, mo, true);
+            foreach (ManagedObject child in mo.GetChild<ManagedObject>()) {
+                WriteWithDescendants(task, child, cb);
             }
         }
 

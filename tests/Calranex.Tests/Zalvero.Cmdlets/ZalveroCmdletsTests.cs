@@ -66,7 +66,8 @@ namespace Calranex.Tests.ZalveroCmdlets
             Assert.Equal(new[] { "sys/rack-unit-1/psu-1" }, Dns(Run(ps, "Get-ZalveroPsu -Filter 'Operability -eq OPERABLE'")));
             Assert.Equal(new[] { "sys/rack-unit-1/psu-2" }, Dns(Run(ps, "Get-ZalveroPsu -Filter '-not (Serial -like *0001 -or Id -ceq 1)'")));
             Assert.Equal(new[] { "sys/rack-unit-1/fault-F0374" }, Dns(Run(ps, "Get-ZalveroFault -XtraProperty @{Severity='major'}")));
-            Assert.Equal(new[] { 0, 1 }, Run(ps, "(Get-ZalveroFanModule -Id 1).GetChildCount(); (Get-ZalveroFanModule -Id 1 -Hierarchy).GetChildCount()").Select(o => (int)o.BaseObject));
+            Assert.Equal(new[] { "sys/rack-unit-1/fan-module-1-1" }, Dns(Run(ps, "Get-ZalveroFanModule -Id 1")));
+            Assert.Equal(new[] { "sys/rack-unit-1/fan-module-1-1", "sys/rack-unit-1/fan-module-1-1/fan-1" }, Dns(Run(ps, "Get-ZalveroFanModule -Id 1 -Hierarchy")));
             Assert.Equal(2, Run(ps, "Get-ZalveroServer | Get-ZalveroFanModule").Count);
             Assert.False(ps.HadErrors);
             Assert.Empty(Run(ps, "Get-ZalveroPsu -Filter 'Id -eq'"));
