@@ -1867,7 +1867,7 @@ namespace Calranex.Zalvero.Cmdlets
                     var dnStr = currentNode.Attributes["dn"].Value;
                     if (!this.mapDnNode.ContainsKey(dnStr))
                     {
-                        this.mapDnNode.Add(dnStr, currentNode.Name);
+                        MapDns(currentNode);
                     }
                     return;
                 }
@@ -1889,7 +1889,7 @@ namespace Calranex.Zalvero.Cmdlets
                         if (parentXmlNode != null && !mapDnNode.ContainsKey(dnStr))
                         {
                             parentXmlNode.AppendChild(currentNode);
-                            this.mapDnNode.Add(dnStr, currentNode.Name);
+                            MapDns(currentNode);
                             return;
                         }
                     }
@@ -1898,8 +1898,23 @@ namespace Calranex.Zalvero.Cmdlets
                         xDocCmdlets.DocumentElement.AppendChild(currentNode);
                         if (!this.mapDnNode.ContainsKey(dnStr))
                         {
-                            this.mapDnNode.Add(dnStr, currentNode.Name);
+                            MapDns(currentNode);
                         }
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Maps the dn of the node and of each object nested in it, so a nested object that
+            /// also arrives on the pipe is ignored.
+            /// </summary>
+            private void MapDns(XmlNode node)
+            {
+                foreach (XmlNode dnNode in node.SelectNodes("descendant-or-self::*[@dn]"))
+                {
+                    if (!this.mapDnNode.ContainsKey(dnNode.Attributes["dn"].Value))
+                    {
+                        this.mapDnNode.Add(dnNode.Attributes["dn"].Value, dnNode.Name);
                     }
                 }
             }

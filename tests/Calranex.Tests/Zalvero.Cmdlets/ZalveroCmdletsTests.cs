@@ -99,6 +99,9 @@ namespace Calranex.Tests.ZalveroCmdlets
                     .Select(o => (string)o.Properties["ClassId"].Value));
             string script = string.Join("\n", Run(ps, "Get-ZalveroFanModule -Id 1 -Hierarchy | ConvertTo-ZalveroCmdlet"));
             Assert.Contains("Get-ZalveroRackUnit -ServerId '1' | Get-ZalveroFanModule -Tray 1 -Id 1", script);
+            Assert.Single(script.Split('\n'), line => line.Contains("| Get-ZalveroFan -Id 1 "));
+            Run(ps, "Get-ZalveroServer -Hierarchy | ConvertTo-ZalveroCmdlet");
+            Assert.False(ps.HadErrors);
             Assert.Empty(Run(ps, "Get-ZalveroServer | ConvertTo-ZalveroCmdlet -OutputPath $dir/out.ps1"));
             Assert.Contains("$rackUnit  = Get-ZalveroRackUnit -ServerId '1' | Set-ZalveroRackUnit -UsrLbl 'lab rack 1'",
                 File.ReadAllText(Path.Combine((string)ps.Runspace.SessionStateProxy.GetVariable("dir"), "out.ps1")));
