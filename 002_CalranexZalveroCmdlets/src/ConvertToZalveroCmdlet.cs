@@ -1912,10 +1912,7 @@ namespace Calranex.Zalvero.Cmdlets
             {
                 foreach (XmlNode dnNode in node.SelectNodes("descendant-or-self::*[@dn]"))
                 {
-                    if (!this.mapDnNode.ContainsKey(dnNode.Attributes["dn"].Value))
-                    {
-                        this.mapDnNode.Add(dnNode.Attributes["dn"].Value, dnNode.Name);
-                    }
+                    this.mapDnNode.TryAdd(dnNode.Attributes["dn"].Value, dnNode.Name);
                 }
             }
 
