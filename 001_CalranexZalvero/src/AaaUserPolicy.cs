@@ -61,7 +61,7 @@ namespace Calranex.Zalvero
             string str9 = "aaaUserPolicy";
             string str10 = "policy";
             UcsVersion version2 = _VersionMeta.Version209c;
-            UcsMoMeta.AccessType accessType3 = UcsMoMeta.AccessType.Read;
+            UcsMoMeta.AccessType accessType3 = UcsMoMeta.AccessType.ReadWrite;
             string[] parentMos = new string[0];
             string[] privileges = new string[] { "admin", "user" };
             UcsPropertyMeta[] aPropMetas = new UcsPropertyMeta[] { DnMeta, PasswordPolicyRulesMeta, RnMeta, StatusMeta, UserPasswordPolicyMeta };
