@@ -38,7 +38,7 @@ namespace Calranex.Zalvero
 
             // The property list is in alphabetical order, matching the order of the field
             // declarations.
-            Meta = new UcsMoMeta("AdaptorFcPortFLogiProfile", "adaptorFcPortFLogiProfile", "fc-port-flogi", _VersionMeta.Version2013e, UcsMoMeta.AccessType.Implicit, new string[] {}, new string[] {"admin", "read-only", "user"}, new UcsPropertyMeta[] {DnMeta, RetriesMeta, RnMeta, StatusMeta, TimeoutMeta});
+            Meta = new UcsMoMeta("AdaptorFcPortFLogiProfile", "adaptorFcPortFLogiProfile", "fc-port-flogi", _VersionMeta.Version2013e, UcsMoMeta.AccessType.InputOutput, new string[] {}, new string[] {"admin", "read-only", "user"}, new UcsPropertyMeta[] {DnMeta, RetriesMeta, RnMeta, StatusMeta, TimeoutMeta});
 
         }
     }
