@@ -22,7 +22,7 @@ namespace Calranex.Zalvero {
         /// <summary>
         /// The property array lists properties alphabetically, matching the field order above.
         /// </summary>
-        public static readonly UcsMoMeta Meta = new UcsMoMeta("AdaptorIpV4RssHashProfile", "adaptorIpV4RssHashProfile", "ipv4-rss-hash", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, IpHashMeta, RnMeta, StatusMeta, TcpHashMeta });
+        public static readonly UcsMoMeta Meta = new UcsMoMeta("AdaptorIpV4RssHashProfile", "adaptorIpV4RssHashProfile", "ipv4-rss-hash", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadWrite, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, IpHashMeta, RnMeta, StatusMeta, TcpHashMeta });
 
         public AdaptorIpV4RssHashProfileModular()
         {
