@@ -28,7 +28,7 @@ namespace Calranex.Zalvero
             
             // Relative name "Cke-Low-Policy" is mixed case and must be kept as written. The
             // property array must list every meta field declared below.
-            Meta = new UcsMoMeta("BiosVfCkeLowPolicy", "biosVfCkeLowPolicy", "Cke-Low-Policy", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[] {}, new string[] { "admin" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpCkeLowPolicyMeta }); ;
+            Meta = new UcsMoMeta("BiosVfCkeLowPolicy", "biosVfCkeLowPolicy", "Cke-Low-Policy", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadWrite, new string[] {}, new string[] { "admin" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpCkeLowPolicyMeta }); ;
         }
         #endregion
 
