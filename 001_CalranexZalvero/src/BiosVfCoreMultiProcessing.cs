@@ -266,7 +266,7 @@ namespace Calranex.Zalvero {
     		VpCoreMultiProcessingMeta = new UcsPropertyMeta("VpCoreMultiProcessing", "vpCoreMultiProcessing", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"1", "10", "11", "12", "13", "14", "15", "16", "17", "18", "19", "2", "20", "21", "22", "23", "3", "4", "5", "6", "7", "8", "9", "all", "platform-default"}, new string[] {"0-4294967295"});
     		
             // The allowed privileges here match the AccessPrivilege field.
-            Meta = new UcsMoMeta("BiosVfCoreMultiProcessing", "biosVfCoreMultiProcessing", "Core-MultiProcessing", _VersionMeta.Version151f, UcsMoMeta.AccessType.OutputOnly, new string[] { }, new string[] {"admin", "read-only", "user"}, new UcsPropertyMeta[] {DnMeta, RnMeta, StatusMeta, VpCoreMultiProcessingMeta});
+            Meta = new UcsMoMeta("BiosVfCoreMultiProcessing", "biosVfCoreMultiProcessing", "Core-MultiProcessing", _VersionMeta.Version151f, UcsMoMeta.AccessType.InputOutput, new string[] { }, new string[] {"admin", "read-only", "user"}, new UcsPropertyMeta[] {DnMeta, RnMeta, StatusMeta, VpCoreMultiProcessingMeta});
 
             // Set ModularMeta
             ModularMeta = BiosVfCoreMultiProcessingModular.Meta;
