@@ -28,7 +28,7 @@ namespace Calranex.Zalvero
             
             // The third argument is the relative name segment "LegacyUSB-Support". Its case must
             // match exactly for lookups and paths to work.
-            Meta = new UcsMoMeta("BiosVfLegacyUSBSupport", "biosVfLegacyUSBSupport", "LegacyUSB-Support", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[] {}, new string[] { "admin" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpLegacyUSBSupportMeta }); ;
+            Meta = new UcsMoMeta("BiosVfLegacyUSBSupport", "biosVfLegacyUSBSupport", "LegacyUSB-Support", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadWrite, new string[] {}, new string[] { "admin" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpLegacyUSBSupportMeta }); ;
         }
         #endregion
 
