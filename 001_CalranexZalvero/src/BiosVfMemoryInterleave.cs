@@ -67,7 +67,7 @@ namespace Calranex.Zalvero {
 		
 		public static readonly UcsPropertyMeta VpRankInterLeaveMeta = new UcsPropertyMeta("VpRankInterLeave", "vpRankInterLeave", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "1-way", "2-way", "4-way", "8-way", "auto", "platform-default" }, new string[] { "0-4294967295" });
 		
-		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfMemoryInterleave", "biosVfMemoryInterleave", "Memory-Interleave", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadOnly, new string[] {  }, new string[] { "admin"}, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpChannelInterLeaveMeta, VpMemoryInterLeaveMeta, VpRankInterLeaveMeta });
+		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfMemoryInterleave", "biosVfMemoryInterleave", "Memory-Interleave", _VersionMeta.Version151f, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] { "admin"}, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpChannelInterLeaveMeta, VpMemoryInterLeaveMeta, VpRankInterLeaveMeta });
 		
 		public static readonly UcsMoMeta ModularMeta = BiosVfMemoryInterleaveModular.Meta;
 
