@@ -30,7 +30,7 @@ namespace Calranex.Zalvero
 			/// Only the "admin" role is listed here, a narrower access list than the other two
 			/// objects.
 			/// </summary>
-			public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfOnboardStorageSWStack", "biosVfOnboardStorageSWStack", "Onboard-SCU-Storage-SWStack", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[]{}, new string[]{"admin"},
+			public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfOnboardStorageSWStack", "biosVfOnboardStorageSWStack", "Onboard-SCU-Storage-SWStack", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadWrite, new string[]{}, new string[]{"admin"},
 				new UcsPropertyMeta[] {
 				DnMeta,
 				RnMeta,
