@@ -41,7 +41,7 @@ namespace Calranex.Zalvero
 
 			// The rn for this object is the fixed text POST-error-pause, and read-only and user
 			// may access it as well as admin.
-			Meta = new UcsMoMeta("BiosVfPOSTErrorPause", "biosVfPOSTErrorPause", "POST-error-pause", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[] {  }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpPOSTErrorPauseMeta });
+			Meta = new UcsMoMeta("BiosVfPOSTErrorPause", "biosVfPOSTErrorPause", "POST-error-pause", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpPOSTErrorPauseMeta });
 		}
 	}
 }
