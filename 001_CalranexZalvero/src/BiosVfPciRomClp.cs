@@ -141,8 +141,8 @@ namespace Calranex.Zalvero {
             // Allowed values accept both letter cases of Disabled and Enabled plus
             // platform-default.
             VpPciRomClpMeta = new UcsPropertyMeta("VpPciRomClp", "vpPciRomClp", typeof(string), _VersionMeta.Version204c, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {VP_PCI_ROM_CLP_DISABLED, VP_PCI_ROM_CLP_ENABLED, _VP_PCI_ROM_CLP_DISABLED, _VP_PCI_ROM_CLP_ENABLED, VP_PCI_ROM_CLP_PLATFORM_DEFAULT}, new string[] { "0-4294967295" });
-            // The object meta is ReadOnly while its properties are ReadWrite.
-            Meta = new UcsMoMeta("BiosVfPciRomClp", "biosVfPciRomClp", "pci-rom-clp", _VersionMeta.Version204c, UcsMoMeta.AccessType.ReadOnly, new string[] {  }, new string[] {"admin"}, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpPciRomClpMeta });
+            // The object meta is ReadWrite, as are its properties.
+            Meta = new UcsMoMeta("BiosVfPciRomClp", "biosVfPciRomClp", "pci-rom-clp", _VersionMeta.Version204c, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] {"admin"}, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpPciRomClpMeta });
             ModularMeta = BiosVfPciRomClpModular.Meta;
             AccessPrivilege = new string[] { "admin"};
         }
