@@ -22,7 +22,7 @@ namespace Calranex.Zalvero {
         /// <summary>
         /// Rn "Processor-C3-Report" keeps its mixed casing.
         /// </summary>
-        public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfProcessorC3Report", "biosVfProcessorC3Report", "Processor-C3-Report", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpProcessorC3ReportMeta });
+        public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfProcessorC3Report", "biosVfProcessorC3Report", "Processor-C3-Report", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadWrite, new string[] { }, new string[] { "admin", "read-only", "user" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpProcessorC3ReportMeta });
 
         public BiosVfProcessorC3ReportModular()
         {
