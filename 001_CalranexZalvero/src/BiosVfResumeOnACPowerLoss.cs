@@ -273,8 +273,8 @@ namespace Calranex.Zalvero
             DnMeta = new UcsPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] {"0-4294967295"});
             RnMeta = new UcsPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, 0, 255, null, new string[] {}, new string[] {"0-4294967295"});
             StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"", "created", "deleted", "modified", "removed"}, new string[] {"0-4294967295"});
-            // The platform-default constant is not among the allowed values listed here.
-            VpResumeOnACPowerLossMeta = new UcsPropertyMeta("VpResumeOnACPowerLoss", "vpResumeOnACPowerLoss", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"last-state", "reset", "stay-off"}, new string[] {"0-4294967295"});
+            // The platform-default constant is among the allowed values listed here.
+            VpResumeOnACPowerLossMeta = new UcsPropertyMeta("VpResumeOnACPowerLoss", "vpResumeOnACPowerLoss", typeof(string), _VersionMeta.Version151f, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"last-state", "platform-default", "reset", "stay-off"}, new string[] {"0-4294967295"});
 
             Meta = new UcsMoMeta("BiosVfResumeOnACPowerLoss", "biosVfResumeOnACPowerLoss", "Resume-on-AC-power-loss", _VersionMeta.Version151f, UcsMoMeta.AccessType.InputOutput, new string[] {}, new string[] {"admin", "read-only", "user"}, new UcsPropertyMeta[] {DelayMeta, DelayTypeMeta, DnMeta, RnMeta, StatusMeta, VpResumeOnACPowerLossMeta});
             ModularMeta = BiosVfResumeOnACPowerLossModular.Meta;
