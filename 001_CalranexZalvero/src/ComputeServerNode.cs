@@ -338,33 +338,33 @@ namespace Calranex.Zalvero
             {
                 w.WriteAttributeString("name", this.name);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.Default && !this.xtraProperty.ContainsKey("NumOfAdaptors"))
             {
                 // XmlConvert gives culture-invariant digits, matching the XmlConvert parsing in
                 // LoadFromXml so values round-trip.
                 w.WriteAttributeString("numOfAdaptors", System.Xml.XmlConvert.ToString(this.numOfAdaptors));
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.Default && !this.xtraProperty.ContainsKey("NumOfCores"))
             {
                 w.WriteAttributeString("numOfCores", System.Xml.XmlConvert.ToString(this.numOfCores));
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.Default && !this.xtraProperty.ContainsKey("NumOfCoresEnabled"))
             {
                 w.WriteAttributeString("numOfCoresEnabled", System.Xml.XmlConvert.ToString(this.numOfCoresEnabled));
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.Default && !this.xtraProperty.ContainsKey("NumOfCpus"))
             {
                 w.WriteAttributeString("numOfCpus", System.Xml.XmlConvert.ToString(this.numOfCpus));
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.Default && !this.xtraProperty.ContainsKey("NumOfEthHostIfs"))
             {
                 w.WriteAttributeString("numOfEthHostIfs", System.Xml.XmlConvert.ToString(this.numOfEthHostIfs));
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.Default && !this.xtraProperty.ContainsKey("NumOfFcHostIfs"))
             {
                 w.WriteAttributeString("numOfFcHostIfs", System.Xml.XmlConvert.ToString(this.numOfFcHostIfs));
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.Default && !this.xtraProperty.ContainsKey("NumOfThreads"))
             {
                 w.WriteAttributeString("numOfThreads", System.Xml.XmlConvert.ToString(this.numOfThreads));
             }
