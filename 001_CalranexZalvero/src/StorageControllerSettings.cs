@@ -206,8 +206,8 @@ namespace Calranex.Zalvero {
 	// </summary>
 	public override void MarkDirty() {
 		// Sets every known bit, so a following Dirty write behaves as if dn, rn, status and the
-		// extra attributes had all changed. Only the 0x8 bit changes output in this class, since
-		// the Dirty path writes nothing else.
+		// extra attributes had all changed. The Dirty path then writes dn, rn, status and the
+		// extra attributes.
 		dirtyMask0 = FLD_MASK0;
 	}
 
@@ -564,7 +564,7 @@ namespace Calranex.Zalvero {
 	        w.WriteAttributeString("consistencyCheckRate", this.consistencyCheckRate);
 	    }
 
-	    if (option == WriteXmlOption.All) {
+	    if (option == WriteXmlOption.All || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & 0x1) != 0)) {
 	        w.WriteAttributeString("dn", this.dn);
 	    }
 
@@ -624,7 +624,7 @@ namespace Calranex.Zalvero {
 	        w.WriteAttributeString("reconstructionRate", this.reconstructionRate);
 	    }
 
-	    if (option == WriteXmlOption.All) {
+	    if (option == WriteXmlOption.All || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & 0x2) != 0)) {
 	        w.WriteAttributeString("rn", this.rn);
 	    }
 
@@ -640,11 +640,11 @@ namespace Calranex.Zalvero {
 	        w.WriteAttributeString("spinupDriveCount", this.spinupDriveCount);
 	    }
 
-	    if (option == WriteXmlOption.All) {
+	    if (option == WriteXmlOption.All || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & 0x4) != 0)) {
 	        w.WriteAttributeString("status", this.status);
 	    }
 
-	    // This is the only attribute block a Dirty write can reach. It emits the extra attributes
+	    // Besides dn, rn and status, this block is reachable by a Dirty write. It emits the extra attributes
 	    // only when bit 0x8 is set; MarkDirty sets that bit, as 0xF includes it. In All mode or
 	    // any mode other than Dirty, the bit is ignored and every extra attribute is written.
 	    if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 8) != 0) {
