@@ -60,6 +60,8 @@ namespace Calranex.Zalvero.Cmdlets
 
         private string outputPath;
 
+        private bool outputFileStarted;
+
         #endregion
 
         /// <summary>
@@ -142,8 +144,9 @@ namespace Calranex.Zalvero.Cmdlets
             {
                 if (this.outputPath != null)
                 {
-                    // A StreamWriter opened on a path replaces any content already in that file.
-                    tw = new StreamWriter(this.outputPath);
+                    // The first converter replaces any content already in that file; later ones append.
+                    tw = new StreamWriter(this.outputPath, this.outputFileStarted);
+                    this.outputFileStarted = true;
                 }
 
                 // The XML dump and errors are written before any cmdlet text, so they never end up
@@ -824,6 +827,7 @@ namespace Calranex.Zalvero.Cmdlets
                         {
                             this.nounsNotSupportingAddSet.Add(className);
                         }
+                        str += finalClassName;
                     }
                     else
                         str += finalClassName;
@@ -1878,7 +1882,7 @@ namespace Calranex.Zalvero.Cmdlets
                 {
                     var dnStr = currentNode.Attributes["dn"].Value;
                     // The parent dn is the text before the last '/'.
-                    var parentDn = dnStr.Substring(0, dnStr.LastIndexOf('/'));
+                    var parentDn = dnStr.LastIndexOf('/') < 0 ? string.Empty : dnStr.Substring(0, dnStr.LastIndexOf('/'));
 
                     if (this.mapDnNode.ContainsKey(parentDn))
                     {
