@@ -1530,7 +1530,7 @@ namespace Calranex.Zalvero.Cmdlets
               {
                 andFilter.AddChild(new EqFilter { Class = "biosVfPCISlotOptionROMEnable", Property = "vpSlotSSDSlot2LinkSpeed", Value = args.VpSlotSSDSlot2LinkSpeed.ToString() });
               }
-              if (args.IsBound(GetZalveroBiosVfPCISlotOptionROMEnableArgs.ARGS_PARAM_XTRA_PROPERTY))
+              if (args.XtraProperty != null)
               {
                 foreach (string s in args.XtraProperty.Keys)
                 {
@@ -1554,7 +1554,7 @@ namespace Calranex.Zalvero.Cmdlets
                 // "." or "-" in the Dn match literally.
                 andFilter.AddChild(new WcardFilter { Class = "biosVfPCISlotOptionROMEnable", Property = "dn",  Value = "^" + Regex.Escape(parentDn) + "/"});
               }
-              if (args.IsBound(GetZalveroBiosVfPCISlotOptionROMEnableArgs.ARGS_PARAM_FILTER))
+              if (args.Filter != null)
               {
                 // The free filter expression is parsed against this class name, so its property
                 // names resolve on biosVfPCISlotOptionROMEnable.
