@@ -68,9 +68,10 @@ namespace Calranex.Ucs.ASD
     public class ServiceStatus
     {
         /// <summary>
-        /// Has no DataMember while the class is a DataContract, so the serializer never fills or
-        /// writes this property; it stays null after deserialization.
+        /// Marked as a DataMember, so the serializer fills and writes this property from the
+        /// reply's "status" key.
         /// </summary>
+        [DataMember(Name = "status")]
         public string Status { get; set; }
         [DataMember(Name = "asd_service_response_exception")]
         public string AsdServiceResponseException { get; set; }
