@@ -450,7 +450,7 @@ public abstract class BaseOrgParentMoPatternAttribute : ArgumentTransformationAt
                     // after every slash. Example: "root/Sales" becomes "org-root/org-Sales/".
                     str1 = string.Concat(Regex.Replace(match1.Groups["org"].Value, "((^)|(/))", "${0}org-"), "/");
                 }
-                str2 = Regex.Replace(match1.Groups["pattern"].Value, this.pattern, this.replacement);
+                str2 = (match1.Success ? Regex.Replace(match1.Groups["pattern"].Value, this.pattern, this.replacement) : null);
             }
             if (str2 != null) {
                 ManagedObject @object = this.GetObject(this.@class);
