@@ -307,7 +307,7 @@ public class AaaEpAuthProfile : FenvezoManagedObject
         StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
         // This object can contain AaaEpUser children, and changing it needs one of the listed
         // privileges, the same set as AccessPrivilege.
-        Meta = new UcsMoMeta("AaaEpAuthProfile", "aaaEpAuthProfile", "auth-profile-[Name]", _VersionMeta.Version101e, UcsMoMeta.AccessType.RO, new string[] {"AaaEpUser"}, new string[] {"aaa", "admin", "ls-security", "ls-security-policy"}, new UcsPropertyMeta[] {DescrMeta, DnMeta, IpmiOverLanMeta, NameMeta, PolicyLevelMeta, PolicyOwnerMeta, RnMeta, SaclMeta, StatusMeta});
+        Meta = new UcsMoMeta("AaaEpAuthProfile", "aaaEpAuthProfile", "auth-profile-[Name]", _VersionMeta.Version101e, UcsMoMeta.AccessType.ReadWrite, new string[] {"AaaEpUser"}, new string[] {"aaa", "admin", "ls-security", "ls-security-policy"}, new UcsPropertyMeta[] {DescrMeta, DnMeta, IpmiOverLanMeta, NameMeta, PolicyLevelMeta, PolicyOwnerMeta, RnMeta, SaclMeta, StatusMeta});
     }
 }
 
