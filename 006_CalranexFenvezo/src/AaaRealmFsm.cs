@@ -1106,7 +1106,7 @@ namespace Calranex.Fenvezo
             // The XML name "aaaRealmFsm" must match the element name used in WriteXml, and "fsm"
             // matches MakeRn. The property array lists all twelve metas above. A property added to
             // the class but left out of this array has no entry in Meta.
-            Meta = new UcsMoMeta("AaaRealmFsm", "aaaRealmFsm", "fsm", _VersionMeta.Version211a, UcsMoMeta.AccessType.WriteOnly, new[] { "AaaRealmFsmStage" }, new[] { "" }, new UcsPropertyMeta[] { CompletionTimeMeta, CurrentFsmMeta, DescrMeta, DnMeta, InstanceIdMeta, ProgressMeta, RmtErrCodeMeta, RmtErrDescrMeta, RmtRsltMeta, RnMeta, SaclMeta, StatusMeta }
+            Meta = new UcsMoMeta("AaaRealmFsm", "aaaRealmFsm", "fsm", _VersionMeta.Version211a, UcsMoMeta.AccessType.ReadOnly, new[] { "AaaRealmFsmStage" }, new[] { "" }, new UcsPropertyMeta[] { CompletionTimeMeta, CurrentFsmMeta, DescrMeta, DnMeta, InstanceIdMeta, ProgressMeta, RmtErrCodeMeta, RmtErrDescrMeta, RmtRsltMeta, RnMeta, SaclMeta, StatusMeta }
             );
         }
 
