@@ -38,7 +38,7 @@ namespace Calranex.Fenvezo
     
         public static readonly UcsPropertyMeta StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version201m, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
     
-        public static readonly UcsMoMeta Meta = new UcsMoMeta("AdaptorHostIscsiIfProfile", "adaptorHostIscsiIfProfile", "iscsi-profile-[Name]", _VersionMeta.Version201m, UcsMoMeta.AccessType.ReadOnly, new string[] {"AdaptorProtocolProfile"}, new string[] {"admin", "ls-config-policy", "ls-network", "ls-server-policy"}, new UcsPropertyMeta[] {DescrMeta, DnMeta, NameMeta, PolicyLevelMeta, PolicyOwnerMeta, RnMeta, SaclMeta, StatusMeta});
+        public static readonly UcsMoMeta Meta = new UcsMoMeta("AdaptorHostIscsiIfProfile", "adaptorHostIscsiIfProfile", "iscsi-profile-[Name]", _VersionMeta.Version201m, UcsMoMeta.AccessType.ReadWrite, new string[] {"AdaptorProtocolProfile"}, new string[] {"admin", "ls-config-policy", "ls-network", "ls-server-policy"}, new UcsPropertyMeta[] {DescrMeta, DnMeta, NameMeta, PolicyLevelMeta, PolicyOwnerMeta, RnMeta, SaclMeta, StatusMeta});
     
         /// <summary>
         /// Used for updating AdaptorHostIscsiIfProfile
