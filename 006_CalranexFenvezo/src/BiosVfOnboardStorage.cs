@@ -85,7 +85,7 @@ namespace Calranex.Fenvezo
 
 		public static readonly UcsPropertyMeta VpOnboardSCUStorageSupportMeta = new UcsPropertyMeta("VpOnboardSCUStorageSupport", "vpOnboardSCUStorageSupport", typeof(string), _VersionMeta.Version203a, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[]{VP_ONBOARD_SCUSTORAGE_SUPPORT_DISABLED, VP_ONBOARD_SCUSTORAGE_SUPPORT_ENABLED, VP_ONBOARD_SCUSTORAGE_SUPPORT_PLATFORM_DEFAULT, VP_ONBOARD_SCUSTORAGE_SUPPORT_PLATFORM_RECOMMENDED}, new string[]{"0-4294967295"});
 
-		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfOnboardStorage", "biosVfOnboardStorage", "Onboard-Storage", _VersionMeta.Version203a, UcsMoMeta.AccessType.ReadOnly, new string[]{}, new string[]{"admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy"}, new UcsPropertyMeta[]{ DnMeta, PropAclMeta, RnMeta, SaclMeta, StatusMeta, SupportedByDefaultMeta, VpOnboardSCUStorageSupportMeta, });
+		public static readonly UcsMoMeta Meta = new UcsMoMeta("BiosVfOnboardStorage", "biosVfOnboardStorage", "Onboard-Storage", _VersionMeta.Version203a, UcsMoMeta.AccessType.ReadWrite, new string[]{}, new string[]{"admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy"}, new UcsPropertyMeta[]{ DnMeta, PropAclMeta, RnMeta, SaclMeta, StatusMeta, SupportedByDefaultMeta, VpOnboardSCUStorageSupportMeta, });
 
 		public static string[] AccessPrivilege = new string[]{"admin", "ls-compute", "ls-config", "ls-server", "ls-server-policy", "pn-policy"};
 
