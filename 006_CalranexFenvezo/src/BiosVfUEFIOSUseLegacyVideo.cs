@@ -115,8 +115,8 @@ namespace Calranex.Fenvezo
             }
 
             // propAcl, sacl and supportedByDefault have no setter and no dirty bit, so they appear
-            // only in an AllConfig write.
-            if (option == WriteXmlOption.AllConfig)
+            // only in a full write.
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("propAcl", XmlConvert.ToString(this.propAcl));
             }
@@ -126,7 +126,7 @@ namespace Calranex.Fenvezo
                 w.WriteAttributeString("rn", this.rn);
             }
 
-            if (option == WriteXmlOption.AllConfig)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("sacl", this.sacl);
             }
@@ -136,7 +136,7 @@ namespace Calranex.Fenvezo
                 w.WriteAttributeString("status", this.status);
             }
 
-            if (option == WriteXmlOption.AllConfig)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("supportedByDefault", this.supportedByDefault);
             }
