@@ -259,7 +259,7 @@ namespace Calranex.Fenvezo
             {
                 // Values are joined with commas, the same separator LoadFromXml splits on, so a
                 // list round-trips.
-                w.WriteAttributeString("alertGroups", string.Join(",",this.alertGroups));
+                w.WriteAttributeString("alertGroups", string.Join(",",this.alertGroups ?? new string[0]));
             }
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_CHILDACTION) != 0))
             {
