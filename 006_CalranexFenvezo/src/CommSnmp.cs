@@ -217,18 +217,18 @@ namespace Calranex.Fenvezo
             if ((option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly) || ((dirtyMask0 & FLD_MASK0_NAME) != 0)) {
                 w.WriteAttributeString("name", this.name);
             } 
-            if ((option == Calranex.Ucs.Core.WriteXmlOption.AllConfig)) {
+            if ((option == Calranex.Ucs.Core.WriteXmlOption.AllConfig) && !xtraProperty.ContainsKey("OperPort")) {
                 // XmlConvert writes the number without culture formatting, so 161 is always "161".
                 // LoadFromXml reads it back the same way.
                 w.WriteAttributeString("operPort", System.Xml.XmlConvert.ToString(this.operPort));
             } 
-            if ((option == Calranex.Ucs.Core.WriteXmlOption.AllConfig)) {
+            if ((option == Calranex.Ucs.Core.WriteXmlOption.AllConfig) && !xtraProperty.ContainsKey("PolicyLevel")) {
                 w.WriteAttributeString("policyLevel", System.Xml.XmlConvert.ToString(this.policyLevel));
             } 
             if ((option != Calranex.Ucs.Core.WriteXmlOption.DirtyOnly) || ((dirtyMask0 & FLD_MASK0_POLICYOWNER) != 0)) {
                 w.WriteAttributeString("policyOwner", this.policyOwner);
             } 
-            if ((option == Calranex.Ucs.Core.WriteXmlOption.AllConfig)) {
+            if ((option == Calranex.Ucs.Core.WriteXmlOption.AllConfig) && !xtraProperty.ContainsKey("Port")) {
                 w.WriteAttributeString("port", System.Xml.XmlConvert.ToString(this.port));
             } 
             if ((option == Calranex.Ucs.Core.WriteXmlOption.AllConfig)) {
