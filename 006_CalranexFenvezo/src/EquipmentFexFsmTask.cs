@@ -66,7 +66,7 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("completion", this.completion);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty)
             {
                 w.WriteAttributeString("dn", this.dn);
             }
@@ -78,7 +78,7 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("item", this.item);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty)
             {
                 w.WriteAttributeString("rn", this.rn);
             }
@@ -92,7 +92,7 @@ namespace Calranex.Fenvezo
                 // 4294967295.
                 w.WriteAttributeString("seqId", XmlConvert.ToString((uint)this.seqId));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty)
             {
                 w.WriteAttributeString("status", this.status);
             }
