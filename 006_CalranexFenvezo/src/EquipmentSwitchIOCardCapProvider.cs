@@ -108,32 +108,32 @@ public class EquipmentSwitchIOCardCapProvider : FenvezoManagedObject
             w.WriteAttributeString("dn",
                                     dn);
         }
-        if (option == WriteXmlOption.Normal)
+        if (option == WriteXmlOption.Normal && !xtraProperty.ContainsKey("ElementLoadFailures"))
         {
             w.WriteAttributeString("elementLoadFailures",
                                     System.Xml.XmlConvert.ToString(elementLoadFailures));
         }
-        if (option == WriteXmlOption.Normal)
+        if (option == WriteXmlOption.Normal && !xtraProperty.ContainsKey("ElementsLoaded"))
         {
             w.WriteAttributeString("elementsLoaded",
                                     System.Xml.XmlConvert.ToString(elementsLoaded));
         }
-        if (option == WriteXmlOption.Normal)
+        if (option == WriteXmlOption.Normal && !xtraProperty.ContainsKey("ExpectedMemory"))
         {
             w.WriteAttributeString("expectedMemory",
                                     System.Xml.XmlConvert.ToString(expectedMemory));
         }
-        if (option == WriteXmlOption.Normal)
+        if (option == WriteXmlOption.Normal && !xtraProperty.ContainsKey("Gencount"))
         {
             w.WriteAttributeString("gencount",
                                     System.Xml.XmlConvert.ToString(gencount));
         }
-        if (option == WriteXmlOption.Normal)
+        if (option == WriteXmlOption.Normal && !xtraProperty.ContainsKey("LoadErrors"))
         {
             w.WriteAttributeString("loadErrors",
                                     System.Xml.XmlConvert.ToString(loadErrors));
         }
-        if (option == WriteXmlOption.Normal)
+        if (option == WriteXmlOption.Normal && !xtraProperty.ContainsKey("LoadWarnings"))
         {
             w.WriteAttributeString("loadWarnings",
                                     System.Xml.XmlConvert.ToString(loadWarnings));
@@ -149,8 +149,8 @@ public class EquipmentSwitchIOCardCapProvider : FenvezoManagedObject
             w.WriteAttributeString("model",
                                     model);
         }
-        if ((option != WriteXmlOption.DirtyOnly) ||
-            ((dirtyMask0 & FLD_MASK0_PROMCARDTYPE) != 0))
+        if (((option != WriteXmlOption.DirtyOnly) ||
+            ((dirtyMask0 & FLD_MASK0_PROMCARDTYPE) != 0)) && !xtraProperty.ContainsKey("PromCardType"))
         {
             w.WriteAttributeString("promCardType",
                                     System.Xml.XmlConvert.ToString(promCardType));
@@ -488,6 +488,8 @@ public class EquipmentSwitchIOCardCapProvider : FenvezoManagedObject
         set
         {
             dirtyMask0 |= FLD_MASK0_PROMCARDTYPE;
+            // A set value replaces raw promCardType text kept from a failed parse.
+            xtraProperty.Remove("PromCardType");
 
             promCardType = value;
         }
