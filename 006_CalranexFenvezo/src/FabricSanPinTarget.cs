@@ -278,7 +278,12 @@ namespace Calranex.Fenvezo
             {
                foreach (var kvp in xtraProperty)
                {
-                 w.WriteAttributeString(CoreUtils.FirstCharLower(kvp.Key), kvp.Value);
+                 var xtraName = CoreUtils.FirstCharLower(kvp.Key);
+                 if (xtraName == "aggrPortId" || xtraName == "portId" || xtraName == "slotId")
+                 {
+                     continue;
+                 }
+                 w.WriteAttributeString(xtraName, kvp.Value);
                }           
             }
            // Children go after all attributes, because XmlWriter rejects an attribute written once
