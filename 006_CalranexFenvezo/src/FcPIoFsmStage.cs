@@ -188,8 +188,8 @@ namespace Calranex.Fenvezo
 				return;
 			}
 			w.WriteStartElement(localName);
-			// Attributes, including the writable status, are emitted only under All; any other
-			// option writes a bare element followed by its children.
+			// Attributes are emitted only under All; Dirty also writes dn, rn and the writable
+			// status, so the element names its object and carries its change.
 			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("childAction", childAction);
@@ -198,7 +198,7 @@ namespace Calranex.Fenvezo
 			{
 				w.WriteAttributeString("descr", descr);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty)
 			{
 				w.WriteAttributeString("dn", dn);
 			}
@@ -220,7 +220,7 @@ namespace Calranex.Fenvezo
 			{
 				w.WriteAttributeString("retry", XmlConvert.ToString(retry));
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty)
 			{
 				w.WriteAttributeString("rn", rn);
 			}
@@ -232,7 +232,7 @@ namespace Calranex.Fenvezo
 			{
 				w.WriteAttributeString("stageStatus", stageStatus);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty)
 			{
 				w.WriteAttributeString("status", status);
 			}
