@@ -269,7 +269,7 @@ namespace Calranex.Fenvezo
                 w.WriteAttributeString("name", this.name);
             }
          
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PolicyLevel"))
             {
                 // XmlConvert formats culture-invariantly (12 gives "12"), matching
                 // XmlConvert.ToUInt32 on load.
