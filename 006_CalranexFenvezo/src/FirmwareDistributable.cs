@@ -555,7 +555,7 @@ public class FirmwareDistributable : FenvezoManagedObject
         {
           // Joined with commas, the inverse of the Split on load. For example, {"A","B"} becomes
           // "A,B".
-          w.WriteAttributeString("imagePresence", string.Join(",", this.imagePresence));
+          w.WriteAttributeString("imagePresence", string.Join(",", this.imagePresence ?? new string[0]));
         }
         if (option == WriteXmlOption.All)
         {
