@@ -169,13 +169,13 @@ namespace Calranex.Fenvezo
                 if (!this.IsDirty()) return;
             }
             w.WriteStartElement(localName);
-            // Attributes appear only under Default. Any other option writes the element with
-            // children only.
+            // Attributes appear only under Default, except dn and status, which are also written
+            // under Dirty. Any other option writes the element with children only.
             if (option == WriteXmlOption.Default)
                 w.WriteAttributeString("childAction", childAction);
             if (option == WriteXmlOption.Default)
                 w.WriteAttributeString("completion", completion);
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.Default || option == WriteXmlOption.Dirty)
                 w.WriteAttributeString("dn", dn);
             if (option == WriteXmlOption.Default)
                 w.WriteAttributeString("flags", flags);
@@ -187,7 +187,7 @@ namespace Calranex.Fenvezo
                 w.WriteAttributeString("sacl", sacl);
             if (option == WriteXmlOption.Default)
                 w.WriteAttributeString("seqId", XmlConvert.ToString(seqId));
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.Default || option == WriteXmlOption.Dirty)
                 w.WriteAttributeString("status", status);
 
             childWriteXml(w, option);
