@@ -261,7 +261,8 @@ namespace Calranex.Fenvezo
             
             w.WriteStartElement(localName);
             // Each unbraced if guards only the WriteAttributeString call below it, so attributes
-            // are written only for WriteXmlOption.Normal. With any other option the element goes
+            // are written only for WriteXmlOption.Normal, except that dn, rn and status are also
+            // written for WriteXmlOption.DirtyOnly. With any other option the element goes
             // out bare and only its children carry data. When adding an attribute, keep its guard
             // and its call together as a pair.
             if (option == WriteXmlOption.Normal)
@@ -280,7 +281,7 @@ namespace Calranex.Fenvezo
             
             w.WriteAttributeString("descr", this.descr);
             
-            if (option == WriteXmlOption.Normal)
+            if (option == WriteXmlOption.Normal || option == WriteXmlOption.DirtyOnly)
             
             w.WriteAttributeString("dn", this.dn);
             
@@ -310,7 +311,7 @@ namespace Calranex.Fenvezo
             
             w.WriteAttributeString("rmtRslt", this.rmtRslt);
             
-            if (option == WriteXmlOption.Normal)
+            if (option == WriteXmlOption.Normal || option == WriteXmlOption.DirtyOnly)
             
             w.WriteAttributeString("rn", this.rn);
             
@@ -318,7 +319,7 @@ namespace Calranex.Fenvezo
             
             w.WriteAttributeString("sacl", this.sacl);
             
-            if (option == WriteXmlOption.Normal)
+            if (option == WriteXmlOption.Normal || option == WriteXmlOption.DirtyOnly)
             
             w.WriteAttributeString("status", this.status);
             
