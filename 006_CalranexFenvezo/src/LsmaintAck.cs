@@ -500,7 +500,7 @@ namespace Calranex.Fenvezo
 
         public static readonly Calranex.Ucs.Core.UcsPropertyMeta AdminStateMeta = new Calranex.Ucs.Core.UcsPropertyMeta("AdminState", "adminState", typeof(string), _VersionMeta.@Version141i, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.@ReadWrite, null, null, null, new string[] {ADMIN_STATE_TRIGGER, ADMIN_STATE_TRIGGER_IMMEDIATE, ADMIN_STATE_TRIGGERED, ADMIN_STATE_UNTRIGGERED, ADMIN_STATE_USER_ACK, ADMIN_STATE_USER_DISCARD, }, new string[] {"0-4294967295", });
 
-        public static readonly Calranex.Ucs.Core.UcsPropertyMeta AutoDeleteMeta = new Calranex.Ucs.Core.UcsPropertyMeta("AutoDelete", "autoDelete", typeof(string), _VersionMeta.@Version211a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.@ReadOnly, null, null, null, new string[] {AUTO_DELETE_FALSE, AUTO_DELETE_NO, AUTO_DELETE_TRUE, AUTO_DELETE_YES, }, new string[] {"0-4294967295", });
+        public static readonly Calranex.Ucs.Core.UcsPropertyMeta AutoDeleteMeta = new Calranex.Ucs.Core.UcsPropertyMeta("AutoDelete", "autoDelete", typeof(string), _VersionMeta.@Version211a, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.@ReadWrite, null, null, null, new string[] {AUTO_DELETE_FALSE, AUTO_DELETE_NO, AUTO_DELETE_TRUE, AUTO_DELETE_YES, }, new string[] {"0-4294967295", });
 
         public static readonly Calranex.Ucs.Core.UcsPropertyMeta ChangeByMeta = new Calranex.Ucs.Core.UcsPropertyMeta("ChangeBy", "changeBy", typeof(string), _VersionMeta.@Version141i, Calranex.Ucs.Core.UcsPropertyMeta.AccessType.@Internal, 0, FLD_MASK0_AUTODELETE, null, new string[] {}, new string[] {"0-4294967295", });
 
