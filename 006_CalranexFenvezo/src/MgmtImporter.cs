@@ -835,7 +835,7 @@ namespace Calranex.Fenvezo {
             // The rn pattern "import-config-[Hostname]" must agree with MakeRn. Only the seventeen
             // properties listed here get a meta. ChildAction, the fsm fields and IntId have none,
             // so nothing here describes rules for them.
-            Meta = new UcsMoMeta("MgmtImporter", "mgmtImporter", "import-config-[Hostname]", _VersionMeta.Version101e, UcsMoMeta.AccessType.OutputOnly, new string[] { "EventInst", "FaultInst", "MgmtImporterFsm", "MgmtImporterFsmTask" }, new string[] { "admin" }, new UcsPropertyMeta[] { ActionMeta, AdminStateMeta, DescrMeta, DnMeta, HostnameMeta, NameMeta, OperStatusMeta, PolicyLevelMeta, PolicyOwnerMeta, PostActionMeta, ProtoMeta, PwdMeta, RemoteFileMeta, RnMeta, SaclMeta, StatusMeta, UserMeta });
+            Meta = new UcsMoMeta("MgmtImporter", "mgmtImporter", "import-config-[Hostname]", _VersionMeta.Version101e, UcsMoMeta.AccessType.InputOutput, new string[] { "EventInst", "FaultInst", "MgmtImporterFsm", "MgmtImporterFsmTask" }, new string[] { "admin" }, new UcsPropertyMeta[] { ActionMeta, AdminStateMeta, DescrMeta, DnMeta, HostnameMeta, NameMeta, OperStatusMeta, PolicyLevelMeta, PolicyOwnerMeta, PostActionMeta, ProtoMeta, PwdMeta, RemoteFileMeta, RnMeta, SaclMeta, StatusMeta, UserMeta });
             
         }
     }
