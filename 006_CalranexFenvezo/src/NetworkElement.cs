@@ -575,7 +575,13 @@ namespace Calranex.Fenvezo
             {
                 foreach (var prop in this.xtraProperty.Keys)
                 {
-                    w.WriteAttributeString(CoreUtils.FirstCharLower(prop), this.xtraProperty[prop]);
+                    string name = CoreUtils.FirstCharLower(prop);
+                    // Numeric attributes kept here after a failed parse are already written from their fields under All.
+                    if (option == WriteXmlOption.All && (name == "diffMemory" || name == "expectedMemory" || name == "fltAggr" || name == "inbandIfVnet" || name == "minActiveFan" || name == "totalMemory"))
+                    {
+                        continue;
+                    }
+                    w.WriteAttributeString(name, this.xtraProperty[prop]);
                 }
             }
             // Children are written after all attributes, because attributes must precede child
