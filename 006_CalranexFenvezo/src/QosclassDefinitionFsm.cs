@@ -376,8 +376,9 @@ namespace Calranex.Fenvezo
             // childWriteXml.
             w.WriteStartElement(localName);
 			#region Write Properies
-			// Every attribute is gated on WriteXmlOption.All. Any other option writes only the
-			// bare element and its children, even after MarkDirty.
+			// Most attributes are gated on WriteXmlOption.All. Under WriteOnlyMarkedProperty a dirty
+			// object also writes dn, rn and status; any other option writes only the bare element and
+			// its children.
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("childAction", childAction);
 			if (option == WriteXmlOption.All)
@@ -386,7 +387,7 @@ namespace Calranex.Fenvezo
 				w.WriteAttributeString(CurrentFsmMeta.XmlTag, currentFsm);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString(DescrMeta.XmlTag, descr);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All || option == WriteXmlOption.WriteOnlyMarkedProperty)
 				w.WriteAttributeString(DnMeta.XmlTag, dn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("fsmStatus", fsmStatus);
@@ -402,11 +403,11 @@ namespace Calranex.Fenvezo
 				w.WriteAttributeString(RmtErrDescrMeta.XmlTag, rmtErrDescr);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString(RmtRsltMeta.XmlTag, rmtRslt);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All || option == WriteXmlOption.WriteOnlyMarkedProperty)
 				w.WriteAttributeString(RnMeta.XmlTag, rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString(SaclMeta.XmlTag, sacl);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All || option == WriteXmlOption.WriteOnlyMarkedProperty)
 				w.WriteAttributeString(StatusMeta.XmlTag, status);
 
 			#endregion
