@@ -279,6 +279,11 @@ namespace Calranex.Fenvezo
 			{
 				foreach (string key in this.xtraProperty.Keys)
 				{
+					// A raw value kept for a known numeric attribute is already written from its field.
+					if (key == "AutoRecoveryTime" || key == "NormalValue" || key == "PolicyLevel")
+					{
+						continue;
+					}
 					w.WriteAttributeString(CoreUtils.FirstCharLower(key), this.xtraProperty[key]);
 				}
 			}
