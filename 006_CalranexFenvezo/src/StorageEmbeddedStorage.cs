@@ -424,8 +424,8 @@ namespace Calranex.Fenvezo
         {
             // With no arguments, String.Format returns the format text unchanged, so the rn is
             // always the fixed "embedded-storage". That means at most one such object per parent
-            // dn. The constant must not contain braces, or Format will throw.
-            string rn = String.Format(StorageEmbeddedStorage.ConstRn);
+            // dn. The format text must not contain braces, or Format will throw.
+            string rn = String.Format("embedded-storage");
             return rn;
         }
         #endregion
@@ -501,12 +501,10 @@ namespace Calranex.Fenvezo
         public const string ConstPhysicalBlockSize = "physicalBlockSize";
         public const string ConstPresence = "presence";
         /// <summary>
-        /// This value is the relative name as well as the constant used to match an attribute in
-        /// LoadFromXml. An attribute literally named "embedded-storage" would be read into rn,
-        /// while the rn attribute that WriteXml writes under this same name reads back the same
-        /// way.
+        /// This value is the attribute name used for the relative name in WriteXml and matched in
+        /// LoadFromXml, so the rn attribute that WriteXml writes reads back into rn.
         /// </summary>
-        public const string ConstRn = "embedded-storage";
+        public const string ConstRn = "rn";
         public const string ConstSacl = "sacl";
         public const string ConstSize = "size";
         public const string ConstStatus = "status";
