@@ -459,7 +459,7 @@ namespace Calranex.Fenvezo
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_ADMINSTATE) != 0) w.WriteAttributeString("adminState", this.adminState);
             // XmlConvert writes numbers in invariant form, which matches XmlConvert.ToUInt32 on
             // load.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("aggrPortId", XmlConvert.ToString(this.aggrPortId));
+            if (option == WriteXmlOption.All && !this.xtraProperty.ContainsKey("AggrPortId")) w.WriteAttributeString("aggrPortId", XmlConvert.ToString(this.aggrPortId));
             if (option == WriteXmlOption.All) w.WriteAttributeString("chassisId", this.chassisId);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_CHILDACTION) != 0) w.WriteAttributeString("childAction", this.childAction);
             // Bits 1, 2, 4 and 8 have no named constant. They belong to dn, rn, status and the
@@ -471,18 +471,18 @@ namespace Calranex.Fenvezo
             if (option == WriteXmlOption.All) w.WriteAttributeString("lc", this.lc);
             if (option == WriteXmlOption.All) w.WriteAttributeString("locale", this.locale);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NAME) != 0) w.WriteAttributeString("name", this.name);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("pcId", XmlConvert.ToString(this.pcId));
-            if (option == WriteXmlOption.All) w.WriteAttributeString("peerAggrPortId", XmlConvert.ToString(this.peerAggrPortId));
+            if (option == WriteXmlOption.All && !this.xtraProperty.ContainsKey("PcId")) w.WriteAttributeString("pcId", XmlConvert.ToString(this.pcId));
+            if (option == WriteXmlOption.All && !this.xtraProperty.ContainsKey("PeerAggrPortId")) w.WriteAttributeString("peerAggrPortId", XmlConvert.ToString(this.peerAggrPortId));
             if (option == WriteXmlOption.All) w.WriteAttributeString("peerChassisId", this.peerChassisId);
             if (option == WriteXmlOption.All) w.WriteAttributeString("peerDn", this.peerDn);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("peerPortId", XmlConvert.ToString(this.peerPortId));
-            if (option == WriteXmlOption.All) w.WriteAttributeString("peerSlotId", XmlConvert.ToString(this.peerSlotId));
+            if (option == WriteXmlOption.All && !this.xtraProperty.ContainsKey("PeerPortId")) w.WriteAttributeString("peerPortId", XmlConvert.ToString(this.peerPortId));
+            if (option == WriteXmlOption.All && !this.xtraProperty.ContainsKey("PeerSlotId")) w.WriteAttributeString("peerSlotId", XmlConvert.ToString(this.peerSlotId));
             if (option == WriteXmlOption.All) w.WriteAttributeString("peerState", this.peerState);
-            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_PORTID) != 0) w.WriteAttributeString("portId", XmlConvert.ToString(this.portId));
-            if (option == WriteXmlOption.All) w.WriteAttributeString("portVsanId", XmlConvert.ToString(this.portVsanId));
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_PORTID) != 0) && !this.xtraProperty.ContainsKey("PortId")) w.WriteAttributeString("portId", XmlConvert.ToString(this.portId));
+            if (option == WriteXmlOption.All && !this.xtraProperty.ContainsKey("PortVsanId")) w.WriteAttributeString("portVsanId", XmlConvert.ToString(this.portVsanId));
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2U) != 0) w.WriteAttributeString("rn", this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("sacl", this.sacl);
-            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_SLOTID) != 0) w.WriteAttributeString("slotId", XmlConvert.ToString(this.slotId));
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_SLOTID) != 0) && !this.xtraProperty.ContainsKey("SlotId")) w.WriteAttributeString("slotId", XmlConvert.ToString(this.slotId));
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4U) != 0) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("switchId", this.switchId);
             if (option == WriteXmlOption.All) w.WriteAttributeString("transport", this.transport);
