@@ -219,7 +219,7 @@ namespace Calranex.Fenvezo {
                 orFilter1.AddChild(new WcardFilter() { Class = "vnicIpV4Addr", Property = "dn", Value = string.Format("{0}/{1}", spDn, VnicIpV4StaticAddr.MakeRn())});
                 orFilter1.AddChild(new WcardFilter() { Class = "vnicIpV4Addr", Property = "dn", Value = string.Format("{0}/{1}", spDn, VnicIpV4PooledAddr.MakeRn()) });
                 orFilter1.AddChild(new WcardFilter() { Class = "vnicIpV4Addr", Property = "dn", Value = string.Format("{0}/{1}/{2}/{3}", spDn, MgmtInterface.MakeRn("in-band"), MgmtVnet.MakeRn(), VnicIpV4StaticAddr.MakeRn()) });
-                orFilter1.AddChild(new WcardFilter() { Class = "vnicIpV4Addr", Property = "dn", Value = string.Format("{0}/{1}/{2}/{3}", spDn, MgmtInterface.MakeRn("in-band"), MgmtVnet.MakeRn(), VnicIpV4PooledAddr.MakeRn()) });
+                orFilter1.AddChild(new WcardFilter() { Class = "vnicIpV4Addr", Property = "dn", Value = string.Format("{0}/{1}/{2}/{3}", spDn, MgmtInterface.MakeRn("in-band"), MgmtVnet.MakeRn(), VnicIpV4MgmtPooledAddr.MakeRn()) });
             }
             if (!string.IsNullOrEmpty(eqDn)) {
                 orFilter1.AddChild(new WcardFilter() { Class = "vnicIpV4Addr", Property = "dn", Value = string.Format("{0}/{1}/{2}", eqDn, MgmtController.MakeRn(), VnicIpV4StaticAddr.MakeRn()) });
