@@ -178,13 +178,13 @@ namespace Calranex.Fenvezo
                return;
             w.WriteStartElement(localName);
        
-            // Attributes are written only for AllConfig. Under any other option a dirty object
-            // emits a bare element that holds just its children.
+            // Attributes are written only for AllConfig, except dn and status, which are also
+            // written under DirtyOnly so the element names the object it belongs to.
             if (option == WriteXmlOption.AllConfig)
                w.WriteAttributeString("childAction", this.childAction);
             if (option == WriteXmlOption.AllConfig)
                w.WriteAttributeString("descr", this.descr);
-            if (option == WriteXmlOption.AllConfig)
+            if (option == WriteXmlOption.AllConfig || option == WriteXmlOption.DirtyOnly)
                w.WriteAttributeString("dn", this.dn);
             if (option == WriteXmlOption.AllConfig)
                w.WriteAttributeString("lastUpdateTime", this.lastUpdateTime);
@@ -202,7 +202,7 @@ namespace Calranex.Fenvezo
                w.WriteAttributeString("sacl", this.sacl);
             if (option == WriteXmlOption.AllConfig)
                w.WriteAttributeString("stageStatus", this.stageStatus);
-            if (option == WriteXmlOption.AllConfig)
+            if (option == WriteXmlOption.AllConfig || option == WriteXmlOption.DirtyOnly)
                w.WriteAttributeString("status", this.status);
 
             this.childWriteXml(w, option);
