@@ -139,7 +139,7 @@ namespace Calranex.Fenvezo
                 w.WriteAttributeString("childAction", childAction == null ? null : childAction);
             if (option != WriteXmlOption.DirtyOnly || (dirtyMask0 & 1u) != 0)
                 w.WriteAttributeString("dn", dn == null ? null : dn);
-            if (option != WriteXmlOption.DirtyOnly || (dirtyMask0 & FLD_MASK0_PORTID) != 0)
+            if ((option != WriteXmlOption.DirtyOnly || (dirtyMask0 & FLD_MASK0_PORTID) != 0) && !xtraProperty.ContainsKey("PortId"))
                 w.WriteAttributeString("portId", XmlConvert.ToString(portId));
             if (option != WriteXmlOption.DirtyOnly || (dirtyMask0 & 2u) != 0)
                 w.WriteAttributeString("rn", rn == null ? null : rn);
@@ -147,7 +147,7 @@ namespace Calranex.Fenvezo
             // DirtyOnly write.
             if (option.Equals(WriteXmlOption.Defaults))
                 w.WriteAttributeString("sacl", sacl == null ? null : sacl);
-            if (option != WriteXmlOption.DirtyOnly || (dirtyMask0 & FLD_MASK0_SLOTID) != 0)
+            if ((option != WriteXmlOption.DirtyOnly || (dirtyMask0 & FLD_MASK0_SLOTID) != 0) && !xtraProperty.ContainsKey("SlotId"))
                 w.WriteAttributeString("slotId", XmlConvert.ToString(slotId));
             if (option != WriteXmlOption.DirtyOnly || (dirtyMask0 & 4u) != 0)
                 w.WriteAttributeString("status", status == null ? null : status);
