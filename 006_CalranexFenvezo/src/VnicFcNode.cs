@@ -64,7 +64,7 @@ namespace Calranex.Fenvezo
             StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadWrite, null, null, "((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[0], new string[] { "0-4294967295" });
             // FaultInst and VnicWwnnHistory are the child classes named, and the privilege list
             // matches AccessPrivilege below.
-            Meta = new UcsMoMeta("VnicFcNode", "vnicFcNode", "fc-node", _VersionMeta.Version101e, UcsMoMeta.AccessType.OutputOnly, new string[] { "FaultInst", "VnicWwnnHistory" }, new string[] { "admin", "ls-config", "ls-server", "ls-storage" }, new UcsPropertyMeta[] { AddrMeta, DnMeta, IdentPoolNameMeta, MaxDerivableWWPNMeta, OperIdentPoolNameMeta, OwnerMeta, RnMeta, SaclMeta, StatusMeta });
+            Meta = new UcsMoMeta("VnicFcNode", "vnicFcNode", "fc-node", _VersionMeta.Version101e, UcsMoMeta.AccessType.InputOutput, new string[] { "FaultInst", "VnicWwnnHistory" }, new string[] { "admin", "ls-config", "ls-server", "ls-storage" }, new UcsPropertyMeta[] { AddrMeta, DnMeta, IdentPoolNameMeta, MaxDerivableWWPNMeta, OperIdentPoolNameMeta, OwnerMeta, RnMeta, SaclMeta, StatusMeta });
             AccessPrivilege = new string[] { "admin", "ls-config", "ls-server", "ls-storage" };
         }
 
