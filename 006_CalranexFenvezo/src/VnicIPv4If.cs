@@ -328,11 +328,17 @@ namespace Calranex.Fenvezo
             {
                 // XmlConvert gives the culture-independent form, which the XmlConvert.ToUInt64
                 // call in LoadFromXml reads back.
-                w.WriteAttributeString("propAcl", XmlConvert.ToString(this.propAcl));
+                if (!this.xtraProperty.ContainsKey(CoreUtils.FirstCharUpper("propAcl")))
+                {
+                    w.WriteAttributeString("propAcl", XmlConvert.ToString(this.propAcl));
+                }
             }
             if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("pubNwId", XmlConvert.ToString(this.pubNwId));
+                if (!this.xtraProperty.ContainsKey(CoreUtils.FirstCharUpper("pubNwId")))
+                {
+                    w.WriteAttributeString("pubNwId", XmlConvert.ToString(this.pubNwId));
+                }
             }
             if (option != WriteXmlOption.Dirty || 
                  (this.dirtyMask0 & 0x2)
@@ -364,7 +370,10 @@ namespace Calranex.Fenvezo
             }
             if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("vnet", XmlConvert.ToString(this.vnet));
+                if (!this.xtraProperty.ContainsKey(CoreUtils.FirstCharUpper("vnet")))
+                {
+                    w.WriteAttributeString("vnet", XmlConvert.ToString(this.vnet));
+                }
             }
             if (option != WriteXmlOption.Dirty || 
                  (this.dirtyMask0 & 0x8)
