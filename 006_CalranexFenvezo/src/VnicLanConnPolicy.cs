@@ -366,9 +366,9 @@ namespace Calranex.Fenvezo
         
             StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version211a, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] {  }, new string[] { "0-4294967295" });
         
-            // The class meta is read-only while some of its properties are read-write. The four
+            // The class meta is read-write, like the policy's settable properties. The four
             // privileges listed here match AccessPrivilege.
-            Meta = new UcsMoMeta("VnicLanConnPolicy", "vnicLanConnPolicy", "lan-conn-pol-[Name]", _VersionMeta.Version211a, UcsMoMeta.AccessType.ReadOnly, new string[] { "VnicEther", "VnicIScsiLCP", "VnicIScsiNode" }, new string[] { "admin", "ls-config", "ls-network", "ls-server" }, new UcsPropertyMeta[] { DescrMeta, DnMeta, NameMeta, PolicyLevelMeta, PolicyOwnerMeta, RnMeta, SaclMeta, StatusMeta }
+            Meta = new UcsMoMeta("VnicLanConnPolicy", "vnicLanConnPolicy", "lan-conn-pol-[Name]", _VersionMeta.Version211a, UcsMoMeta.AccessType.ReadWrite, new string[] { "VnicEther", "VnicIScsiLCP", "VnicIScsiNode" }, new string[] { "admin", "ls-config", "ls-network", "ls-server" }, new UcsPropertyMeta[] { DescrMeta, DnMeta, NameMeta, PolicyLevelMeta, PolicyOwnerMeta, RnMeta, SaclMeta, StatusMeta }
         );
             AccessPrivilege = new string[] { "admin", "ls-config", "ls-network", "ls-server" };
         
