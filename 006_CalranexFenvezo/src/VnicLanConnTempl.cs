@@ -714,7 +714,7 @@ namespace Calranex.Fenvezo
                         || ((dirtyMask0 & FLD_MASK0_TARGET) != 0))) {
                 // Written as one comma-separated attribute, e.g. {"vm", "adaptor"} becomes
                 // "vm,adaptor". LoadFromXml splits on the same comma to rebuild the array.
-                w.WriteAttributeString("target", String.Join(",", this.target));
+                w.WriteAttributeString("target", (this.target == null) ? null : String.Join(",", this.target));
             }
             if (((option != WriteXmlOption.DirtyOnly) 
                         || ((dirtyMask0 & FLD_MASK0_TEMPLTYPE) != 0))) {
