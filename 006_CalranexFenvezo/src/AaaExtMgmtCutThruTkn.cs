@@ -308,9 +308,7 @@ namespace Calranex.Fenvezo
             }
             if (option == WriteXmlOption.All)
             {
-                // string.Join throws on a null array. All-mode output therefore depends on priv
-                // having been loaded, for example from a "priv" attribute.
-                w.WriteAttributeString("priv", string.Join(",", this.priv));
+                w.WriteAttributeString("priv", string.Join(",", this.priv ?? new string[0]));
             }
             if (option == WriteXmlOption.All)
             {

@@ -303,10 +303,8 @@ public class ComputePsuControl : FenvezoManagedObject
 			w.WriteAttributeString("intId", this.intId);
 		if (option == WriteXmlOption.Normal) 
 			w.WriteAttributeString("name", this.name);
-		// string.Join throws on a null array, so operQualifier must have been loaded, for example
-		// by LoadFromXml, before a Normal write.
 		if (option == WriteXmlOption.Normal) 
-			w.WriteAttributeString("operQualifier", string.Join(",", this.operQualifier));
+			w.WriteAttributeString("operQualifier", string.Join(",", this.operQualifier ?? new string[0]));
 		if (option == WriteXmlOption.Normal) 
 			w.WriteAttributeString("operState", this.operState);
 		if (option == WriteXmlOption.Normal) 

@@ -1340,12 +1340,12 @@ namespace Calranex.Fenvezo
             {
                 // Arrays are written as comma-joined text, the same form LoadFromXml splits back
                 // into an array.
-                w.WriteAttributeString("connPath", string.Join(",", this.connPath));
+                w.WriteAttributeString("connPath", string.Join(",", this.connPath ?? new string[0]));
             }
 
             if (option == WriteXmlOption.ALL)
             {
-                w.WriteAttributeString("connStatus", string.Join(",", this.connStatus));
+                w.WriteAttributeString("connStatus", string.Join(",", this.connStatus ?? new string[0]));
             }
 
             if (option == WriteXmlOption.ALL)
@@ -1467,7 +1467,7 @@ namespace Calranex.Fenvezo
 
             if (option == WriteXmlOption.ALL)
             {
-                w.WriteAttributeString("operQualifier", string.Join(",", this.operQualifier));
+                w.WriteAttributeString("operQualifier", string.Join(",", this.operQualifier ?? new string[0]));
             }
 
             if (option == WriteXmlOption.ALL)

@@ -1657,11 +1657,9 @@ namespace Calranex.Fenvezo
             }
             if ((option == WriteXmlOption.All))
             {
-                // String.Join throws ArgumentNullException for a null array, so writing with All
-                // needs operQualifier to have been set, as LoadFromXml does when the attribute is
-                // present. The values are joined with commas, the form LoadFromXml splits; for
-                // example, {"thermal","power"} becomes "thermal,power".
-                w.WriteAttributeString("operQualifier", String.Join(",", operQualifier));
+                // The values are joined with commas, the form LoadFromXml splits; for example,
+                // {"thermal","power"} becomes "thermal,power".
+                w.WriteAttributeString("operQualifier", String.Join(",", operQualifier ?? new string[0]));
             }
             if ((option == WriteXmlOption.All))
             {

@@ -177,14 +177,12 @@ namespace Calranex.Fenvezo
             }
             if (option == WriteXmlOption.Normal)
             {
-                // string.Join throws ArgumentNullException on a null array, so Normal output needs
-                // connPath and connStatus already loaded. An empty list round-trips: "" splits to
-                // {""}, which joins back to "".
-                w.WriteAttributeString("connPath", string.Join(",",connPath));
+                // An empty list round-trips: "" splits to {""}, which joins back to "".
+                w.WriteAttributeString("connPath", string.Join(",",connPath ?? new string[0]));
             }
             if (option == WriteXmlOption.Normal)
             {
-                w.WriteAttributeString("connStatus", string.Join(",",connStatus));
+                w.WriteAttributeString("connStatus", string.Join(",",connStatus ?? new string[0]));
             }
             if (option == WriteXmlOption.Normal)
             {

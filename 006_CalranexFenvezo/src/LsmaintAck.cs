@@ -116,10 +116,7 @@ namespace Calranex.Fenvezo
             }
             if (option == WriteXmlOption.Default)
             {
-                // string.Join on a null array throws, so this line needs changeDetails to have
-                // been set, for example by LoadFromXml; a new object that was never loaded has it
-                // null.
-                w.WriteAttributeString("changeDetails", string.Join(",", changeDetails));
+                w.WriteAttributeString("changeDetails", string.Join(",", changeDetails ?? new string[0]));
             }
             if (option == WriteXmlOption.Default)
             {
@@ -127,9 +124,7 @@ namespace Calranex.Fenvezo
             }
             if (option == WriteXmlOption.Default)
             {
-                // As with changeDetails, changes must be non-null here under Default, or
-                // string.Join throws.
-                w.WriteAttributeString("changes", string.Join(",", changes));
+                w.WriteAttributeString("changes", string.Join(",", changes ?? new string[0]));
             }
             if (option != WriteXmlOption.DirtyOnly || ((dirtyMask0 & FLD_MASK0_CHILDACTION) != 0))
             {
@@ -137,9 +132,8 @@ namespace Calranex.Fenvezo
             }
             if (option == WriteXmlOption.Default)
             {
-                // configIssues must also be non-null here under Default; the three list attributes
-                // are comma-joined to match the comma split in LoadFromXml.
-                w.WriteAttributeString("configIssues", string.Join(",", configIssues));
+                // The three list attributes are comma-joined to match the comma split in LoadFromXml.
+                w.WriteAttributeString("configIssues", string.Join(",", configIssues ?? new string[0]));
             }
             if (option == WriteXmlOption.Default)
             {
