@@ -30,6 +30,7 @@ namespace Calranex.Ucs.ASD
         ///<summary>
         /// Returns the Udi
         ///</summary>
+        [DataMember(Name = "udi")]
         public string Udi { get; set; }
         ///<summary>
         /// Returns the MdfConceptName
@@ -42,8 +43,6 @@ namespace Calranex.Ucs.ASD
         ///</summary>
         public override String ToString()
         {
-            // Udi has no DataMember attribute, so under the DataContract serializer it is never
-            // filled from a response. It prints as empty unless set in code.
             return
             "[" +
             "mdf_id = " + MdfId +

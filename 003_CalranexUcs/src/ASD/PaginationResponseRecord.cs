@@ -15,6 +15,7 @@ namespace Calranex.Ucs.ASD
         ///<summary>
         /// Returns the Title
         ///</summary>
+        [DataMember(Name = "title")]
         public string Title { get; set; }
         ///<summary>
         /// Returns the PageIndex
@@ -47,7 +48,6 @@ namespace Calranex.Ucs.ASD
         ///</summary>
         public override String ToString()
         {
-            // Title has no DataMember attribute, so the DataContract serializer leaves it unset.
             // Index and record counts are kept as strings.
             return
             "[" +
