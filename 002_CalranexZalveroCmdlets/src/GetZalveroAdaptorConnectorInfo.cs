@@ -336,8 +336,6 @@ namespace Calranex.Zalvero.Cmdlets
             }
             if (this.IsBound("Hierarchy")) 
             {
-                // Hierarchy is forwarded by presence alone. Even -Hierarchy:$false sets the bit,
-                // and the query then asks for children.
                 cmdletArgs.Hierarchy = hierarchy;
                 cmdletArgs.BoundParameters = cmdletArgs.BoundParameters | GetZalveroAdaptorConnectorInfo.GetZalveroAdaptorConnectorInfoArgs.ARGS_PARAM_HIERARCHY;
             }

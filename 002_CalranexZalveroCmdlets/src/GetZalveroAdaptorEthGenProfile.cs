@@ -422,8 +422,6 @@ namespace Calranex.Zalvero.Cmdlets
                 hArgs.Vmq = Vmq;
                 hArgs.BoundParameters |= GetZalveroAdaptorEthGenProfileArgs.ARGS_PARAM_VMQ;
             }
-            // The bit records only that the switch was bound. An explicit -Hierarchy:$false still
-            // sets it, and the query then asks for children.
             if (IsBound("Hierarchy"))
             {
                 hArgs.Hierarchy = Hierarchy;

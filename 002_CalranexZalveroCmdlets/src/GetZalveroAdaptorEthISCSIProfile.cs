@@ -594,10 +594,6 @@ CmdletUtils.HandleConfigResolveClass<AdaptorEthISCSIProfile>(task, hUcs, configR
                 return secondaryTargetPort;
             }
         }
-        /// <summary>
-        /// Only whether this switch is bound matters to the query, not its value. Passing
-        /// -Hierarchy:$false still binds it, and it still turns hierarchy on.
-        /// </summary>
         [Parameter]
         public SwitchParameter Hierarchy {
             set { 

@@ -291,8 +291,7 @@ namespace Calranex.Zalvero.Cmdlets
             if (this.IsBound("Hierarchy"))
             {
                 // Copying the switch is not enough on its own. ProcessUcsTask checks only whether
-                // the Hierarchy bit is set, so binding -Hierarchy:$false still requests the full
-                // tree.
+                // the Hierarchy bit is set.
                 args.Hierarchy = this.Hierarchy;
                 args.BoundParameters |= GetZalveroBiosVfUSBPortsConfigArgs.ARGS_PARAM_HIERARCHY;
             }

@@ -336,8 +336,6 @@ namespace Calranex.Zalvero.Cmdlets
             // Hierarchy is read only from the first Args entry and applies to the whole query. A
             // Hierarchy switch bound in later entries is ignored.
             GetZalveroChassisPowerBudgetArgs args = (GetZalveroChassisPowerBudgetArgs)cmdletArgs[0];
-            // The flag checks only whether Hierarchy was bound, not its value. Passing
-            // -Hierarchy:$false still requests child objects.
             ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, "chassisPowerBudget", filter, args.IsBound(GetZalveroChassisPowerBudgetArgs.ARGS_PARAM_HIERARCHY)? "true" : "false", cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<ChassisPowerBudget>(task, hUcs, configResolveClass, cb);
         }

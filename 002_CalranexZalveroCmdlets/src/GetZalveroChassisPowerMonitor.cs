@@ -242,8 +242,7 @@ namespace Calranex.Zalvero.Cmdlets
                filter.AddChild(af);                                
               }
             }
-            // Only the first entry decides Hierarchy, and binding the switch at all counts as
-            // true, even when it is set to $false.
+            // Only the first entry decides Hierarchy.
             GetZalveroChassisPowerMonitorArgs args = (GetZalveroChassisPowerMonitorArgs)cmdletArgs[0];
             ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, "chassisPowerMonitor", filter, args.IsBound(GetZalveroChassisPowerMonitorArgs.ARGS_PARAM_HIERARCHY)? "true" : "false", cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<ChassisPowerMonitor>(task, hUcs, configResolveClass, cb);

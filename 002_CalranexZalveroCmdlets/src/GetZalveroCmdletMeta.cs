@@ -143,9 +143,7 @@ namespace Calranex.Zalvero.Cmdlets {
                     // "Calranex.Zalvero.ComputeRackUnit" becomes "ComputeRackUnit".
                     classId = Regex.Replace(ManagedObject.GetType().FullName, "^Calranex\\.Zalvero\\.", "");
                     if (CmdletUtils.CmdletMetaDict.ContainsKey(classId)) {
-                        // Tree is tested as bound, not as true, so -Tree:$false still dumps the
-                        // tree.
-                        if (MyInvocation.BoundParameters.ContainsKey(PARAM_TREE)) {
+                        if (Tree.IsPresent) {
                             DumpTree(CmdletUtils.CmdletMetaDict[classId]);
                         } else {
                             WriteObject(new ZalveroCmdletMeta(CmdletUtils.CmdletMetaDict[classId]));
@@ -160,7 +158,7 @@ namespace Calranex.Zalvero.Cmdlets {
                     // Accepts a class id with or without the namespace prefix.
                     classId = Regex.Replace(classId, "^Calranex\\.Zalvero\\.", "");
                     if (CmdletUtils.CmdletMetaDict.ContainsKey(classId)) {
-                        if (MyInvocation.BoundParameters.ContainsKey(PARAM_TREE)) {
+                        if (Tree.IsPresent) {
                             DumpTree(CmdletUtils.CmdletMetaDict[classId]);
                         } else {
                             WriteObject(new ZalveroCmdletMeta(CmdletUtils.CmdletMetaDict[classId]));
@@ -181,7 +179,7 @@ namespace Calranex.Zalvero.Cmdlets {
                         // Every matching noun is written, so one noun shared by several verbs
                         // yields several results.
                         if (aCmdletMeta.Noun.Equals(noun, StringComparison.InvariantCultureIgnoreCase)) {
-                            if (MyInvocation.BoundParameters.ContainsKey(PARAM_TREE)) {
+                            if (Tree.IsPresent) {
                                 DumpTree(aCmdletMeta);
                             } else {
                                 WriteObject(new ZalveroCmdletMeta(aCmdletMeta));
@@ -202,7 +200,7 @@ namespace Calranex.Zalvero.Cmdlets {
                     // error.
                     var cmdletMeta = null != moMeta && CmdletUtils.CmdletMetaDict.ContainsKey(moMeta.ClassId) ?  CmdletUtils.CmdletMetaDict[moMeta.ClassId] : null;
                     if (null != cmdletMeta) {
-                        if (MyInvocation.BoundParameters.ContainsKey(PARAM_TREE)) {
+                        if (Tree.IsPresent) {
                             DumpTree(cmdletMeta);
                         } else {
                             WriteObject(new ZalveroCmdletMeta(cmdletMeta));

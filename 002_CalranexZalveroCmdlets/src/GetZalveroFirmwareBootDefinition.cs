@@ -148,7 +148,7 @@ namespace Calranex.Zalvero.Cmdlets
         protected override UcsCmdletArgs GetCmdletArgs(BaseHandle hUcs)
         {
             // A member is copied and its flag set only when IsBound reports the parameter as
-            // supplied. A switch given as -Hierarchy:$false is still bound, so it sets the flag.
+            // supplied.
             GetZalveroFirmwareBootDefinitionArgs args = new GetZalveroFirmwareBootDefinitionArgs();
             args.ParameterSetName = ParameterSetName;
             if (IsBound("BiosUnit"))

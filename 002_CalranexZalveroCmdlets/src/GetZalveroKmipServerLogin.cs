@@ -352,8 +352,6 @@ namespace Calranex.Zalvero.Cmdlets
                 args.Pwd = pwd;
                 args.BoundParameters |= GetZalveroKmipServerLoginArgs.ARGS_PARAM_PWD;
             }
-            // Hierarchy is marked as bound even when it is given as -Hierarchy:$false, and the
-            // query then still asks for child objects, because the switch's value is never read.
             if (IsBound("Hierarchy"))
             {
                 args.Hierarchy = hierarchy;

@@ -338,7 +338,7 @@ namespace Calranex.Zalvero.Cmdlets
             args.ParameterSetName = ParameterSetName;
         
             // A parameter is recorded only when the caller bound it. IsBound later tells "not
-            // given" apart from a given default value, such as an unset switch.
+            // given" apart from a given default value.
             if(IsBound("AdaptorUnit"))
             {
                 args.AdaptorUnit = adaptorUnit;

@@ -288,8 +288,7 @@ namespace Calranex.Zalvero.Cmdlets
                     GetZalveroSnmpUserArgs args = (GetZalveroSnmpUserArgs)cmdletArgs[0];
                     {
                         // The hierarchy flag goes to the query as the literal strings "true" or
-                        // "false". It follows whether Hierarchy was bound, not its value, so
-                        // -Hierarchy:$false still counts as "true".
+                        // "false".
                         ConfigResolveClass cmd = MethodFactory.ConfigResolveClass(hUcs,"commSnmpUser",filter, args.IsBound(GetZalveroSnmpUserArgs.ARGS_PARAM_HIERARCHY) ?  "true":"false", cb.DumpXml);
                         CmdletUtils.HandleConfigResolveClass<CommSnmpUser>(task, hUcs, cmd, cb);
                     }

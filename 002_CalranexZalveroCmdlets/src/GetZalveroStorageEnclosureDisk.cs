@@ -663,7 +663,7 @@ namespace Calranex.Zalvero.Cmdlets
             GetZalveroStorageEnclosureDiskArgs cmdletArgsFlags = cmdletArgs[0] as GetZalveroStorageEnclosureDiskArgs;
             
             // The in-hierarchy flag is sent as the string "true" or "false", and it depends only
-            // on whether Hierarchy was bound. The switch's actual value is not checked.
+            // on whether Hierarchy was bound.
             ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, "storageEnclosureDisk",
                     filter, cmdletArgsFlags.IsBound (GetZalveroStorageEnclosureDiskArgs.ARGS_PARAM_HIERARCHY)?
                         "true":

@@ -579,8 +579,6 @@ namespace Calranex.Zalvero.Cmdlets
              }
             if(IsBound("Hierarchy"))
             {
-                // The switch value is copied, but only its bound flag decides what is sent to the
-                // server.
                 args.Hierarchy = this.Hierarchy;
                 args.BoundParameters |= GetZalveroStorageFlexFlashControllerPropsArgs.ARGS_PARAM_HIERARCHY;
             }

@@ -451,8 +451,7 @@ namespace Calranex.Zalvero.Cmdlets
             if (IsBound("Hierarchy"))
             {
                 cmdletArgs.Hierarchy = this.Hierarchy;
-                // A bound switch sets this bit even when it was passed as -Hierarchy:$false. Only
-                // the bit is tested when the request is built.
+                // Only the bit is tested when the request is built.
                 cmdletArgs.BoundParameters |= GetZalveroStorageFlexFlashOperationalProfileArgs.ARGS_PARAM_HIERARCHY;
             }
             if (IsBound("Filter"))

@@ -1211,8 +1211,7 @@ namespace Calranex.Zalvero.Cmdlets
 				args.BoundParameters |= GetZalveroStorageFlexFlashPhysicalDriveArgs.ARGS_PARAM_WRITE_ERROR_THRESHOLD;
 			}
 			
-			// Only the presence of the switch is recorded here. Later, only whether this bit is
-			// set decides the "true" or "false" passed on, not the switch's value.
+			// Later, only whether this bit is set decides the "true" or "false" passed on.
 			if (IsBound("Hierarchy"))
 			{
 				args.Hierarchy = hierarchy;

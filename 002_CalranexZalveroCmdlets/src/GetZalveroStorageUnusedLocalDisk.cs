@@ -707,9 +707,6 @@ namespace Calranex.Zalvero.Cmdlets
                 obj.Vendor = Vendor;
                 obj.BoundParameters |= GetZalveroStorageUnusedLocalDisk.GetZalveroStorageUnusedLocalDiskArgs.ARGS_PARAM_VENDOR;
             }
-            // Hierarchy's bit is set whenever the switch was bound, even when it was passed as
-            // false. ProcessUcsTask checks only the bit, so "-Hierarchy:$false" still requests the
-            // hierarchy.
             if (IsBound("Hierarchy"))
             {
                 obj.Hierarchy = this.hierarchy;

@@ -362,8 +362,7 @@ public class GetZalveroNetworkAdapterUnit : ZalveroConnCmdlet {
         GetZalveroNetworkAdapterUnitArgs tempArgs = cmdletArgs[0] as GetZalveroNetworkAdapterUnitArgs;
         {             
             // The hierarchy flag is sent as the string "true" or "false", and it is set only from
-            // whether the switch was bound, not from its value. So passing -Hierarchy:$false still
-            // counts as true.
+            // whether the switch was bound.
             ConfigResolveClass inObj = MethodFactory.ConfigResolveClass(hUcs, "networkAdapterUnit", filterCond, (tempArgs.IsBound(GetZalveroNetworkAdapterUnitArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false"), cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<NetworkAdapterUnit>(task, hUcs, inObj, cb);
             return;
@@ -667,7 +666,7 @@ public class GetZalveroOneTimeBootDevice : ZalveroConnCmdlet {
         // and the next line throws.
         GetZalveroOneTimeBootDeviceArgs tempArgs = cmdletArgs[0] as GetZalveroOneTimeBootDeviceArgs;
         {             
-            // The flag is "true" whenever Hierarchy was bound, even when it was bound as $false.
+            // The flag is "true" whenever Hierarchy was bound.
             ConfigResolveClass inObj = MethodFactory.ConfigResolveClass(hUcs, "oneTimeBootDevice", filterCond, (tempArgs.IsBound(GetZalveroOneTimeBootDeviceArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false"), cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<OneTimeBootDevice>(task, hUcs, inObj, cb);
             return;

@@ -448,8 +448,6 @@ namespace Calranex.Zalvero.Cmdlets {
 				args.ValidTo = validTo; args.BoundParameters |= ReceiveZalveroCertificateArgs.ARGS_PARAM_VALID_TO;
 			}
 		 
-			// A switch given as -Hierarchy:$false still counts as bound here, so the flag reflects
-			// presence, not the switch value.
 			if (this.IsBound("Hierarchy")) {
 				args.Hierarchy = hierarchy; args.BoundParameters |= ReceiveZalveroCertificateArgs.ARGS_PARAM_HIERARCHY;
 			}

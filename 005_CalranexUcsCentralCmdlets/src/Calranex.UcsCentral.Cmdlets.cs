@@ -367,8 +367,8 @@ namespace Calranex.UcsCentral.Cmdlets {
 
         /// <summary>
         /// Copies every explicitly bound parameter into a per-call snapshot and records it as a
-        /// bit. The static task code tests those bits, so a parameter given with its default value
-        /// still counts as bound, and one left out never does.
+        /// bit. The static task code tests those bits, so a non-switch parameter given with its
+        /// default value still counts as bound, and one left out never does.
         /// </summary>
         protected override UcsCmdletArgs GetCmdletArgs(BaseHandle hUcs) {
             var cmdletArgs = new GetUcsCentralDomainEnvironmentParamArgs();

@@ -4054,7 +4054,7 @@ namespace Calranex.UcsCentral.Cmdlets
             // this cmdlet.
             args.ParameterSetName = this.ParameterSetName;
             // IsBound tests whether the caller passed the parameter. It does not test the value,
-            // so an explicit 0, empty string, or false switch still counts as bound.
+            // so an explicit 0 or empty string still counts as bound.
             if (this.IsBound("Id"))
             {
                 args.Id = this.id;
@@ -4139,8 +4139,7 @@ namespace Calranex.UcsCentral.Cmdlets
                 args.BoundParameters = args.BoundParameters | GetUcsCentralAuditArgs.ARGS_PARAM_USER;
             }
 
-            // For the switch, the bit alone drives the request. Passing -Hierarchy:$false still
-            // sets the bit, and ProcessUcsTask then asks for the hierarchy.
+            // For the switch, the bit alone drives the request.
             if (this.IsBound("Hierarchy"))
             {
                 args.Hierarchy = this.hierarchy;

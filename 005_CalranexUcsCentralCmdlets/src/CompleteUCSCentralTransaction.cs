@@ -84,8 +84,7 @@ namespace Calranex.UcsCentral.Cmdlets
             CompleteUcsCentralTransactionArgs ret = new CompleteUcsCentralTransactionArgs();
             ret.ParameterSetName = ParameterSetName;
 
-            // Force is recorded only when it was given explicitly. The ARGS_PARAM_FORCE bit lets
-            // later code tell "-Force:$false" apart from an omitted switch.
+            // Force is recorded only when it was given as true.
             if (IsBound("Force"))
             {
                 ret.Force = Force;

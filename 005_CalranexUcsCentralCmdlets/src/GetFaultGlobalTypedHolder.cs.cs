@@ -161,8 +161,6 @@ namespace Calranex.UcsCentral.Cmdlets
 			}
 		}
 		
-		// Only whether Hierarchy is bound is read later, not its value, so passing
-		// -Hierarchy:$false still asks for child objects.
 		[Parameter]
 		public SwitchParameter Hierarchy
 		{

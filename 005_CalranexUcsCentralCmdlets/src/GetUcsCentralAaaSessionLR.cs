@@ -4326,10 +4326,6 @@ namespace Calranex.UcsCentral.Cmdlets
             }
         }
 
-        /// <summary>
-        /// Only its bound state matters to the query. "-Hierarchy:$false" still counts as bound and
-        /// sends "true".
-        /// </summary>
         [Parameter]
         public SwitchParameter Hierarchy
         {
@@ -4487,7 +4483,6 @@ namespace Calranex.UcsCentral.Cmdlets
                 args.BoundParameters |= GetUcsCentralAaaSessionLRArgs.ARGS_PARAM_USER;
             }
 
-            // The switch value is copied, but the query later reads only the bound bit.
             if (this.IsBound("Hierarchy"))
             {
                 args.Hierarchy     = hierarchy;

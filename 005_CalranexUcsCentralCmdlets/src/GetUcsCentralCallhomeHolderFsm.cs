@@ -174,7 +174,7 @@ namespace Calranex.UcsCentral.Cmdlets
 			// here.
 			GetUcsCentralCallhomeHolderFsmArgs argsMain = cmdletArgs[0] as GetUcsCentralCallhomeHolderFsmArgs;
 			// Hierarchy is passed as the text "true" or "false" according to whether the switch
-			// was bound, not according to its value.
+			// was bound.
 			ConfigResolveClass cResolveClass = MethodFactory.ConfigResolveClass(hUcs, "callhomeHolderFsm", filterFilter, argsMain.IsBound(GetUcsCentralCallhomeHolderFsmArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
 			// Runs the query and writes the results for the typed CallhomeHolderFsm records.
 			CmdletUtils.HandleConfigResolveClass<CallhomeHolderFsm>( task, hUcs, cResolveClass, cb );
@@ -1167,7 +1167,6 @@ namespace Calranex.UcsCentral.Cmdlets
 			}
 			if (this.IsBound("Hierarchy"))
 			{
-				// The switch value is copied, but the query step checks only that its bit is set.
 				args.Hierarchy = this.hierarchy;
 				args.BoundParameters |= GetUcsCentralCallhomeHolderFsmArgs.ARGS_PARAM_HIERARCHY;
 			}
@@ -1403,8 +1402,7 @@ namespace Calranex.UcsCentral.Cmdlets
 				}
 			}
 			
-			// Hierarchy comes from the first argument set only, and only the presence of its bit
-			// matters.
+			// Hierarchy comes from the first argument set only.
 			GetUcsCentralCallhomeHolderFsmStageArgs argsMain = cmdletArgs[0] as GetUcsCentralCallhomeHolderFsmStageArgs;
 			ConfigResolveClass cResolveClass = MethodFactory.ConfigResolveClass(hUcs, "callhomeHolderFsmStage", filterFilter, argsMain.IsBound(GetUcsCentralCallhomeHolderFsmStageArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
 			CmdletUtils.HandleConfigResolveClass<CallhomeHolderFsmStage>( task, hUcs, cResolveClass, cb );

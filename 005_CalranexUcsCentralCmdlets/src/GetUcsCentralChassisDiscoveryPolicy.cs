@@ -446,7 +446,7 @@ namespace Calranex.UcsCentral.Cmdlets
         /// <summary>
         /// Copies only the parameters the user actually bound and marks each with its flag bit. The
         /// query code tests those bits instead of the values, which keeps "not given" distinct from
-        /// defaults such as 0, null or an unset switch.
+        /// defaults such as 0 or null.
         /// </summary>
         protected override UcsCmdletArgs GetCmdletArgs(BaseHandle hUcs)
         {

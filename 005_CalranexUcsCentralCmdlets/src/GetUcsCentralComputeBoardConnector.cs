@@ -332,8 +332,7 @@ namespace Calranex.UcsCentral.Cmdlets
             GetUcsCentralComputeBoardConnectorArgs arg0 = cmdletArgs[0] as GetUcsCentralComputeBoardConnectorArgs;
 
             // The hierarchy flag goes to the server as the string "true" or "false", depending on
-            // whether the switch was bound, not on its value. Passing -Hierarchy:$false therefore
-            // still sends "true".
+            // whether the switch was bound.
             ConfigResolveClass res = MethodFactory.ConfigResolveClass(hUcs, 
                      "computeBoardConnector", filterFilter, arg0.IsBound(GetUcsCentralComputeBoardConnectorArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
 

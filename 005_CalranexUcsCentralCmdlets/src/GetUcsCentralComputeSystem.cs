@@ -628,8 +628,6 @@ namespace Calranex.UcsCentral.Cmdlets
                 args.BoundParameters |= GetUcsCentralComputeSystemArgs.ARGS_PARAM_TOTAL_PHYSICAL_CNT;
             }
 
-            // A switch given as -Hierarchy:$false still counts as bound. ProcessUcsTask checks
-            // only binding, so that form also asks for the hierarchy.
             if (IsBound("Hierarchy"))
             {
                 args.Hierarchy = hierarchy;

@@ -411,8 +411,7 @@ namespace Calranex.UcsCentral.Cmdlets
             GetUcsCentralDcxVcArgs parms = cmdletArgs[0] as GetUcsCentralDcxVcArgs;
 
             // The hierarchy flag is sent as the text "true" or "false", and it depends only on
-            // whether Hierarchy was bound, not on its value, so passing -Hierarchy:$false still
-            // asks for child objects.
+            // whether Hierarchy was bound.
             ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, "dcxVc", filter2, parms.IsBound(GetUcsCentralDcxVcArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
 
             CmdletUtils.HandleConfigResolveClass<DcxVc>(task, hUcs, configResolveClass, cb);

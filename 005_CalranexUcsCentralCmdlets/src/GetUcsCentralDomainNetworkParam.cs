@@ -551,7 +551,7 @@ namespace Calranex.UcsCentral.Cmdlets {
 
         // This method copies the parameters into an args object and records which ones were bound.
         // Every bound parameter sets its own bit in BoundParameters. ProcessUcsTask tests those
-        // bits and not the values, so a switch given as -LimitScope:$false still counts as bound.
+        // bits and not the values.
         protected override UcsCmdletArgs GetCmdletArgs(BaseHandle hUcs) {
             GetUcsCentralDomainNetworkParamArgs args = new GetUcsCentralDomainNetworkParamArgs();
             args.ParameterSetName = ParameterSetName;

@@ -172,8 +172,7 @@ namespace Calranex.UcsCentral.Cmdlets {
                 args.BoundParameters |= GetUcsCentralDomainServiceProfileItemArgs.ARGS_PARAM_USR_LBL;
             }
 
-            // Only whether Hierarchy was bound is recorded here; ProcessUcsTask tests the bit, not
-            // the switch value.
+            // Only whether Hierarchy was bound is recorded here; ProcessUcsTask tests the bit.
             if (IsBound("Hierarchy")) {
                 args.Hierarchy = this.hierarchy;
                 args.BoundParameters |= GetUcsCentralDomainServiceProfileItemArgs.ARGS_PARAM_HIERARCHY;

@@ -62,8 +62,7 @@ namespace Calranex.UcsCentral.Cmdlets {
         }
 
         /// <summary>
-        /// The switch's value is not what counts later; only whether it was bound decides if child
-        /// objects are returned.
+        /// Only whether it was bound decides if child objects are returned.
         /// </summary>
         [Parameter]
         public SwitchParameter Hierarchy {

@@ -27,8 +27,7 @@ namespace Calranex.UcsCentral.Cmdlets
         private string mgmtPlaneVer;
         private ushort promCardType;
         /// <summary>
-        /// When bound, Hierarchy asks the server to include child objects. Only whether it is bound
-        /// is checked, not its value, so passing -Hierarchy:$false still sends "true".
+        /// When bound, Hierarchy asks the server to include child objects.
         /// </summary>
         private SwitchParameter hierarchy;
         private string filter;

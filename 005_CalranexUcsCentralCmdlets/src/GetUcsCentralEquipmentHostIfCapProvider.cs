@@ -190,8 +190,7 @@ namespace Calranex.UcsCentral.Cmdlets
                 foreach (AbstractFilter af in orFilter.GetChild<AbstractFilter>())
                     ff.AddChild(af);
             }
-            // Only the first argument set decides whether child objects are returned. The check
-            // uses IsBound, so passing -Hierarchy:$false still requests the hierarchy. This line
+            // Only the first argument set decides whether child objects are returned. This line
             // assumes cmdletArgs holds at least one entry.
             GetUcsCentralEquipmentHostIfCapProviderArgs args = cmdletArgs[0] as GetUcsCentralEquipmentHostIfCapProviderArgs;
             ConfigResolveClass cResolveClass = MethodFactory.ConfigResolveClass(hUcs,

@@ -357,9 +357,7 @@ namespace Calranex.UcsCentral.Cmdlets
             // bound on later sets has no effect.
             GetUcsCentralEquipmentLocalDiskControllerCapProviderArgs args0 = cmdletArgs[0] as GetUcsCentralEquipmentLocalDiskControllerCapProviderArgs;
             {
-                // Hierarchy is sent as "true" whenever the switch was bound, even when bound as
-                // -Hierarchy:$false, because only the bound bit is checked here, not the switch
-                // value.
+                // Hierarchy is sent as "true" whenever the switch was bound.
                 var mo = MethodFactory.ConfigResolveClass( hUcs, "equipmentLocalDiskControllerCapProvider", filterFilter, (args0.IsBound(GetUcsCentralEquipmentLocalDiskControllerCapProviderArgs.ARGS_PARAM_HIERARCHY)) ? "true":"false", cb.DumpXml);
                 CmdletUtils.HandleConfigResolveClass<EquipmentLocalDiskControllerCapProvider>(task, hUcs, mo, cb);
             }

@@ -128,10 +128,6 @@ namespace Calranex.UcsCentral.Cmdlets
             public string Sku { get; set; }
             public string VendorEquipmentType { get; set; }
             public string Vid { get; set; }
-            /// <summary>
-            /// A switch stores presence. ProcessUcsTask looks at the HIERARCHY bit rather than this
-            /// value.
-            /// </summary>
             public SwitchParameter Hierarchy { get; set; }
             public string Filter { get; set; }
             public Hashtable XtraProperty { get; set; }
@@ -859,8 +855,7 @@ namespace Calranex.UcsCentral.Cmdlets
                 args.Vid = vid;
                 args.BoundParameters |= GetUcsCentralEquipmentManufacturingDefArgs.ARGS_PARAM_VID;
             }
-            // Hierarchy is recorded only when it is explicitly bound. ProcessUcsTask checks
-            // binding, not the switch value, so -Hierarchy:$false is still treated as bound.
+            // Hierarchy is recorded only when it is explicitly bound.
             if (this.IsBound("Hierarchy"))
             {
                 args.Hierarchy = hierarchy;

@@ -597,8 +597,6 @@ namespace Calranex.UcsCentral.Cmdlets
 				args.FileName = this.FileName;
 				args.BoundParameters |= GetUcsCentralEquipmentPictureArgs.ARGS_PARAM_FILE_NAME;
 			}
-			// Only the bound flag is later consulted for Hierarchy, not the SwitchParameter value
-			// stored here.
 			if (this.IsBound("Hierarchy"))
 			{
 				args.Hierarchy = this.Hierarchy;

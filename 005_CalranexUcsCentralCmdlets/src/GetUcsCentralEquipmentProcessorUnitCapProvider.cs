@@ -265,9 +265,7 @@ namespace Calranex.UcsCentral.Cmdlets {
             // later sets has no effect.
             GetUcsCentralEquipmentProcessorUnitCapProvider.GetUcsCentralEquipmentProcessorUnitCapProviderArgs tARG = 
             cmdletArgs[0] as GetUcsCentralEquipmentProcessorUnitCapProvider.GetUcsCentralEquipmentProcessorUnitCapProviderArgs;
-            // The bound flag is turned into the text "true" or "false". Whether the switch is
-            // bound, not its value, decides this, so -Hierarchy:$false still counts as bound and
-            // sends "true".
+            // The bound flag is turned into the text "true" or "false".
             ConfigResolveClass cMO = MethodFactory.ConfigResolveClass(hUcs, 
             "equipmentProcessorUnitCapProvider",
             filterFilter,

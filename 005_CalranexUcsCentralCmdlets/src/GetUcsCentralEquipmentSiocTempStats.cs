@@ -514,7 +514,7 @@ namespace Calranex.UcsCentral.Cmdlets
                 // switch bound on later arguments has no effect here.
                 GetUcsCentralEquipmentSiocTempStatsArgs typedArgs = cmdletArgs[0] as GetUcsCentralEquipmentSiocTempStatsArgs;
                 // The Hierarchy switch is sent as the text "true" or "false". It depends only on
-                // whether the switch was bound, not on its value.
+                // whether the switch was bound.
                 string sDecryptFlag = ((typedArgs.IsBound(GetUcsCentralEquipmentSiocTempStatsArgs.ARGS_PARAM_HIERARCHY)) ? "true" : "false");
                 // All arguments are resolved in one class query, not one query per argument.
                 ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, EquipmentSiocTempStats.ClassId, ufilter, sDecryptFlag, cb.DumpXml);
@@ -977,10 +977,6 @@ namespace Calranex.UcsCentral.Cmdlets
 
         #region switchparameters
 
-        /// <summary>
-        /// Only its presence matters downstream. Passing -Hierarchy:$false still counts as bound
-        /// and sends "true".
-        /// </summary>
         [Parameter]
         public SwitchParameter Hierarchy
         {

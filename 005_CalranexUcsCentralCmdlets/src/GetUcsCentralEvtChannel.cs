@@ -148,10 +148,6 @@ namespace Calranex.UcsCentral.Cmdlets
         }
 
 
-        /// <summary>
-        /// Only whether the switch was bound is checked, not its value, so passing
-        /// -Hierarchy:$false still requests the hierarchy.
-        /// </summary>
         private SwitchParameter hierarchy = new SwitchParameter();
 
         /// <summary>

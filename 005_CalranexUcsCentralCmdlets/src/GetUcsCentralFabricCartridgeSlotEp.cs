@@ -1074,10 +1074,6 @@ Value = "^" + Regex.Escape(dn) + "/"
 
         #endregion Parameter Set All
 
-        /// <summary>
-        /// A switch, so its presence rather than its value decides the request. Binding
-        /// -Hierarchy:$false still sets the flag.
-        /// </summary>
         [Parameter]
         public SwitchParameter Hierarchy {
             get {

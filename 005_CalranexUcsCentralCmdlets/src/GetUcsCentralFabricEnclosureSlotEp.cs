@@ -1307,7 +1307,7 @@ namespace Calranex.UcsCentral.Cmdlets
       // in shares one setting. All argument sets go into a single class query.
       var resolveArgs = cmdletArgs[0] as GetUcsCentralFabricEnclosureSlotEpArgs;
       // The hierarchy flag goes to the server as the string "true" or "false". The flag is set
-      // whenever the switch is bound, including when it is given as -Hierarchy:$false.
+      // whenever the switch is bound.
       ConfigResolveClass configResolveClass =
         MethodFactory.ConfigResolveClass(hUcs, "fabricEnclosureSlotEp", filter,
         resolveArgs.IsBound(GetUcsCentralFabricEnclosureSlotEpArgs.ARGS_PARAM_HIERARCHY)? "true" : "false",

@@ -267,8 +267,6 @@ namespace Calranex.UcsCentral.Cmdlets
                 args.Type = type;
                 args.BoundParameters |= GetUcsCentralFaultDomainInstArgs.ARGS_PARAM_TYPE;
             }
-            // For a switch, IsBound is true whenever the switch is named on the command line,
-            // including -Hierarchy:$false. The bit records that it was given, not its value.
             if (IsBound("Hierarchy"))
             {
                 args.Hierarchy = hierarchy;

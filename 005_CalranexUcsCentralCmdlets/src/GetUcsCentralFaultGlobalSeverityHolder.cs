@@ -287,7 +287,7 @@ namespace Calranex.UcsCentral.Cmdlets
 
 
             // The server expects the hierarchy flag as the literal text "true" or "false". It
-            // follows whether Hierarchy was bound, not the value of the switch.
+            // follows whether Hierarchy was bound.
             ConfigResolveClass configDn = MethodFactory.ConfigResolveClass(hUcs, 
                                                                            "faultGlobalSeverityHolder",
                                                                            filterFilter, 
@@ -342,7 +342,6 @@ namespace Calranex.UcsCentral.Cmdlets
                 args.WarningCnt = warningCnt;
                 args.BoundParameters |= GetUcsCentralFaultGlobalSeverityHolderArgs.ARGS_PARAM_WARNING_CNT;
             }
-            // Naming -Hierarchy sets this bit even when it is given as $false.
             if (IsBound("Hierarchy"))
             {
                 args.Hierarchy = hierarchy;

@@ -278,7 +278,7 @@ namespace Calranex.UcsCentral.Cmdlets
         #region Input Parameter Definition
         // Copies each bound parameter into the args object and sets its bit in BoundParameters,
         // because ProcessUcsTask checks bits rather than null values. An explicitly bound empty
-        // string or false switch still counts as bound.
+        // string still counts as bound.
         protected override UcsCmdletArgs GetCmdletArgs(BaseHandle hUcs)
         {
             GetUcsCentralFirmwareStatusArgs args = new GetUcsCentralFirmwareStatusArgs();

@@ -456,8 +456,7 @@ namespace Calranex.UcsCentral.Cmdlets
                 foreach (var componentFilter in filterOrParent.GetChild<AbstractFilter>())
                     orFilter.AddChild(componentFilter);
             }
-			// Only the first record decides Hierarchy for the whole combined query; the switch
-			// counts as set whenever it was bound, even when given as -Hierarchy:$false.
+			// Only the first record decides Hierarchy for the whole combined query.
 			GetUcsCentralFirmwareTypeArgs bArgs = cmdletArgs[0] as GetUcsCentralFirmwareTypeArgs;	
 			ConfigResolveClass cResolveClass = MethodFactory.ConfigResolveClass(hUcs, "firmwareType", orFilter
                 , bArgs.IsBound(GetUcsCentralFirmwareTypeArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false"

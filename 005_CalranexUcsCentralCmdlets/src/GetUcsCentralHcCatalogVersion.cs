@@ -395,8 +395,6 @@ namespace Calranex.UcsCentral.Cmdlets {
                 args.ImportMethod = importMethod;
                 args.BoundParameters = args.BoundParameters | GetUcsCentralHcCatalogVersionArgs.ARGS_PARAM_IMPORT_METHOD;
             }
-            // Hierarchy is recorded as bound whenever it is named. ProcessUcsTask checks only the
-            // bit, so writing -Hierarchy:$false still requests child objects.
             if (IsBound("Hierarchy")) {
                 args.Hierarchy = hierarchy;
                 args.BoundParameters = args.BoundParameters | GetUcsCentralHcCatalogVersionArgs.ARGS_PARAM_HIERARCHY;

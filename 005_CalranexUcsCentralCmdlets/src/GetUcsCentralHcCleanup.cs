@@ -226,8 +226,7 @@ namespace Calranex.UcsCentral.Cmdlets {
                 args.Dn = dn;
                 args.BoundParameters = args.BoundParameters | GetUcsCentralHcCleanupArgs.ARGS_PARAM_DN;
             }
-            // Naming the switch sets the bit even when its value is $false, and the bit alone
-            // turns on the hierarchical query.
+            // The bit alone turns on the hierarchical query.
             if (IsBound("Hierarchy")) {
                 args.Hierarchy = hierarchy;
                 args.BoundParameters = args.BoundParameters | GetUcsCentralHcCleanupArgs.ARGS_PARAM_HIERARCHY;

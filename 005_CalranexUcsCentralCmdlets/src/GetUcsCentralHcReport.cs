@@ -75,7 +75,7 @@ namespace Calranex.UcsCentral.Cmdlets
             public const ulong ARGS_PARAM_TARGET_UCSFIRMWARE_VERSION = (ulong)1 << 18;
             public const ulong ARGS_PARAM_TOTAL_COMPONENTS = (ulong)1 << 19;
             /// <summary>
-            /// For Hierarchy only this bit is read later, never the switch value stored with it.
+            /// For Hierarchy only this bit is read later.
             /// </summary>
             public const ulong ARGS_PARAM_HIERARCHY = (ulong)1 << 20;
             public const ulong ARGS_PARAM_FILTER = (ulong)1 << 21;

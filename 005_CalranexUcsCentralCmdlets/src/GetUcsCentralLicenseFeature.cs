@@ -488,7 +488,7 @@ namespace Calranex.UcsCentral.Cmdlets
             GetUcsCentralLicenseFeatureArgs firstArgs = cmdletArgs[0] as GetUcsCentralLicenseFeatureArgs;
             {
                 // Hierarchy is sent as the string "true" or "false". It is decided solely by
-                // whether the first argument set bound it, not by the switch's value.
+                // whether the first argument set bound it.
                 ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs,
                                     "licenseFeature", filterF, firstArgs.IsBound(GetUcsCentralLicenseFeatureArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
                 CmdletUtils.HandleConfigResolveClass<LicenseFeature>(task, hUcs, configResolveClass, cb);

@@ -638,7 +638,7 @@ namespace Calranex.UcsCentral.Cmdlets
             GetUcsCentralLicenseFeatureCapProviderArgs firstArgs = cmdletArgs[0] as GetUcsCentralLicenseFeatureCapProviderArgs;
             {
                 // Hierarchy is sent as the string "true" or "false". It depends only on whether
-                // the first argument set bound it, not on the switch's value.
+                // the first argument set bound it.
                 ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs,
                                     "licenseFeatureCapProvider", filterF, firstArgs.IsBound(GetUcsCentralLicenseFeatureCapProviderArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
                 CmdletUtils.HandleConfigResolveClass<LicenseFeatureCapProvider>(task, hUcs, configResolveClass, cb);

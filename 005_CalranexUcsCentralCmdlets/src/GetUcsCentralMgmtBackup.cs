@@ -458,7 +458,7 @@ namespace Calranex.UcsCentral.Cmdlets
 
         private SwitchParameter hierarchy;
         /// <summary>
-        /// Only whether this switch is bound is checked when the query is built, not its value.
+        /// Only whether this switch is bound is checked when the query is built.
         /// </summary>
         [Parameter]
         public SwitchParameter Hierarchy
@@ -833,7 +833,7 @@ namespace Calranex.UcsCentral.Cmdlets
             // entries is not consulted.
             GetUcsCentralMgmtBackupArgs firstArgs = cmdletArgs[0] as GetUcsCentralMgmtBackupArgs;
             // The hierarchy flag is passed as the text "true" or "false", based on whether
-            // Hierarchy was bound rather than on the switch's value.
+            // Hierarchy was bound.
             ConfigResolveClass ccrc = MethodFactory.ConfigResolveClass(hUcs, "mgmtBackup", xfilter, firstArgs.IsBound(GetUcsCentralMgmtBackupArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml, null, null, 0, 0);
             CmdletUtils.HandleConfigResolveClass<MgmtBackup>(task, hUcs, ccrc, cb);
         }

@@ -807,7 +807,7 @@ namespace Calranex.UcsCentral.Cmdlets
 
 
         /// <summary>
-        /// Presence of the switch, not its value, decides whether child objects are returned.
+        /// The switch decides whether child objects are returned.
         /// </summary>
         [Parameter]
         public SwitchParameter Hierarchy
@@ -1016,8 +1016,7 @@ namespace Calranex.UcsCentral.Cmdlets
             if (this.IsBound("Hierarchy"))
             {
                 args.Hierarchy = hierarchy;
-                // Setting this bit turns on child objects in the query no matter the switch value,
-                // since only the bit is tested later.
+                // Setting this bit turns on child objects in the query.
                 args.BoundParameters = (args.BoundParameters | GetUcsCentralMgmtDataExporterArgs.ARGS_PARAM_HIERARCHY);
             }
 

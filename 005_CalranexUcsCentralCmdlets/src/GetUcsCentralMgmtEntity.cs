@@ -718,7 +718,7 @@ namespace Calranex.UcsCentral.Cmdlets {
                 args.BoundParameters |= GetUcsCentralMgmtEntityArgs.ARGS_PARAM_VERSION_MISMATCH;
             }
             // Recording Hierarchy as bound is what turns on the hierarchy flag, since
-            // ProcessUcsTask checks the bit, not the switch value.
+            // ProcessUcsTask checks the bit.
             if (this.IsBound("Hierarchy")) {
                 args.Hierarchy = this.hierarchy;
                 args.BoundParameters |= GetUcsCentralMgmtEntityArgs.ARGS_PARAM_HIERARCHY;

@@ -732,10 +732,6 @@ namespace Calranex.UcsCentral.Cmdlets
             set { this.resolveType = value; }
         }
 
-        /// <summary>
-        /// Only its presence is used, through the bound flag. Passing -Hierarchy:$false still
-        /// counts as bound and sends "true".
-        /// </summary>
         [Parameter]
         public SwitchParameter Hierarchy
         {

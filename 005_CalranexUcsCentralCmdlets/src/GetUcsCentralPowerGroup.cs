@@ -560,8 +560,7 @@ namespace Calranex.UcsCentral.Cmdlets
                 args.Realloc = Realloc;
                 args.BoundParameters |= GetUcsCentralPowerGroupArgs.ARGS_PARAM_REALLOC;
             }
-	        // The switch is recorded only when named on the command line; only its presence is
-	        // tested later, not its value.
+	        // The switch is recorded only when named on the command line.
 	        if (IsBound("Hierarchy"))
             {
                 args.Hierarchy = Hierarchy;

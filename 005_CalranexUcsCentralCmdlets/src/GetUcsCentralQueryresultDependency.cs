@@ -187,8 +187,7 @@ namespace Calranex.UcsCentral.Cmdlets
               }
            }
            // Hierarchy is read from the first record alone, so one batch gets a single depth for
-           // all records. Binding the switch as -Hierarchy:$false still counts as true, because
-           // only the binding is checked.
+           // all records.
            ConfigResolveClass obj = MethodFactory.ConfigResolveClass(hUcs, "queryresultDependency", filterFilter, 
                                      (((GetUcsCentralQueryresultDependencyArgs)cmdletArgs[0]).IsBound(GetUcsCentralQueryresultDependencyArgs.ARGS_PARAM_HIERARCHY)) ? "true" : "false",
                                      cb.DumpXml, null, null, 0, 0);

@@ -459,8 +459,7 @@ using Calranex.UcsCentral;
                 }
                 {
                     // Hierarchy comes from the first argument set only, which requires cmdletArgs
-                    // to be non-empty. The value sent depends on whether the switch was bound, not
-                    // on its value.
+                    // to be non-empty. The value sent depends on whether the switch was bound.
                     GetUcsCentralRackUnitCapProvider.GetUcsCentralRackUnitCapProviderArgs args = (GetUcsCentralRackUnitCapProvider.GetUcsCentralRackUnitCapProviderArgs)cmdletArgs[0];
 
                     ConfigResolveClass cResolveClass = MethodFactory.ConfigResolveClass(hUcs, "equipmentRackUnitCapProvider", filter, (args.IsBound(GetUcsCentralRackUnitCapProvider.GetUcsCentralRackUnitCapProviderArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false"), cb.DumpXml);

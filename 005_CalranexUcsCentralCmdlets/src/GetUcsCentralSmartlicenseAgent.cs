@@ -1542,8 +1542,7 @@ namespace Calranex.UcsCentral.Cmdlets
                     // value in later sets has no effect on the query.
                     GetUcsCentralSmartlicenseAgentArgs arg1 = cmdletArgs[0] as GetUcsCentralSmartlicenseAgentArgs;
                     // The hierarchy flag is passed as the literal strings "true" or "false". It
-                    // reflects whether the switch was bound, not its value, so -Hierarchy:$false
-                    // still sends "true".
+                    // reflects whether the switch was bound.
                     ConfigResolveClass cmd = MethodFactory.ConfigResolveClass(hUcs, "smartlicenseAgent", topFilter, arg1.IsBound(GetUcsCentralSmartlicenseAgentArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
 
                     // One class query is issued for all argument sets together, not one query per
@@ -1820,8 +1819,6 @@ namespace Calranex.UcsCentral.Cmdlets
                 genericArgs.BoundParameters |= GetUcsCentralSmartlicenseAgentArgs.ARGS_PARAM_VIRTUAL_ACCOUNT;
             }
             
-            // Hierarchy is marked as bound when the switch appears on the command line, whatever
-            // its value. The query relies only on that bit.
             if (IsBound("Hierarchy"))
             {
                 genericArgs.Hierarchy = Hierarchy;

@@ -630,7 +630,7 @@ namespace Calranex.UcsCentral.Cmdlets
             // any later set has no effect.
             GetUcsCentralStatsStandardChartArgs arg0 = cmdletArgs[0] as GetUcsCentralStatsStandardChartArgs;
             // The hierarchy flag is sent as the text "true" or "false", taken from whether the
-            // switch was bound, not from its value.
+            // switch was bound.
             ConfigResolveClass p = MethodFactory.ConfigResolveClass(hUcs, StatsStandardChart.ClassId, f_filter
                 , (arg0.IsBound(GetUcsCentralStatsStandardChartArgs.ARGS_PARAM_HIERARCHY)) ? "true" : "false", cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<StatsStandardChart>(task, hUcs, p, cb);

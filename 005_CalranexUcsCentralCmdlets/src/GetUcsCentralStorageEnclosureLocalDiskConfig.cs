@@ -283,7 +283,7 @@ namespace Calranex.UcsCentral.Cmdlets
          // combined query even when later sets differ.
          GetUcsCentralStorageEnclosureLocalDiskConfigArgs cArgs = cmdletArgs[0] as GetUcsCentralStorageEnclosureLocalDiskConfigArgs;
          // The hierarchy flag is passed as the literal string "true" or "false". It depends only
-         // on whether Hierarchy was bound, not on the switch's value.
+         // on whether Hierarchy was bound.
          ConfigResolveClass cResolveClass = MethodFactory.ConfigResolveClass(hUcs, "storageEnclosureLocalDiskConfig", filterFilter, (cArgs.IsBound(GetUcsCentralStorageEnclosureLocalDiskConfigArgs.ARGS_PARAM_HIERARCHY)) ? "true" : "false", cb.DumpXml);
          // The generic type decides what type the results are returned as, so it must agree with
          // the class name used in the query.
@@ -672,7 +672,6 @@ namespace Calranex.UcsCentral.Cmdlets
             args.Vendor = Vendor;
             args.BoundParameters |= GetUcsCentralStorageEnclosureLocalDiskConfigArgs.ARGS_PARAM_VENDOR;
          }
-         // The switch value is copied, but the query reads only whether the flag is set.
          if (IsBound("Hierarchy"))
          {
             args.Hierarchy = Hierarchy;

@@ -220,8 +220,7 @@ namespace Calranex.UcsCentral.Cmdlets
             // on later pipeline inputs does not affect the single query built here.
             GetUcsCentralStorageLunMaskGroupArgs tmpArgs = cmdletArgs[0] as GetUcsCentralStorageLunMaskGroupArgs;
             // The hierarchy flag is sent as the string "true" or "false". It depends on whether
-            // the parameter was bound, not on the switch's value, so passing -Hierarchy:$false
-            // still sends "true".
+            // the parameter was bound.
             ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, "storageLunMaskGroup", filterFilter, (tmpArgs.IsBound((ulong)GetUcsCentralStorageLunMaskGroup.GetUcsCentralStorageLunMaskGroupArgs.ARGS_PARAM_HIERARCHY)) ? "true" : "false", cb.DumpXml, null, null, 0, 0);
             CmdletUtils.HandleConfigResolveClass<StorageLunMaskGroup>(task, hUcs, configResolveClass, cb);
             #endregion

@@ -112,8 +112,7 @@ namespace Calranex.UcsCentral.Cmdlets
                 // Only the first argument set decides Hierarchy, so a mixed batch uses its choice
                 // for the whole query.
                 GetUcsCentralStorageProcessorEpArgs args = cmdletArgs[0] as GetUcsCentralStorageProcessorEpArgs;
-                // Hierarchy passes "true" whenever the switch is bound, even when given as
-                // -Hierarchy:$false.
+                // Hierarchy passes "true" whenever the switch is bound.
                 ConfigResolveClass cResolveClass = MethodFactory.ConfigResolveClass(hUcs, "storageProcessorEp", filter, args.IsBound(GetUcsCentralStorageProcessorEpArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
                 CmdletUtils.HandleConfigResolveClass<Calranex.UcsCentral.StorageProcessorEp> (task, hUcs, cResolveClass, cb);
             }

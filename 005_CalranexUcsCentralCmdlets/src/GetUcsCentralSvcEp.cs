@@ -350,8 +350,6 @@ namespace Calranex.UcsCentral.Cmdlets
 				// Hierarchy is read from the first input only. Its value on the other pipeline
 				// inputs has no effect.
 				GetUcsCentralSvcEpArgs arg = cmdletArgs[0] as GetUcsCentralSvcEpArgs;
-				// The switch counts as set whenever it is bound, so "-Hierarchy:$false" still
-				// requests children.
 				ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, "commSvcEp", orFlattenFilter, arg.IsBound(GetUcsCentralSvcEpArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml, null, null, 0, 0);
 				CmdletUtils.HandleConfigResolveClass<CommSvcEp>(task, hUcs, configResolveClass, cb);
 			}

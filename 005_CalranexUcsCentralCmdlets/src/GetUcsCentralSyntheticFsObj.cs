@@ -143,8 +143,7 @@ namespace Calranex.UcsCentral.Cmdlets
             // effect on the query.
             GetUcsCentralSyntheticFsObjArgs concreteArgs = (GetUcsCentralSyntheticFsObjArgs)cmdletArgs[0];
             // The hierarchy flag is sent as the string "true" or "false" and depends only on
-            // whether the switch was bound, so an explicit -Hierarchy:$false still counts as bound
-            // and sends "true".
+            // whether the switch was bound.
             ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, "syntheticFsObj", filter, (concreteArgs.IsBound(GetUcsCentralSyntheticFsObjArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false"), cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<SyntheticFsObj>(task, hUcs, configResolveClass, cb);
         }

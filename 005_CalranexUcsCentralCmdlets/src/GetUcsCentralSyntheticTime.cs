@@ -125,8 +125,7 @@ namespace Calranex.UcsCentral.Cmdlets
                     filter.AddChild(child);
                 }
             }
-            // Hierarchy comes from the first argument set only, and only its bound state counts,
-            // not its value.
+            // Hierarchy comes from the first argument set only, and only its bound state counts.
             GetUcsCentralSyntheticTimeArgs concreteArgs = (GetUcsCentralSyntheticTimeArgs)cmdletArgs[0];
             ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(hUcs, "syntheticTime", filter, (concreteArgs.IsBound(GetUcsCentralSyntheticTimeArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false"), cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<SyntheticTime>(task, hUcs, configResolveClass, cb);

@@ -518,8 +518,6 @@ namespace Calranex.UcsCentral.Cmdlets
                 cmdletArgs.ServerIdList = serverIdList;
                 cmdletArgs.BoundParameters |= GetUcsCentralSysdebugTechSupportCmdOptArgs.ARGS_PARAM_SERVER_ID_LIST;
             }
-            // Hierarchy is recorded as bound even when it is passed as -Hierarchy:$false.
-            // ProcessUcsTask tests only the bit, not the switch value.
             if (IsBound("Hierarchy"))
             {
                 cmdletArgs.Hierarchy = hierarchy;

@@ -488,7 +488,7 @@ namespace Calranex.UcsCentral.Cmdlets
                     }
 
                     // The server copy is deleted only after its download step has finished, one
-                    // file at a time. The check tests whether the switch was bound, not its value.
+                    // file at a time.
                     if (args.IsBound(GetUcsCentralTechSupportArgs.ARGS_PARAM_REMOVE_FROM_UCS_CENTRAL))
                     {
                         inConfig = new ConfigConfig();

@@ -500,8 +500,7 @@ namespace Calranex.UcsCentral.Cmdlets
 
         /// <summary>
         /// Only parameters the caller actually bound are copied and flagged, so IsBound in
-        /// ProcessUcsTask can tell an omitted value from a default such as PolicyLevel 0 or an
-        /// unset switch.
+        /// ProcessUcsTask can tell an omitted value from a default such as PolicyLevel 0.
         /// </summary>
         protected override UcsConnCmdlet.UcsCmdletArgs GetCmdletArgs(BaseHandle hUcs)
         {

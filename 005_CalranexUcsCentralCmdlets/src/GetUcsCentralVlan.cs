@@ -174,7 +174,7 @@ namespace Calranex.UcsCentral.Cmdlets {
 , IgnoreCase = false)]
 		public string Type { get { return type; } set { type = value; } }
 		/// <summary>
-		/// Only whether this switch is bound matters later, not its value, and only on the first
+		/// Only whether this switch is bound matters later, and only on the first
 		/// argument set.
 		/// </summary>
 		[Parameter()]

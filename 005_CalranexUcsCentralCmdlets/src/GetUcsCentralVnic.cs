@@ -578,7 +578,7 @@ namespace Calranex.UcsCentral.Cmdlets {
                 GetUcsCentralVnicArgs margs = (GetUcsCentralVnicArgs) cmdletArgs[0];
 
                 // Hierarchy is sent as the text "true" or "false". Only whether it is bound is
-                // checked, not its value, so passing -Hierarchy:$false still sends "true".
+                // checked.
                 ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(
                         hUcs, "vnicEther", ff, margs.IsBound(GetUcsCentralVnicArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
 
@@ -1214,9 +1214,6 @@ namespace Calranex.UcsCentral.Cmdlets {
             }
         }
         private string virtualizationPreference;
-        /// <summary>
-        /// Only whether the switch is bound is used; see ProcessUcsTask.
-        /// </summary>
         [Parameter]
          public SwitchParameter Hierarchy {
             get {

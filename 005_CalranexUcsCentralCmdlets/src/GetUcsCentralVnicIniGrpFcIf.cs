@@ -700,7 +700,7 @@ using Calranex.UcsCentral;
 
         #region Parameter Hierarchy
 
-        // Only whether this switch was bound is passed on, not its value. See the resolve call in
+        // Only whether this switch was bound is passed on. See the resolve call in
         // ProcessUcsTask.
         private SwitchParameter hierarchy;
 		[Parameter]				
@@ -1128,8 +1128,6 @@ using Calranex.UcsCentral;
             }
             if (IsBound("Hierarchy"))
             {
-                // The switch value is stored, but only the bound flag is consulted when the
-                // request is sent.
                 args.Hierarchy = hierarchy;
                 args.BoundParameters |= GetUcsCentralVnicIniGrpFcIfArgs.ARGS_PARAM_HIERARCHY;
             }

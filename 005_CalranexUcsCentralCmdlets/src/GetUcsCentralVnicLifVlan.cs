@@ -344,7 +344,7 @@ namespace Calranex.UcsCentral.Cmdlets
     // Hierarchy
     private SwitchParameter hierarchy = new SwitchParameter(false);
     /// <summary>
-    /// This defaults to an unset switch. Only the bound state matters to the query.
+    /// This defaults to an unset switch.
     /// </summary>
     [Parameter]
     public SwitchParameter Hierarchy

@@ -1356,9 +1356,7 @@ namespace Calranex.UcsCentral.Cmdlets
             // query and only one in-hierarchical value can be sent. This assumes cmdletArgs holds
             // at least one entry.
             var args = cmdletArgs[0] as GetUcsCentralVnicMonSesFc.GetUcsCentralVnicMonSesFcArgs;
-            // The Hierarchy flag is sent as the literal strings "true" or "false". Setting
-            // -Hierarchy:$false still counts as bound and sends "true", because only IsBound is
-            // checked and not the switch value.
+            // The Hierarchy flag is sent as the literal strings "true" or "false".
             ConfigResolveClass cmd = MethodFactory.ConfigResolveClass(hUcs, "vnicMonSesFc", reqFilter, (args.IsBound(GetUcsCentralVnicMonSesFcArgs.ARGS_PARAM_HIERARCHY)) ? "true" : "false", cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<VnicMonSesFc>(task, hUcs, cmd, cb);
         }

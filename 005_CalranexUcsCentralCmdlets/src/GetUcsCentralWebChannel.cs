@@ -179,8 +179,6 @@ namespace Calranex.UcsCentral.Cmdlets
                     // pattern is "^org-root/org-A/", which matches "org-root/org-A/x" and
                     // "org-root/org-A/sub/x".
                     AND_commWebChannel.AddChild(new WcardFilter { Class = "commWebChannel", Property = "dn",Value = "^" + System.Text.RegularExpressions.Regex.Escape(parentDn.ToString()) + "/" });
-                    // IsBound only tests whether the switch was given, so -LimitScope:$false
-                    // narrows the result just as -LimitScope does.
                     if (param.IsBound(GetUcsCentralWebChannelArgs.ARGS_PARAM_LIMIT_SCOPE))
                     {
                         // "[^/]+$" allows exactly one further DN segment, so "org-root/org-A/x"
@@ -235,8 +233,6 @@ namespace Calranex.UcsCentral.Cmdlets
                     // must hold at least one entry. Per-argument values are already captured in
                     // the filter.
                     GetUcsCentralWebChannelArgs param = (GetUcsCentralWebChannelArgs)cmdletArgs[0]; // can be any cmdlet Arg as here we don't need any local value .. as filter will do the job
-                    // -Hierarchy:$false still sends "true", because only the presence of the
-                    // switch is tested.
                     ConfigResolveClass cResolveClass = MethodFactory.ConfigResolveClass(hUcs, "commWebChannel", FILTER_DMERoot, param.IsBound(GetUcsCentralWebChannelArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
                     CmdletUtils.HandleConfigResolveClass<CommWebChannel>(task, hUcs, cResolveClass, cb);
                 }

@@ -163,8 +163,7 @@ namespace Calranex.UcsCentral.Cmdlets
                 cmdletArgs.Dn = dn;
                 cmdletArgs.BoundParameters |= GetUcsCentralProcManagerArgs.ARGS_PARAM_DN;
             }
-            // This records that Hierarchy was bound, whatever switch value was given. The query
-            // step tests only this flag.
+            // This records that Hierarchy was bound. The query step tests only this flag.
             if (base.IsBound("Hierarchy"))
             {
                 cmdletArgs.Hierarchy = hierarchy;
@@ -418,7 +417,6 @@ namespace Calranex.UcsCentral.Cmdlets
                 cmdletArgs.Id = id;
                 cmdletArgs.BoundParameters |= GetUcsCentralProcPrtArgs.ARGS_PARAM_ID;
             }
-            // Binding alone sets the flag. The switch value is not stored in the flag.
             if (base.IsBound("Hierarchy"))
             {
                 cmdletArgs.Hierarchy = hierarchy;

@@ -50,11 +50,12 @@ namespace Calranex.Ucs.Core.Cmdlets
         }
 
         /// <summary>
-        /// Whether the parameter was given (on the command line or from the pipeline).
+        /// Whether the parameter was given (on the command line or from the pipeline); a switch
+        /// given as -Name:$false counts as not given.
         /// </summary>
         protected bool IsBound(string parameterName)
         {
-            return MyInvocation.BoundParameters.ContainsKey(parameterName);
+            return MyInvocation.BoundParameters.TryGetValue(parameterName, out object value) && !(value is SwitchParameter s && !s.IsPresent);
         }
 
         protected override void BeginProcessing()
