@@ -38,6 +38,20 @@ namespace Calranex.Tests.Engine
             class ItemArgs : UcsCmdletArgs { public string Item; }
         }
 
+        class OrgParentPattern : BaseOrgParentMoPatternAttribute
+        {
+            public OrgParentPattern() : base("policyDeviceProfile", "([^/]+)", "deviceprofile-$1") { }
+            public override ManagedObject GetObject(string @class) { return new ManagedObject(); }
+        }
+
+        [Fact]
+        public void OrgParentPatternPassesAStringInNeitherFormThrough()
+        {
+            var pattern = new OrgParentPattern();
+            Assert.Equal("org-root/org-Sales/deviceprofile-p1", ((ManagedObject)pattern.Transform(null, "root/Sales/p1")).Dn);
+            Assert.Equal("Sales Dept/p1", pattern.Transform(null, "Sales Dept/p1"));
+        }
+
         static PowerShell Shell()
         {
             var iss = InitialSessionState.CreateDefault2();

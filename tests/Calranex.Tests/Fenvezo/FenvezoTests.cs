@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -73,6 +74,40 @@ namespace Calranex.Tests.Fenvezo
             Assert.Equal("futureThing", other.ClassId);
             Assert.Equal("3", other.GetAttribute("level"));
             Assert.Equal(2, blade.GetChildCount());
+        }
+
+        [Fact]
+        public void FullWriteGivesBackWhatWasReadAndUnsetListsEmpty()
+        {
+            var ep = (SwFcoeSanEp)Read("<swFcoeSanEp dn=\"sys/switch-A/slot-1/switch-fcoe/fcoesan-ep-slot-1port-5\" slotId=\"1\" portId=\"5\" portVsanId=\"\"/>");
+            Assert.Equal("", ep.XtraProperty["PortVsanId"]);
+            string all = ep.ToXml(WriteXmlOption.All);
+            Assert.Contains("portVsanId=\"\"", all);
+            Assert.Contains("portId=\"5\"", all);
+            var st = (StorageEmbeddedStorage)Read("<storageEmbeddedStorage dn=\"sys/chassis-1/blade-1/board/embedded-storage\" rn=\"embedded-storage\" size=\"64\"/>");
+            Assert.Empty(st.XtraProperty);
+            Assert.Contains(" rn=\"embedded-storage\"", st.ToXml(WriteXmlOption.All));
+            Assert.Contains("alertGroups=\"\"", new CallhomeProfile { Name = "p1" }.ToXml());
+        }
+
+        class KvmHandle : BaseHandle
+        {
+            public string Request;
+            public override bool Logout(Action<string> dumpXml = null) { return true; }
+            public override BaseLogoutStatus LogoutSession(Action<string> dumpXml = null) { return null; }
+            public override ExternalMethod XmlQuery(ExternalMethod method, WriteXmlOption options, Action<string> dumpXml = null)
+            {
+                Request = method.ToXml(options);
+                return method.ErrorResponse(1, "no data");
+            }
+        }
+
+        [Fact]
+        public void KvmQueryAsksForTheInBandPooledAddressOfTheServiceProfile()
+        {
+            var h = new KvmHandle();
+            Assert.Empty(Utility.GetKvmURLs(h, null, "org-root/ls-web"));
+            Assert.Contains("value=\"org-root/ls-web/iface-in-band/network/ipv4-mgmt-pooled-addr\"", h.Request);
         }
 
         [Fact]

@@ -65,6 +65,7 @@ namespace Calranex.Tests.UcsCentralCmdlets
                 Dns(Run(ps, "Get-UcsCentralVlan -Filter 'Id -gt 150 -and -not (Name -like *100)'")));
             Assert.Equal(new[] { "domaingroup-root/fabric/eth-estc/net-storage300" }, Dns(Run(ps, "Get-UcsCentralVlan -XtraProperty @{Type='appliance'}")));
             Assert.Equal(7, Run(ps, "Get-UcsCentralFabricEp -Hierarchy").Count);
+            Assert.Single(Run(ps, "Get-UcsCentralFabricEp -Hierarchy:$false"));
             Assert.Equal(new[] { "domaingroup-root/fabric/eth-estc/net-storage300" },
                 Dns(Run(ps, "Get-UcsCentralFabricEp | Get-UcsCentralApplianceCloud | Get-UcsCentralVlan")));
             Assert.Single(Run(ps, "$g = New-Object Calranex.UcsCentral.OrgDomainGroup; $g.Dn = 'domaingroup-root'; Get-UcsCentralFabricEp -OrgDomainGroup $g -LimitScope"));

@@ -102,9 +102,9 @@ namespace Calranex.Tests.ZalveroCmdlets
             Assert.Single(script.Split('\n'), line => line.Contains("| Get-ZalveroFan -Id 1 "));
             Run(ps, "Get-ZalveroServer -Hierarchy | ConvertTo-ZalveroCmdlet");
             Assert.False(ps.HadErrors);
-            Assert.Empty(Run(ps, "Get-ZalveroServer | ConvertTo-ZalveroCmdlet -OutputPath $dir/out.ps1"));
-            Assert.Contains("$rackUnit  = Get-ZalveroRackUnit -ServerId '1' | Set-ZalveroRackUnit -UsrLbl 'lab rack 1'",
-                File.ReadAllText(Path.Combine((string)ps.Runspace.SessionStateProxy.GetVariable("dir"), "out.ps1")));
+            Assert.Empty(Run(ps, "$h2 = " + Connect + " -NotDefault; @(Get-ZalveroServer) + @(Get-ZalveroServer -Zalvero $h2) | ConvertTo-ZalveroCmdlet -OutputPath $dir/out.ps1"));
+            Assert.Equal(2, File.ReadAllLines(Path.Combine((string)ps.Runspace.SessionStateProxy.GetVariable("dir"), "out.ps1"))
+                .Count(line => line.Contains("$rackUnit  = Get-ZalveroRackUnit -ServerId '1' | Set-ZalveroRackUnit -UsrLbl 'lab rack 1'")));
             Assert.False(ps.HadErrors);
         }
     }

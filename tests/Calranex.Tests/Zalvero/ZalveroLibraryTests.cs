@@ -91,6 +91,17 @@ namespace Calranex.Tests.Zalvero
             Assert.Equal("sys/foo-1", unknown.Dn);
         }
 
+        [Fact]
+        public void AnUnparsedNumberIsKeptAndWrittenOnce()
+        {
+            var node = Assert.IsType<ComputeServerNode>(Load(@"<computeServerNode dn=""sys/chassis-1/server-1"" numOfAdaptors=""300"" numOfCpus=""2""/>"));
+            Assert.Equal("300", node.XtraProperty["NumOfAdaptors"]);
+            string xml = node.ToXml();
+            Assert.Contains(@"numOfAdaptors=""300""", xml);
+            Assert.Contains(@"numOfCpus=""2""", xml);
+            Assert.True(BiosVfResumeOnACPowerLoss.VpResumeOnACPowerLossMeta.ValidatePropertyValue(BiosVfResumeOnACPowerLoss.VP_RESUME_ON_ACPOWER_LOSS_PLATFORM_DEFAULT));
+        }
+
         class RecordingHandle : BaseHandle
         {
             public string Sent;
