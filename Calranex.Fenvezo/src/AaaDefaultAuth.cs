@@ -311,17 +311,17 @@ namespace Calranex.Fenvezo {
             rangeStr = new string[1];
             rangeStr[0] = "0-4294967295";
             Use2FactorMeta = new UcsPropertyMeta(propName, propOrg, propType, propVersion, propAccess, null, null, null, enumStr, rangeStr);
-            string meOrg = "AaaDefaultAuth";
-            string meClassName = "aaaDefaultAuth";
+            string meClassId = "AaaDefaultAuth";
+            string meXmlTag = "aaaDefaultAuth";
             // This RN must stay equal to the string returned by MakeRn.
             string meRn = "default-auth";
             UcsVersion meVersion = _VersionMeta.Version141i;
             UcsMoMeta.AccessType meAccess = UcsMoMeta.AccessType.ReadWrite;
-            string[] meParentMoOrDn = new string[1];
-            meParentMoOrDn[0] = "FaultInst";
-            string[] meLabel = new string[2];
-            meLabel[0] = "aaa";
-            meLabel[1] = "admin";
+            string[] meChildClassIds = new string[1];
+            meChildClassIds[0] = "FaultInst";
+            string[] mePrivileges = new string[2];
+            mePrivileges[0] = "aaa";
+            mePrivileges[1] = "admin";
             // The array length must match the fifteen property metas assigned below, or the
             // constructor call sees a null entry.
             UcsPropertyMeta[] metaProps = new UcsPropertyMeta[15];
@@ -340,8 +340,8 @@ namespace Calranex.Fenvezo {
             metaProps[12] = SessionTimeoutMeta;
             metaProps[13] = StatusMeta;
             metaProps[14] = Use2FactorMeta;
-            Meta = new UcsMoMeta(meOrg, meClassName, meRn, meVersion, meAccess, meParentMoOrDn, meLabel, metaProps);
-            // AccessPrivilege holds the same two labels given to meLabel.
+            Meta = new UcsMoMeta(meClassId, meXmlTag, meRn, meVersion, meAccess, meChildClassIds, mePrivileges, metaProps);
+            // AccessPrivilege holds the same two labels given to mePrivileges.
             s3 = new string[2];
             s3[0] = "aaa";
             s3[1] = "admin";

@@ -838,8 +838,8 @@ namespace Calranex.Fenvezo {
                         }, new string[] {
                             "0-4294967295"});
             TypeMeta = meta0;
-            // The naming rule "ep-[CType]" is why CType is the only Naming field; the second
-            // argument lists the parent class name.
+            // The naming rule "ep-[CType]" is why CType is the only Naming field; the first
+            // list names the child class.
             Meta = new UcsMoMeta("FabricPathEp", "fabricPathEp", "ep-[CType]", _VersionMeta.Version101e, UcsMoMeta.AccessType.Private, new string[] {
                         "PortTrustMode"}, new string[] {
                         "read-only"}, new UcsPropertyMeta[] {

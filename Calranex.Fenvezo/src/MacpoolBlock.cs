@@ -237,9 +237,9 @@ namespace Calranex.Fenvezo
             StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[0], new string[] { "0-4294967295" });
             ToMeta = new UcsPropertyMeta("To", "to", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.Naming, null, null, "(([0-9a-fA-F][0-9a-fA-F]:){5}([0-9a-fA-F][0-9a-fA-F]))|0", new string[0], new string[] { "0-4294967295" });
             string[] childClasses = new string[0];
-            string[] parentClasses = new string[] { "admin", "ls-network-policy" };
+            string[] privileges = new string[] { "admin", "ls-network-policy" };
             // The rn template "block-[From]-[To]" matches the format used by MakeRn.
-            Meta = new UcsMoMeta("MacpoolBlock", "macpoolBlock", "block-[From]-[To]", _VersionMeta.Version101e, UcsMoMeta.AccessType.ReadWrite, childClasses, parentClasses, new UcsPropertyMeta[] { DnMeta, FromMeta, RnMeta, SaclMeta, StatusMeta, ToMeta });
+            Meta = new UcsMoMeta("MacpoolBlock", "macpoolBlock", "block-[From]-[To]", _VersionMeta.Version101e, UcsMoMeta.AccessType.ReadWrite, childClasses, privileges, new UcsPropertyMeta[] { DnMeta, FromMeta, RnMeta, SaclMeta, StatusMeta, ToMeta });
             AccessPrivilege = new string[] { "admin", "ls-network-policy" };
         }
     }
