@@ -328,14 +328,14 @@ namespace Calranex.Fenvezo
             {
                 // XmlConvert gives the culture-independent form, which the XmlConvert.ToUInt64
                 // call in LoadFromXml reads back.
-                if (!this.xtraProperty.ContainsKey(CoreUtils.FirstCharUpper("propAcl")))
+                if (!this.xtraProperty.ContainsKey("PropAcl"))
                 {
                     w.WriteAttributeString("propAcl", XmlConvert.ToString(this.propAcl));
                 }
             }
             if (option == WriteXmlOption.All)
             {
-                if (!this.xtraProperty.ContainsKey(CoreUtils.FirstCharUpper("pubNwId")))
+                if (!this.xtraProperty.ContainsKey("PubNwId"))
                 {
                     w.WriteAttributeString("pubNwId", XmlConvert.ToString(this.pubNwId));
                 }
@@ -370,7 +370,7 @@ namespace Calranex.Fenvezo
             }
             if (option == WriteXmlOption.All)
             {
-                if (!this.xtraProperty.ContainsKey(CoreUtils.FirstCharUpper("vnet")))
+                if (!this.xtraProperty.ContainsKey("Vnet"))
                 {
                     w.WriteAttributeString("vnet", XmlConvert.ToString(this.vnet));
                 }

@@ -564,7 +564,7 @@ namespace Calranex.Zalvero {
 	        w.WriteAttributeString("consistencyCheckRate", this.consistencyCheckRate);
 	    }
 
-	    if (option == WriteXmlOption.All || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & 0x1) != 0)) {
+	    if (option == WriteXmlOption.All || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & FLD_MASK0_DN) != 0)) {
 	        w.WriteAttributeString("dn", this.dn);
 	    }
 
@@ -624,7 +624,7 @@ namespace Calranex.Zalvero {
 	        w.WriteAttributeString("reconstructionRate", this.reconstructionRate);
 	    }
 
-	    if (option == WriteXmlOption.All || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & 0x2) != 0)) {
+	    if (option == WriteXmlOption.All || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & FLD_MASK0_RN) != 0)) {
 	        w.WriteAttributeString("rn", this.rn);
 	    }
 
@@ -640,14 +640,14 @@ namespace Calranex.Zalvero {
 	        w.WriteAttributeString("spinupDriveCount", this.spinupDriveCount);
 	    }
 
-	    if (option == WriteXmlOption.All || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & 0x4) != 0)) {
+	    if (option == WriteXmlOption.All || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & FLD_MASK0_STATUS) != 0)) {
 	        w.WriteAttributeString("status", this.status);
 	    }
 
 	    // Besides dn, rn and status, this block is reachable by a Dirty write. It emits the extra attributes
 	    // only when bit 0x8 is set; MarkDirty sets that bit, as 0xF includes it. In All mode or
 	    // any mode other than Dirty, the bit is ignored and every extra attribute is written.
-	    if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 8) != 0) {
+	    if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0) {
 	        foreach (string xtraProp in this.xtraProperty.Keys) {
 	            // Keys were stored with the first letter upper-cased on load, so they are lowered
 	            // again here. For example, an unknown attribute "fooBar" is stored as "FooBar" and
