@@ -395,33 +395,14 @@ namespace Calranex.Fenvezo
                 foreach (string xtraProp in this.xtraProperty.Keys)
                 {
                     // A typed attribute that failed to convert is already written from its field.
-                    if (IsTypedNumericAttribute(CoreUtils.FirstCharLower(xtraProp))) continue;
+                    if (xtraProp == "ElementLoadFailures" || xtraProp == "ElementsLoaded" || xtraProp == "Gencount" || xtraProp == "Internalports"
+                        || xtraProp == "LoadErrors" || xtraProp == "LoadWarnings" || xtraProp == "PromCardType") continue;
                     w.WriteAttributeString(CoreUtils.FirstCharLower(xtraProp), xtraProperty[xtraProp]);
                 }
             }
             // Children are written inside this element, before its end tag.
             childWriteXml(w, option);
             w.WriteEndElement();
-        }
-
-        /// <summary>
-        /// True for the numeric attribute names that LoadFromXml converts into typed fields.
-        /// </summary>
-        private static bool IsTypedNumericAttribute(string name)
-        {
-            switch (name)
-            {
-                case "elementLoadFailures":
-                case "elementsLoaded":
-                case "gencount":
-                case "internalports":
-                case "loadErrors":
-                case "loadWarnings":
-                case "promCardType":
-                    return true;
-                default:
-                    return false;
-            }
         }
 
         /// <summary>

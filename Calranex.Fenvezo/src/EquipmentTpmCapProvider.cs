@@ -266,7 +266,9 @@ public class EquipmentTpmCapProvider : FenvezoManagedObject {
             // lowered again here so names round-trip, for example "fooBar" is stored as "FooBar"
             // and written back as "fooBar".
             foreach(string key in this.xtraProperty.Keys) {
-                if (IsConvertedAttribute(key)) {
+                // A raw value kept for a numeric field is not written again; the field is.
+                if (key == "ElementLoadFailures" || key == "ElementsLoaded" || key == "Gencount" || key == "LoadErrors"
+                    || key == "LoadWarnings" || key == "PromCardType") {
                     continue;
                 }
                 w.WriteAttributeString(Calranex.Ucs.Core.CoreUtils.FirstCharLower(key), this.xtraProperty[key]);
@@ -384,24 +386,6 @@ public class EquipmentTpmCapProvider : FenvezoManagedObject {
     public static string MakeRn(string vendor, string model, string revision) {
         string rn = string.Format("manufacturer-{0}-model-{1}-revision-{2}", vendor, model, revision);
         return rn;
-    }
-    
-    /// <summary>
-    /// True for extra property keys that name a numeric field of this class. The field itself is
-    /// written under that attribute name, so the raw text is not written a second time.
-    /// </summary>
-    private static bool IsConvertedAttribute(string key) {
-        switch (key) {
-        case "ElementLoadFailures":
-        case "ElementsLoaded":
-        case "Gencount":
-        case "LoadErrors":
-        case "LoadWarnings":
-        case "PromCardType":
-            return true;
-        default:
-            return false;
-        }
     }
     /// <summary>
     /// Metadata for every attribute. Vendor, model and revision are the only ReadWrite properties

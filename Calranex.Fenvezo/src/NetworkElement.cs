@@ -576,7 +576,8 @@ namespace Calranex.Fenvezo
                 foreach (var prop in this.xtraProperty.Keys)
                 {
                     string name = CoreUtils.FirstCharLower(prop);
-                    // Numeric attributes kept here after a failed parse are already written from their fields under All.
+                    // Numeric attributes kept here after a failed parse are already written from
+                    // their fields under All.
                     if (option == WriteXmlOption.All && (name == "diffMemory" || name == "expectedMemory" || name == "fltAggr" || name == "inbandIfVnet" || name == "minActiveFan" || name == "totalMemory"))
                     {
                         continue;

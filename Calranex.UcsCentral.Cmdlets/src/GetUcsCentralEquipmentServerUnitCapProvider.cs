@@ -349,7 +349,7 @@ namespace Calranex.UcsCentral.Cmdlets {
             // even when several entries were gathered.
             GetUcsCentralEquipmentServerUnitCapProviderArgs cArgs = cmdletArgs[0] as GetUcsCentralEquipmentServerUnitCapProviderArgs;
             ConfigResolveClass c = MethodFactory.ConfigResolveClass(hUcs, "equipmentServerUnitCapProvider",
-                                                                    Filter, (cArgs.IsBound(GetUcsCentralEquipmentServerUnitCapProviderArgs.ARGS_PARAM_HIERARCHY) && cArgs.Hierarchy.IsPresent) ? "true" : "false", cb.DumpXml);
+                                                                    Filter, cArgs.IsBound(GetUcsCentralEquipmentServerUnitCapProviderArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<EquipmentServerUnitCapProvider>(task, hUcs, c, cb);
 
         }

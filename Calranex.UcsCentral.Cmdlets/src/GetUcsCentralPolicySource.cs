@@ -179,7 +179,7 @@ namespace Calranex.UcsCentral.Cmdlets {
                     cmdletArgs[0] as GetUcsCentralPolicySourceArgs;
             ConfigResolveClass configResolveClass = MethodFactory.ConfigResolveClass(
                     hUcs, "policySource", filter1,
-                    pArgs.IsBound(GetUcsCentralPolicySourceArgs.ARGS_PARAM_HIERARCHY) && pArgs.Hierarchy.IsPresent ? "true" : "false",
+                    pArgs.IsBound(GetUcsCentralPolicySourceArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false",
                     cb.DumpXml);
             CmdletUtils.HandleConfigResolveClass<PolicySource>(task, hUcs, configResolveClass, cb);
         }

@@ -245,7 +245,7 @@ namespace Calranex.UcsCentral.Cmdlets
             // even when several argument sets are supplied.
             GetUcsCentralVersionApplicationArgs args = cmdletArgs[0] as GetUcsCentralVersionApplicationArgs;
             ConfigResolveClass crc = MethodFactory.ConfigResolveClass(hUcs, "versionApplication", 
-                                                                                ff, args.IsBound(GetUcsCentralVersionApplicationArgs.ARGS_PARAM_HIERARCHY) && args.Hierarchy.IsPresent ? "true" : "false", 
+                                                                                ff, args.IsBound(GetUcsCentralVersionApplicationArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", 
                                                                                 cb.DumpXml); 
             // The result handling is generic over VersionApplication, matching the class name used
             // in every filter above.

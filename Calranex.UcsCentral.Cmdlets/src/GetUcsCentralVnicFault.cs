@@ -517,7 +517,7 @@ using Calranex.UcsCentral.Cmdlets;
             // object to read the path from.
             _cmdletArgs.ParameterSetName = this.ParameterSetName;
             // Each bound parameter sets its own bit in BoundParameters. Downstream code tests
-            // these bits rather than null checks, and for LimitScope also the switch's value.
+            // these bits rather than null checks.
             if (this.IsBound("StorageEthLif"))
             {
                 _cmdletArgs.StorageEthLif = storageEthLif;
@@ -810,7 +810,7 @@ using Calranex.UcsCentral.Cmdlets;
                    // does not. Escaping the path keeps characters like dots or brackets in it from
                    // acting as regex syntax.
                    andFilter.AddChild( new WcardFilter { Class = "vnicFault", Property = "dn", Value = @"^" + Regex.Escape(_dn) + @"/" } );
-                   if (_cmdletArgs.IsBound(GetUcsCentralVnicFaultArgs.ARGS_PARAM_LIMIT_SCOPE) && _cmdletArgs.LimitScope.IsPresent)
+                   if (_cmdletArgs.IsBound(GetUcsCentralVnicFaultArgs.ARGS_PARAM_LIMIT_SCOPE))
                    {
                        // LimitScope adds a second, stricter pattern: exactly one path segment
                        // after the parent and nothing past it, so only faults that are direct

@@ -163,7 +163,7 @@ namespace Calranex.Zalvero.Cmdlets
 			{
 				{
 					// The hierarchy flag is passed as the string "true" or "false", not as a bool.
-					var task_1 = MethodFactory.ConfigResolveClass(hUcs, "osiStatus", filter1, (args_0_3.IsBound(GetZalveroOsInstallationStatusArgs.ARGS_PARAM_HIERARCHY) && args_0_3.Hierarchy.IsPresent) ? "true" : "false", cb.DumpXml);
+					var task_1 = MethodFactory.ConfigResolveClass(hUcs, "osiStatus", filter1, args_0_3.IsBound(GetZalveroOsInstallationStatusArgs.ARGS_PARAM_HIERARCHY) ? "true" : "false", cb.DumpXml);
 					CmdletUtils.HandleConfigResolveClass<OsiStatus>(task, hUcs, task_1, cb);
 				}
 			}

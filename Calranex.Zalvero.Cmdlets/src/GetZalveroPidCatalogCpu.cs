@@ -455,7 +455,7 @@ namespace Calranex.Zalvero.Cmdlets
             GetZalveroPidCatalogCpuArgs convertedArgs = (GetZalveroPidCatalogCpuArgs)cmdletArgs[0];
 			{
                 ConfigResolveClass cResolveClass = 
-					MethodFactory.ConfigResolveClass(hUcs, "pidCatalogCpu", filt, (convertedArgs.IsBound(GetZalveroPidCatalogCpuArgs.ARGS_PARAM_HIERARCHY) && convertedArgs.Hierarchy.IsPresent) ? "true" : "false", cb.DumpXml);
+					MethodFactory.ConfigResolveClass(hUcs, "pidCatalogCpu", filt, (convertedArgs.IsBound(GetZalveroPidCatalogCpuArgs.ARGS_PARAM_HIERARCHY)) ? "true" : "false", cb.DumpXml);
                 CmdletUtils.HandleConfigResolveClass<PidCatalogCpu>(task, hUcs, cResolveClass, cb);
             }
 		}
