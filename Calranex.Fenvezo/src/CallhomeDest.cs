@@ -232,7 +232,7 @@ namespace Calranex.Fenvezo
             StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version101e, UcsPropertyMeta.AccessType.ReadWrite, null, null, @"((removed|created|modified|deleted),){0,3}(removed|created|modified|deleted){0,1}", new string[] { }, new string[] { "0-4294967295" });
             // The rn pattern "email-[Email]" agrees with MakeRn; access is for "admin" and
             // "operations".
-            Meta = new UcsMoMeta("CallhomeDest", "callhomeDest", "email-[Email]", _VersionMeta.Version101e, UcsMoMeta.AccessType.ReadOnly, new string[] { }, new string[] { "admin", "operations" }, new UcsPropertyMeta[] { DnMeta, EmailMeta, RnMeta, SaclMeta, StatusMeta });
+            Meta = new UcsMoMeta("CallhomeDest", "callhomeDest", "email-[Email]", _VersionMeta.Version101e, UcsMoMeta.AccessType.ReadWrite, new string[] { }, new string[] { "admin", "operations" }, new UcsPropertyMeta[] { DnMeta, EmailMeta, RnMeta, SaclMeta, StatusMeta });
         }
     }
 }

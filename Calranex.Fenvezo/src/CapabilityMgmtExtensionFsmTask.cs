@@ -136,8 +136,8 @@ namespace Calranex.Fenvezo
         }
         
         /// <summary>
-        /// With Dirty, an object that is not dirty writes nothing. Any option other than All writes
-        /// only the element and its children, with no attributes.
+        /// With Dirty, an object that is not dirty writes nothing, and a dirty one writes only dn,
+        /// rn, status and its children. AllConfig writes the element and its children alone.
         /// </summary>
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = 0)
         {
@@ -155,7 +155,7 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("completion", this.completion);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty)
             {
                 w.WriteAttributeString("dn", this.dn);
             }
@@ -167,7 +167,7 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("item", this.item);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty)
             {
                 w.WriteAttributeString("rn", this.rn);
             }
@@ -179,7 +179,7 @@ namespace Calranex.Fenvezo
             {
                 w.WriteAttributeString("seqId", System.Xml.XmlConvert.ToString(this.seqId));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty)
             {
                 w.WriteAttributeString("status", this.status);
             }

@@ -114,23 +114,23 @@ namespace Calranex.Fenvezo
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.Default)
         {
             // An unchanged object is skipped entirely in DirtyOnly mode. A dirty one writes only
-            // its element and children, because each attribute below is emitted only in Default
-            // mode.
+            // dn, rn, status and its children, because each other attribute below is emitted only
+            // in Default mode.
             if (option == WriteXmlOption.DirtyOnly && !IsDirty()) return;
 
             w.WriteStartElement(localName);
 
             if (option == WriteXmlOption.Default) w.WriteAttributeString("childAction", childAction);
             if (option == WriteXmlOption.Default) w.WriteAttributeString("completion", completion);
-            if (option == WriteXmlOption.Default) w.WriteAttributeString("dn", dn);
+            if (option == WriteXmlOption.Default || option == WriteXmlOption.DirtyOnly) w.WriteAttributeString("dn", dn);
             if (option == WriteXmlOption.Default) w.WriteAttributeString("flags", flags);
             if (option == WriteXmlOption.Default) w.WriteAttributeString("item", item);
-            if (option == WriteXmlOption.Default) w.WriteAttributeString("rn", rn);
+            if (option == WriteXmlOption.Default || option == WriteXmlOption.DirtyOnly) w.WriteAttributeString("rn", rn);
             if (option == WriteXmlOption.Default) w.WriteAttributeString("sacl", sacl);
             // seqId is written through XmlConvert to match the invariant parse by
             // XmlConvert.ToUInt32 on load.
             if (option == WriteXmlOption.Default) w.WriteAttributeString("seqId", XmlConvert.ToString(seqId));
-            if (option == WriteXmlOption.Default) w.WriteAttributeString("status", status);
+            if (option == WriteXmlOption.Default || option == WriteXmlOption.DirtyOnly) w.WriteAttributeString("status", status);
 
             
             childWriteXml(w, option);

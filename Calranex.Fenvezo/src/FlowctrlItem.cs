@@ -96,11 +96,11 @@ namespace Calranex.Fenvezo
             string format = "policy-[Name]";
             UcsVersion ucsVersion = _VersionMeta.Version101e;
             UcsMoMeta.AccessType access4 = UcsMoMeta.AccessType.ReadWrite;
-            string[] parentMOorDNs = new string[] { "FaultInst" };
-            string[] child = new string[] { "admin", "ls-network", "ls-network-policy", "ls-qos-policy" };
+            string[] childClassIds = new string[] { "FaultInst" };
+            string[] privileges = new string[] { "admin", "ls-network", "ls-network-policy", "ls-qos-policy" };
             UcsPropertyMeta[] properties = new UcsPropertyMeta[] { ConfigMeta, DnMeta, NameMeta, PrioMeta, RcvMeta, RnMeta, SaclMeta, SndMeta, StatusMeta };
-            Meta = new UcsMoMeta(name, propertyName, format, ucsVersion, access4, parentMOorDNs, child, properties);
-            // The same four privileges are also passed to Meta as its child list above.
+            Meta = new UcsMoMeta(name, propertyName, format, ucsVersion, access4, childClassIds, privileges, properties);
+            // The same four privileges are also passed to Meta as its privilege list above.
             AccessPrivilege = new string[] { "admin", "ls-network", "ls-network-policy", "ls-qos-policy" };
         }
 

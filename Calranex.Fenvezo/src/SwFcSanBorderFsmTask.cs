@@ -127,8 +127,8 @@ namespace Calranex.Fenvezo
                 return;
             w.WriteStartElement(localName);
             {
-                // Attributes are written only under Derived; other options produce an element with
-                // children only.
+                // Attributes are written only under Derived, except dn, rn and status, which DirtyOnly
+                // also writes.
                 if (option == WriteXmlOption.Derived)
                     w.WriteAttributeString("childAction", this.childAction);
             }
@@ -137,7 +137,7 @@ namespace Calranex.Fenvezo
                     w.WriteAttributeString("completion", this.completion);
             }
             {
-                if (option == WriteXmlOption.Derived)
+                if (option == WriteXmlOption.Derived || option == WriteXmlOption.DirtyOnly)
                     w.WriteAttributeString("dn", this.dn);
             }
             {
@@ -149,7 +149,7 @@ namespace Calranex.Fenvezo
                     w.WriteAttributeString("item", this.item);
             }
             {
-                if (option == WriteXmlOption.Derived)
+                if (option == WriteXmlOption.Derived || option == WriteXmlOption.DirtyOnly)
                     w.WriteAttributeString("rn", this.rn);
             }
             {
@@ -162,7 +162,7 @@ namespace Calranex.Fenvezo
                     w.WriteAttributeString("seqId", System.Xml.XmlConvert.ToString(this.seqId));
             }
             {
-                if (option == WriteXmlOption.Derived)
+                if (option == WriteXmlOption.Derived || option == WriteXmlOption.DirtyOnly)
                     w.WriteAttributeString("status", this.status);
             }
             // Children must come after all attributes, because XmlWriter rejects attributes once

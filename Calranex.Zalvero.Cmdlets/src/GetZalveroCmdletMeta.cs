@@ -115,9 +115,10 @@ namespace Calranex.Zalvero.Cmdlets {
                 int numChild = moMeta.ChildClassId.Length;
                 int count = 0;
                 foreach (var childClassId in moMeta.ChildClassId) {
-                    // The indexer throws KeyNotFoundException when a child class has no cmdlet
-                    // meta entry.
-                    var childCmdletMeta = CmdletUtils.CmdletMetaDict[childClassId];
+                    // A child class with no cmdlet meta entry has nothing to print and is skipped.
+                    CmdletMeta childCmdletMeta;
+                    if (!CmdletUtils.CmdletMetaDict.TryGetValue(childClassId, out childCmdletMeta))
+                        continue;
                     count++;
                     // The same ancestor list is shared across siblings, so each level must pop
                     // itself after its children.

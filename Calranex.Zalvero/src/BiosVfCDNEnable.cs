@@ -202,8 +202,8 @@ public class BiosVfCDNEnable : ZalveroManagedObject
         StatusMeta = new UcsPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version204c, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "", "created", "deleted", "modified", "removed"}, new string[] {"0-4294967295"});
         VpCDNEnableMeta = new UcsPropertyMeta("VpCDNEnable", "vpCDNEnable", typeof(string), _VersionMeta.Version204c, UcsPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "Disabled", "Enabled", "disabled", "enabled", "platform-default" }, new string[] {"0-4294967295"});
         
-        // Read-only at object level and limited to admin.
-        Meta = new UcsMoMeta("BiosVfCDNEnable", "biosVfCDNEnable", "CDN-Enable", _VersionMeta.Version204c, UcsMoMeta.AccessType.Read, new string[] {  }, new string[] { "admin" },  new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpCDNEnableMeta });
+        // Limited to admin.
+        Meta = new UcsMoMeta("BiosVfCDNEnable", "biosVfCDNEnable", "CDN-Enable", _VersionMeta.Version204c, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] { "admin" },  new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpCDNEnableMeta });
         
         ModularMeta = BiosVfCDNEnableModular.Meta;
     }

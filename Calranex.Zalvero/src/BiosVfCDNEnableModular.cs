@@ -32,7 +32,7 @@ namespace Calranex.Zalvero
             // The rn is the fixed string "CDN-Enable" with no naming property, so one parent holds
             // at most one such object. Only "admin" is listed here, where the other classes also
             // list "read-only" and "user".
-            Meta = new UcsMoMeta("BiosVfCDNEnable", "biosVfCDNEnable", "CDN-Enable", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[] {}, new string[] {"admin"}, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpCDNEnableMeta }); ;
+            Meta = new UcsMoMeta("BiosVfCDNEnable", "biosVfCDNEnable", "CDN-Enable", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadWrite, new string[] {}, new string[] {"admin"}, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpCDNEnableMeta }); ;
         }
     }
 }

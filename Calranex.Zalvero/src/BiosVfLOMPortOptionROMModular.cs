@@ -55,7 +55,7 @@ namespace Calranex.Zalvero
 
 			// Only admin may access this object, unlike the other two objects, which also allow
 			// read-only and user. Its rn is the fixed text LOMPort-OptionROM.
-			Meta = new UcsMoMeta("BiosVfLOMPortOptionROM", "biosVfLOMPortOptionROM", "LOMPort-OptionROM", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[] {  }, new string[] { "admin" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpLOMPort0StateMeta, VpLOMPort1StateMeta, VpLOMPort2StateMeta, VpLOMPort3StateMeta, VpLOMPortsAllStateMeta });
+			Meta = new UcsMoMeta("BiosVfLOMPortOptionROM", "biosVfLOMPortOptionROM", "LOMPort-OptionROM", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadWrite, new string[] {  }, new string[] { "admin" }, new UcsPropertyMeta[] { DnMeta, RnMeta, StatusMeta, VpLOMPort0StateMeta, VpLOMPort1StateMeta, VpLOMPort2StateMeta, VpLOMPort3StateMeta, VpLOMPortsAllStateMeta });
 		}
 	}
 }

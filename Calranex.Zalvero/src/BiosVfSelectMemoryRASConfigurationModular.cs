@@ -32,7 +32,7 @@ namespace Calranex.Zalvero
 
 			// The relative name keeps the mixed case "SelectMemory-RAS-configuration", which a
 			// lookup by name must match exactly.
-			Meta = new UcsMoMeta("BiosVfSelectMemoryRASConfiguration", "biosVfSelectMemoryRASConfiguration", "SelectMemory-RAS-configuration", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadOnly, new string[]{}, new string[]{"admin", "read-only", "user"}, new UcsPropertyMeta[]{DnMeta, RnMeta, StatusMeta, VpSelectMemoryRASConfigurationMeta});
+			Meta = new UcsMoMeta("BiosVfSelectMemoryRASConfiguration", "biosVfSelectMemoryRASConfiguration", "SelectMemory-RAS-configuration", _VersionMeta.Version2013e, UcsMoMeta.AccessType.ReadWrite, new string[]{}, new string[]{"admin", "read-only", "user"}, new UcsPropertyMeta[]{DnMeta, RnMeta, StatusMeta, VpSelectMemoryRASConfigurationMeta});
 		}
 
 		#region Constructors

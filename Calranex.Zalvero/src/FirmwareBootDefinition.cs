@@ -128,8 +128,13 @@ namespace Calranex.Zalvero
 			if (option == WriteXmlOption.Normal) w.WriteAttributeString("rn",  this.rn);
 			if (option == WriteXmlOption.Normal) w.WriteAttributeString("status",  this.status);
 			if (option == WriteXmlOption.Normal) w.WriteAttributeString("type",  this.type);
-
-			
+			if (option == WriteXmlOption.Normal)
+			{
+				foreach(var xtraPropKey in this.xtraProperty.Keys)
+				{
+					w.WriteAttributeString(CoreUtils.FirstCharLower(xtraPropKey),  this.xtraProperty[xtraPropKey]);
+				}
+			}
 
 			base.childWriteXml(w,option);
 			w.WriteEndElement();

@@ -62,8 +62,8 @@ namespace Calranex.Zalvero
         }
 
         /// <summary>
-        /// Attributes are written only under the All option; a dirty write of a marked object gives
-        /// only the element and its children.
+        /// Attributes are written only under the All option, except dn, rn and status, which a
+        /// dirty write of a marked object also gives.
         /// </summary>
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
         {
@@ -73,10 +73,10 @@ namespace Calranex.Zalvero
 			}
 			w.WriteStartElement(localName);
             if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty) w.WriteAttributeString("dn", dn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("resetReason", resetReason);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", rn);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty) w.WriteAttributeString("rn", rn);
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty) w.WriteAttributeString("status", status);
             childWriteXml(w, option);
 			w.WriteEndElement();
 		}

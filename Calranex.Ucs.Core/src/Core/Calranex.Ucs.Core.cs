@@ -16,7 +16,7 @@ namespace Calranex.Ucs.Core
 
     public class ServerCertificateHandling
     {
-        static InvalidCertificateHandling invalidCertificateAction = InvalidCertificateHandling.Ignore;
+        static InvalidCertificateHandling invalidCertificateAction = InvalidCertificateHandling.Fail;
 
         public static InvalidCertificateHandling InvalidCertificateAction
         {

@@ -49,6 +49,13 @@ namespace Calranex.Tests.Fenvezo
             Assert.Contains("descr=\"d\"", all);
             Assert.Contains("realm=\"ldap\"", all);
             Assert.Contains("newAttr=\"x\"", all);
+            // A marked task writes its identity and status under Dirty.
+            foreach (string tag in new[] { "capabilityMgmtExtensionFsmTask", "firmwareSystemFsmTask", "swFcSanBorderFsmTask" })
+            {
+                var task = (ManagedObject)Read("<" + tag + " dn=\"sys/t\" rn=\"t\" status=\"modified\" item=\"x\"/>");
+                task.MarkDirty();
+                Assert.Equal("<" + tag + " dn=\"sys/t\" rn=\"t\" status=\"modified\" />", task.ToXml(WriteXmlOption.Dirty));
+            }
         }
 
         [Fact]

@@ -29,6 +29,7 @@ namespace Calranex.Tests.ZalveroCmdlets
             using var ps = Session(server);
             Assert.Equal("zalvero-lab1", Run(ps, "(" + Connect + ").Zalvero").Single().ToString());
             Assert.Single(Run(ps, "$DefaultZalvero"));
+            Assert.False(ServicePointManager.ServerCertificateValidationCallback(null, null, null, System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors));
             Run(ps, "$k = ConvertTo-SecureString k3y -AsPlainText -Force; $enc = [Calranex.Ucs.Core.BaseHandle]::Encrypt($DefaultZalvero[0], $k); " +
                 "Set-Content $dir/creds.xml \"<basehandles><imchandles><zalvero name='127.0.0.1' username='admin' password='$enc' nossl='true' port='$port'/></imchandles></basehandles>\"");
             Assert.Equal("success", Run(ps, "(Disconnect-Zalvero).OutStatus").Single().ToString());
@@ -101,6 +102,7 @@ namespace Calranex.Tests.ZalveroCmdlets
             Assert.Contains("Get-ZalveroRackUnit -ServerId '1' | Get-ZalveroFanModule -Tray 1 -Id 1", script);
             Assert.Single(script.Split('\n'), line => line.Contains("| Get-ZalveroFan -Id 1 "));
             Run(ps, "Get-ZalveroServer -Hierarchy | ConvertTo-ZalveroCmdlet");
+            Assert.EndsWith("|-CommRedfish (ZalveroCommRedfish) (Get, Set)", Run(ps, "Get-ZalveroCmdletMeta -ClassId CommRedfish -Tree -Modular").Last().ToString());
             Assert.False(ps.HadErrors);
             Assert.Empty(Run(ps, "$h2 = " + Connect + " -NotDefault; @(Get-ZalveroServer) + @(Get-ZalveroServer -Zalvero $h2) | ConvertTo-ZalveroCmdlet -OutputPath $dir/out.ps1"));
             Assert.Equal(2, File.ReadAllLines(Path.Combine((string)ps.Runspace.SessionStateProxy.GetVariable("dir"), "out.ps1"))

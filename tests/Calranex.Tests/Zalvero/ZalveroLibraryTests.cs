@@ -102,6 +102,15 @@ namespace Calranex.Tests.Zalvero
             Assert.True(BiosVfResumeOnACPowerLoss.VpResumeOnACPowerLossMeta.ValidatePropertyValue(BiosVfResumeOnACPowerLoss.VP_RESUME_ON_ACPOWER_LOSS_PLATFORM_DEFAULT));
         }
 
+        [Fact]
+        public void WrittenObjectsGiveBackUnknownAttributesAndADirtyOneItsIdentity()
+        {
+            Assert.Contains(@"bootMode=""uefi""", Load(@"<firmwareBootDefinition dn=""sys/rack-unit-1/fw-boot-def"" type=""system"" bootMode=""uefi""/>").ToXml());
+            var reason = (ManagedObject)Load(@"<siocResetReason dn=""sys/chassis-1/slot-1/reset-reason"" rn=""reset-reason"" status=""modified"" resetReason=""power""/>");
+            reason.MarkDirty();
+            Assert.Equal(@"<siocResetReason dn=""sys/chassis-1/slot-1/reset-reason"" rn=""reset-reason"" status=""modified"" />", reason.ToXml(WriteXmlOption.Dirty));
+        }
+
         class RecordingHandle : BaseHandle
         {
             public string Sent;
