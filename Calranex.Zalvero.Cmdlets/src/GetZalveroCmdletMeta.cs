@@ -124,10 +124,10 @@ namespace Calranex.Zalvero.Cmdlets {
                     // itself after its children.
                     DumpTree(childCmdletMeta, ancestorString + (lastChild ? "   " : "  |"), ancestor, count == numChild);
                 }
-                // Pops this class by position; depth was taken before the Add, so depth - 1 is the
-                // index just appended.
-                ancestor.RemoveAt(depth - 1);
             }
+            // Pops this class by position, also when it has no metadata; depth was taken before the
+            // Add, so depth - 1 is the index just appended.
+            ancestor.RemoveAt(depth - 1);
         }
 
         protected override void ProcessRecord() {

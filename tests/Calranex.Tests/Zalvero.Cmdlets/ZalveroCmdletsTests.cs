@@ -103,6 +103,8 @@ namespace Calranex.Tests.ZalveroCmdlets
             Assert.Single(script.Split('\n'), line => line.Contains("| Get-ZalveroFan -Id 1 "));
             Run(ps, "Get-ZalveroServer -Hierarchy | ConvertTo-ZalveroCmdlet");
             Assert.EndsWith("|-CommRedfish (ZalveroCommRedfish) (Get, Set)", Run(ps, "Get-ZalveroCmdletMeta -ClassId CommRedfish -Tree -Modular").Last().ToString());
+            // A class with no metadata is left off the path, so it is not marked "..." where it shows again.
+            Assert.DoesNotContain(Run(ps, "Get-ZalveroCmdletMeta -ClassId TopSystem -Tree"), line => line.ToString().EndsWith("..."));
             Assert.False(ps.HadErrors);
             Assert.Empty(Run(ps, "$h2 = " + Connect + " -NotDefault; @(Get-ZalveroServer) + @(Get-ZalveroServer -Zalvero $h2) | ConvertTo-ZalveroCmdlet -OutputPath $dir/out.ps1"));
             Assert.Equal(2, File.ReadAllLines(Path.Combine((string)ps.Runspace.SessionStateProxy.GetVariable("dir"), "out.ps1"))
